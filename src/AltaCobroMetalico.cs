@@ -1,0 +1,170 @@
+using System;
+using System.Collections.Generic;
+using System.ServiceModel;
+using System.Security.Cryptography.X509Certificates;
+using SiiObject.SrvOperTrasTributaria;
+using System.Windows.Forms;
+
+namespace SiiObject
+{
+    /// <summary>
+    /// Sends registrations (A0) and amendments (A1) of cash payments. The client certificate is
+    /// taken from the current user's personal store by subject name.
+    /// </summary>
+    public class AltaCobroMetalico
+    {
+        private siiSOAPClient srv = new siiSOAPClient();
+        private UtilCobroMetalico util = new UtilCobroMetalico();
+        private UtilGeneral utilgeneral = new UtilGeneral();
+
+        private SrvOperTrasTributaria.VersionSiiType version = SrvOperTrasTributaria.VersionSiiType.Item06;
+
+        public AltaCobroMetalico(string nom_certificado)
+        {
+            // SetCertificate throws if no certificate in the store matches the name, so a bad name
+            // fails here, in the constructor, not on the first send.
+            srv.ClientCredentials.ClientCertificate.SetCertificate(StoreLocation.CurrentUser, StoreName.My, X509FindType.FindBySubjectName, nom_certificado);
+        }
+        public ResultCobroMetalico AltaNuevoCobroMetalico(RegCobroMetalico Lisfactura)
+        {
+            return AltaModificacionCobroMetalico(Lisfactura, 1);
+        }
+
+        public ResultCobroMetalico ModificacionCobroMetalico(RegCobroMetalico Lisfactura)
+        {
+
+            return AltaModificacionCobroMetalico(Lisfactura, 2);
+        }
+
+        /// <summary>
+        /// modo 1 sends A0 (new registration) and any other value sends A1 (amendment). Returns
+        /// null both for an empty list and for any exception, including a null list or a SOAP
+        /// fault, so callers cannot tell these cases apart.
+        /// </summary>
+        private ResultCobroMetalico AltaModificacionCobroMetalico(RegCobroMetalico Lisfactura, int modo)
+        {
+            try
+            {
+                int numregistros = Lisfactura.RegistroCobro.Count;
+                LRfacturasEmitidasType[] die = new SrvOperTrasTributaria.LRfacturasEmitidasType[numregistros];
+
+                if (numregistros > 0)
+                {
+                    PersonaFisicaJuridicaESType pfj = new PersonaFisicaJuridicaESType();
+                    SuministroLRCobrosMetalico peticion = new SuministroLRCobrosMetalico();
+                    //Asignamos la versión del sistema.         
+
+                    #region Cabecera
+                    pfj.NIF = Lisfactura.NifEmisor;
+                    pfj.NombreRazon = Lisfactura.RazonSocial;
+                    pfj.NIFRepresentante = Lisfactura.NifRepresentante;
+
+                    CabeceraSii cabecera1 = new CabeceraSii();
+                    cabecera1.IDVersionSii = version;
+                    cabecera1.Titular = pfj;
+                    if (modo == 1)
+                        cabecera1.TipoComunicacion = ClaveTipoComunicacionType.A0;
+                    else
+                        cabecera1.TipoComunicacion = ClaveTipoComunicacionType.A1;
+
+                    peticion.Cabecera = cabecera1;
+                    #endregion Cabecera
+
+                    /*enviar el array de registros*/
+                    LRCobrosMetalicoType[] datos = new LRCobrosMetalicoType[numregistros];
+                    for (int i = 0; i < numregistros; i++)
+                    {
+                        #region CobroMetalico
+                        CobroMetalico registrocobro = Lisfactura.RegistroCobro[i];
+                        LRCobrosMetalicoType cobro = new LRCobrosMetalicoType();
+
+                        // PaisContra must be non-null, otherwise the catch turns the whole batch
+                        // into null.
+                        string tipopais = registrocobro.PaisContra.ToUpper();
+
+                        PersonaFisicaJuridicaType cpcontra = new PersonaFisicaJuridicaType();
+                        cpcontra.NombreRazon = registrocobro.NombreRazonContra;
+                        cpcontra.NIFRepresentante = registrocobro.NifRepresentanteContra;
+
+                        if (tipopais.ToUpper() == "ES")
+                        {
+                            cpcontra.Item = registrocobro.NifContra; //NIF Origen
+                        }
+                        else
+                        {
+                            IDOtroType idotroc = new IDOtroType();
+
+                            idotroc.IDType = util.GetIdPaisResidencia(registrocobro.TipoPaisContra);
+
+                            idotroc.ID = registrocobro.IdOtroContra;
+                            cpcontra.Item = idotroc;
+
+                        }
+
+                        RegistroSiiPeriodoImpositivo periodo = new RegistroSiiPeriodoImpositivo();
+                        periodo.Ejercicio = registrocobro.Ejercicio.ToString();
+                        // Months outside 1 to 12 are sent as period 01 without any warning.
+                        periodo.Periodo = util.GetPeriodo(registrocobro.Periodo);
+
+                        cobro.Contraparte = cpcontra;
+                        cobro.PeriodoImpositivo = periodo;
+
+                        // Rounding of the double amount is left to UtilGeneral.GetDecimal2.
+                        cobro.ImporteTotal = utilgeneral.GetDecimal2(registrocobro.ImporteTotal);
+
+                        datos[i] = cobro;
+
+                        #endregion CobroMetalico
+                    }
+
+                    peticion.RegistroLRCobrosMetalico = datos;
+
+                    RespuestaLRIMetalicoType Respuesta;
+
+                    Respuesta = srv.SuministroLRCobrosMetalico(peticion);
+
+                    List<RespCobroMetalico> ListRespuesta = new List<RespCobroMetalico>();
+
+                    // Reply lines are built from the service's own echo of each counterparty, not
+                    // matched to the input by index.
+                    for (int x = 0; x < Respuesta.RespuestaLinea.Length; x++)
+                    {
+                        RespuestaMetalicoType res = Respuesta.RespuestaLinea[x];
+
+                        RespCobroMetalico item = new RespCobroMetalico();
+                        item.NombreRazonContra = res.Contraparte.NombreRazon;
+                        item.NifRepresentanteContra = res.Contraparte.NIFRepresentante;
+
+                        if (res.Contraparte.Item is IDOtroType)
+                        {
+                            IDOtroType ctparte = (IDOtroType)res.Contraparte.Item;
+                            item.TipoPaisContra = util.GetIdPaisResidenciaString(ctparte.IDType);
+                            item.IdOtroContra = ctparte.ID;
+                        }
+                        else
+                        {
+                            // For a Spanish counterparty, Item holds the NIF string.
+                            item.NifContra = res.Contraparte.Item.ToString();
+                        }
+
+                        item.CodError = res.CodigoErrorRegistro;
+                        item.Error = res.DescripcionErrorRegistro;
+                        item.EstadoRespuesta = util.GetEstadoRegistro(res.EstadoRegistro);
+                        ListRespuesta.Add(item);
+                    }
+
+                    ResultCobroMetalico result = new ResultCobroMetalico();
+                    result.Result = ListRespuesta;
+                    return result;
+                }
+                return null;
+
+
+            }
+            catch
+            {
+                return null;
+            }
+        }
+    }
+}

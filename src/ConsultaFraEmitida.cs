@@ -1,0 +1,746 @@
+using System;
+using System.Net;
+using System.Net.Security;
+using System.Security.Cryptography.X509Certificates;
+using SiiObject.SrvFactEmitida;
+using SiiObject;
+using System.Windows.Forms;
+using System.Linq;
+using System.Collections.Generic;
+namespace SiiObject
+{
+    /// <summary>
+    /// This queries the issued-invoice register of the immediate VAT reporting service and maps
+    /// each SOAP record into the application's flat models. Each instance builds its own SOAP
+    /// client, tied to the certificate given to the constructor.
+    /// </summary>
+    public class ConsultaFraEmitida
+    {
+        SrvFactEmitida.siiSOAPClient srv = new SrvFactEmitida.siiSOAPClient();
+        UtilFraEmitida util = new UtilFraEmitida();
+        UtilGeneral utilgeneral = new UtilGeneral();
+        /// <summary>
+        /// Every request header sends this schema version. The response types mapped below must
+        /// match it.
+        /// </summary>
+        SrvFactEmitida.VersionSiiType version = SrvFactEmitida.VersionSiiType.Item11;
+        public ConsultaFraEmitida(string nom_certificado)
+        {
+            X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
+            store.Open(OpenFlags.ReadOnly);
+            // The third argument, validOnly = true, keeps only certificates whose chain validates,
+            // and FindBySubjectName matches any subject containing the given text. If nothing
+            // matches, the indexer on the next line throws, and the constructor fails.
+            X509Certificate2Collection certificates = store.Certificates.Find(X509FindType.FindBySubjectName, nom_certificado, true);
+            // When several certificates match, the first one in store order is used.
+            X509Certificate2 certificate = certificates[0];
+            store.Close();
+            srv.ClientCredentials.ClientCertificate.Certificate = certificate;
+            // The handler is added to the process-wide ServicePointManager, so it applies to every
+            // HTTPS call in the process, not just this client. Each new instance adds one more
+            // handler. Only a server certificate with no policy errors is accepted.
+            ServicePointManager.ServerCertificateValidationCallback += (se, cert, chain, sslerror) =>
+            {
+                return sslerror == SslPolicyErrors.None;
+            };
+            // This sets the protocol for the whole process and replaces any earlier value, so
+            // other connections are limited to TLS 1.2 as well.
+            System.Net.ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
+        }
+        public ResultFactuEmitida GetAllFactura(RegConsultaFactEmi Registro)
+        {
+            try
+            {
+                LRConsultaEmitidasType Envio = new LRConsultaEmitidasType();
+                CabeceraConsultaSii Cabecera = new CabeceraConsultaSii();
+                Cabecera.IDVersionSii = version;
+                PersonaFisicaJuridicaUnicaESType Titular = new PersonaFisicaJuridicaUnicaESType();
+                Titular.NIF = Registro.NifEmisor;
+                Titular.NombreRazon = Registro.RazonSocial;
+                Cabecera.Titular = Titular;
+                Envio.Cabecera = Cabecera;
+                LRFiltroEmitidasType Filtro = new LRFiltroEmitidasType();
+                RegistroSiiPeriodoLiquidacion peri = new RegistroSiiPeriodoLiquidacion();
+                // The fiscal year is sent as text, and the period code comes from UtilFraEmitida.
+                peri.Ejercicio = Registro.Ejercicio.ToString();
+                peri.Periodo = util.GetPeriodo(Registro.Periodo);
+                Filtro.PeriodoLiquidacion = peri;
+                Envio.FiltroConsulta = Filtro;
+                // This is a single request for the whole fiscal period. Only the records returned
+                // in this one response are mapped.
+                var siiRes = srv.ConsultaLRFacturasEmitidas(Envio);
+                var entities = new List<RespFactuEmitida>();
+                ResultFactuEmitida miResult;
+                // A null record array means the period has no invoices. The result is then an
+                // empty list, not null.
+                if (siiRes.RegistroRespuestaConsultaLRFacturasEmitidas != null)
+                {
+                    for (int Fila = 0; Fila < siiRes.RegistroRespuestaConsultaLRFacturasEmitidas.Length; Fila++)
+                    {
+                        ResultFactuEmitida model = new ResultFactuEmitida();
+                        // The model created above is not used. Each record becomes one
+                        // RespFactuEmitida.
+                        RegistroRespuestaConsultaEmitidasType factura = siiRes.RegistroRespuestaConsultaLRFacturasEmitidas[Fila];
+                        RespFactuEmitida Registros = new RespFactuEmitida();
+                        Registros.EstadoRegistro = factura.EstadoFactura.EstadoRegistro.ToString();
+                        Registros.Fechafactura = factura.IDFactura.FechaExpedicionFacturaEmisor;
+                        Registros.NifFactura = factura.IDFactura.IDEmisorFactura.NIF;
+                        Registros.NumFactura = factura.IDFactura.NumSerieFacturaEmisor;
+                        Registros.Fechapresentacion = factura.DatosPresentacion.TimestampPresentacion;
+                        Registros.FechaUltimamodificacion = factura.EstadoFactura.TimestampUltimaModificacion;
+                        if (factura.DatosFacturaEmitida.Contraparte != null)
+                        {
+                            // A foreign counterparty comes as IDOtroType, and its ID is trimmed.
+                            // Any other item, such as a national tax ID, is turned into text with
+                            // ToString.
+                            if (factura.DatosFacturaEmitida.Contraparte.Item is IDOtroType)
+                            {
+                                IDOtroType NIF = (IDOtroType)factura.DatosFacturaEmitida.Contraparte.Item;
+                                Registros.NifContraparte = NIF.ID.ToString().Trim();
+                            }
+                            else  Registros.NifContraparte = factura.DatosFacturaEmitida.Contraparte.Item.ToString();
+                            Registros.RazonContraparte = factura.DatosFacturaEmitida.Contraparte.NombreRazon;
+                        }
+                        else  { Registros.RazonContraparte =  ""; Registros.NifContraparte = ""; }
+                        // A missing total is stored as the text "0.00", so that later parsing of
+                        // ImporteTotal always has a string to read.
+                        if (factura.DatosFacturaEmitida.ImporteTotal != null)Registros.ImporteTotal = factura.DatosFacturaEmitida.ImporteTotal;
+                        else Registros.ImporteTotal = "0.00"; 
+                        // An invoice is treated as modified whenever its last-change timestamp
+                        // differs from its submission timestamp. The two strings are compared
+                        // exactly as they arrive.
+                        if (factura.DatosPresentacion.TimestampPresentacion == factura.EstadoFactura.TimestampUltimaModificacion)
+                            Registros.FacturaModificada = false;
+                        else Registros.FacturaModificada = true;
+                        // If there is no breakdown, or its Item is null, the numeric fields keep
+                        // their defaults. The record is still added.
+                        if (factura.DatosFacturaEmitida.TipoDesglose!=null)
+                        {
+                            if (factura.DatosFacturaEmitida.TipoDesglose.Item != null)
+                            {
+                                if (factura.DatosFacturaEmitida.TipoDesglose.Item is TipoSinDesgloseType)
+                                {
+                                    TipoSinDesgloseType SinDesglose = (TipoSinDesgloseType)factura.DatosFacturaEmitida.TipoDesglose.Item;
+                                    if (SinDesglose.NoSujeta != null)
+                                    {
+                                        double not = 0;double notl = 0;
+                                        // Amounts arrive as strings with "." as the decimal point.
+                                        // Swapping it for "," lets TryParse read them only under a
+                                        // current culture whose decimal separator is a comma. If a
+                                        // value does not parse, TryParse leaves 0. For example,
+                                        // "120.50" becomes "120,50", which parses to 120.5 under
+                                        // such a culture.
+                                        if (SinDesglose.NoSujeta.ImportePorArticulos7_14_Otros != null)
+                                            double.TryParse(SinDesglose.NoSujeta.ImportePorArticulos7_14_Otros.Replace(".", ","),out not);
+                                        if (SinDesglose.NoSujeta.ImporteTAIReglasLocalizacion != null)
+                                            double.TryParse(SinDesglose.NoSujeta.ImporteTAIReglasLocalizacion.Replace(".", ","),out notl);
+                                        Registros.NoSujeta7_14Total = not; Registros.NoSujetaLocalTotal = notl;
+                                        Registros.NoSujetaTotal = not+notl;
+                                    }
+                                    if (SinDesglose.Sujeta !=null)
+                                    {
+                                        if (SinDesglose.Sujeta.Exenta != null)
+                                        {
+                                            double Exe = 0;
+                                            DetalleExentaType[] exenta = SinDesglose.Sujeta.Exenta;
+                                            // Only the first exempt line is read, for both its
+                                            // base and its cause. Any further exempt lines in the
+                                            // array do not appear in the record.
+                                            double.TryParse(exenta[0].BaseImponible.Replace(".", ","), out Exe);
+                                            Registros.ExentaBaseImponible = Exe;
+                                            Registros.ExentaCausa = util.GetStringCausaExenta(exenta[0].CausaExencion);
+                                        }
+                                        if (SinDesglose.Sujeta.NoExenta !=null)
+                                        {
+                                            DetalleIVAEmitidaType[] detalle = SinDesglose.Sujeta.NoExenta.DesgloseIVA;
+                                            if (detalle != null && detalle.Length > 0)
+                                            {
+                                                // All VAT lines are collapsed into one base, one
+                                                // quota and one surcharge quota. For example, lines
+                                                // with base 100 and quota 21, plus base 50 and quota
+                                                // 5, give base 150 and quota 26.
+                                                DetalleIva det = GetDetalleIVASum(detalle);
+                                                Registros.BaseImponible = det.BaseImponible;
+                                                Registros.Cuota = det.Cuota;
+                                                Registros.CuotaRecargoEquivalencia = det.CuotaRecargoEquivalencia;
+                                            }
+                                        }
+                                    }
+                                }
+                                else if (factura.DatosFacturaEmitida.TipoDesglose.Item is TipoConDesgloseType)
+                                {
+                                    TipoConDesgloseType ConDesglose = (TipoConDesgloseType)factura.DatosFacturaEmitida.TipoDesglose.Item;
+                                    // Because this is an else-if, an itemised breakdown with both
+                                    // a delivery part and a services part reports only the
+                                    // delivery part. The services branch is used only when Entrega
+                                    // is null.
+                                    if (ConDesglose.Entrega != null)
+                                    {
+                                        if (ConDesglose.Entrega.NoSujeta != null)
+                                        {
+                                            double not = 0; double notl = 0;
+                                            if (ConDesglose.Entrega.NoSujeta.ImportePorArticulos7_14_Otros != null)
+                                                double.TryParse(ConDesglose.Entrega.NoSujeta.ImportePorArticulos7_14_Otros.Replace(".", ","), out not);
+                                            if (ConDesglose.Entrega.NoSujeta.ImporteTAIReglasLocalizacion != null)
+                                                double.TryParse(ConDesglose.Entrega.NoSujeta.ImporteTAIReglasLocalizacion.Replace(".", ","), out notl);
+                                            Registros.NoSujeta7_14Total = not; Registros.NoSujetaLocalTotal = notl;
+                                            Registros.NoSujetaTotal = not + notl;
+                                        }
+                                        if (ConDesglose.Entrega.Sujeta != null)
+                                        {
+                                            if (ConDesglose.Entrega.Sujeta.Exenta != null)
+                                            {
+                                                double Exe = 0;
+                                                DetalleExentaType[] exenta = ConDesglose.Entrega.Sujeta.Exenta;
+                                                // This is the same first-line-only rule as for
+                                                // unitemised invoices.
+                                                double.TryParse(exenta[0].BaseImponible.Replace(".", ","), out Exe);
+                                                Registros.ExentaBaseImponible = Exe;
+                                                Registros.ExentaCausa = util.GetStringCausaExenta(exenta[0].CausaExencion);
+                                            }
+                                            if (ConDesglose.Entrega.Sujeta.NoExenta != null)
+                                            {
+                                                DetalleIVAEmitidaType[] detalle = ConDesglose.Entrega.Sujeta.NoExenta.DesgloseIVA;
+                                                if (detalle != null && detalle.Length > 0)
+                                                {
+                                                    DetalleIva det = GetDetalleIVASum(detalle);
+                                                    Registros.BaseImponible = det.BaseImponible;
+                                                    Registros.Cuota = det.Cuota;
+                                                    Registros.CuotaRecargoEquivalencia = det.CuotaRecargoEquivalencia;
+
+                                                }
+                                            }
+                                        }
+                                    }else if (ConDesglose.PrestacionServicios !=null)
+                                    {
+                                        // Services are read only when the delivery part is absent.
+                                        if (ConDesglose.PrestacionServicios.NoSujeta != null)
+                                        {
+                                            double not = 0; double notl = 0;
+                                            if (ConDesglose.PrestacionServicios.NoSujeta.ImportePorArticulos7_14_Otros != null)
+                                                double.TryParse(ConDesglose.PrestacionServicios.NoSujeta.ImportePorArticulos7_14_Otros.Replace(".", ","), out not);
+                                            if (ConDesglose.PrestacionServicios.NoSujeta.ImporteTAIReglasLocalizacion != null)
+                                                double.TryParse(ConDesglose.PrestacionServicios.NoSujeta.ImporteTAIReglasLocalizacion.Replace(".", ","), out notl);
+                                            Registros.NoSujeta7_14Total = not; Registros.NoSujetaLocalTotal = notl;
+                                            Registros.NoSujetaTotal = not + notl;
+                                        }
+                                        if (ConDesglose.PrestacionServicios.Sujeta != null)
+                                        {
+                                            if (ConDesglose.PrestacionServicios.Sujeta.Exenta != null)
+                                            {
+                                                double Exe = 0;
+                                                DetalleExentaType[] exenta = ConDesglose.PrestacionServicios.Sujeta.Exenta;
+                                                double.TryParse(exenta[0].BaseImponible.Replace(".", ","), out Exe);
+                                                Registros.ExentaBaseImponible = Exe;
+                                                Registros.ExentaCausa = util.GetStringCausaExenta(exenta[0].CausaExencion);
+                                            }
+                                            if (ConDesglose.PrestacionServicios.Sujeta.NoExenta != null)
+                                            {
+                                                DetalleIVAEmitidaPrestacionType[] detalle = ConDesglose.PrestacionServicios.Sujeta.NoExenta.DesgloseIVA;
+                                                if (detalle != null && detalle.Length > 0)
+                                                {
+                                                    DetalleIva det = GetDetalleIVAPrestaSum(detalle);
+                                                    Registros.BaseImponible = det.BaseImponible;
+                                                    Registros.Cuota = det.Cuota;
+                                                    Registros.CuotaRecargoEquivalencia = det.CuotaRecargoEquivalencia;
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                        entities.Add(Registros);
+                    }
+                }
+                miResult = new ResultFactuEmitida();
+                miResult.Result = entities;
+                return miResult;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString());
+                return null;
+            }
+
+        }
+        public ResultFactuEmitida GetFacturaId(RegConsultaFactEmi Registro)
+        {
+            try
+            {
+                LRConsultaEmitidasType Envio = new LRConsultaEmitidasType();
+                CabeceraConsultaSii Cabecera = new CabeceraConsultaSii();
+                PersonaFisicaJuridicaUnicaESType Titular = new PersonaFisicaJuridicaUnicaESType();
+                Titular.NIF = Registro.NifEmisor;
+                Titular.NombreRazon = Registro.RazonSocial;
+                Cabecera.IDVersionSii = version;
+                Cabecera.Titular = Titular;
+                Envio.Cabecera = Cabecera;
+                LRFiltroEmitidasType Filtro = new LRFiltroEmitidasType();
+                RegistroSiiPeriodoLiquidacion peri = new RegistroSiiPeriodoLiquidacion();
+                peri.Ejercicio = Registro.Ejercicio.ToString();
+                peri.Periodo = util.GetPeriodo(Registro.Periodo);
+                Filtro.PeriodoLiquidacion = peri;
+                IDFacturaExpedidaBCType clav = new IDFacturaExpedidaBCType();
+                clav.FechaExpedicionFacturaEmisor = Registro.Fechaexpedicion;
+                clav.NumSerieFacturaEmisor = Registro.Numfactura;
+                IDFacturaExpedidaBCTypeIDEmisorFactura iden = new IDFacturaExpedidaBCTypeIDEmisorFactura();
+                iden.NIF = Registro.NifCliente;
+                clav.IDEmisorFactura = iden;
+                // The given invoice key is sent as the pagination key, so the service returns
+                // records starting from that invoice rather than only that invoice. Only
+                // identifying fields are mapped.
+                Filtro.ClavePaginacion = clav;
+                Envio.FiltroConsulta = Filtro;
+
+                var siiRes = srv.ConsultaLRFacturasEmitidas(Envio);
+                var entities = new List<RespFactuEmitida>();
+                ResultFactuEmitida miResult;
+                // Unlike the period query, a null record array is not checked here. It throws and
+                // falls into the catch, which returns null.
+                for (int Fila = 0; Fila < siiRes.RegistroRespuestaConsultaLRFacturasEmitidas.Length; Fila++)
+                {
+                    ResultFactuEmitida model = new ResultFactuEmitida();
+                    RegistroRespuestaConsultaEmitidasType factura = siiRes.RegistroRespuestaConsultaLRFacturasEmitidas[Fila];
+                    RespFactuEmitida Registros = new RespFactuEmitida();
+                    Registros.EstadoRegistro = factura.EstadoFactura.EstadoRegistro.ToString();
+                    Registros.Fechafactura = factura.IDFactura.FechaExpedicionFacturaEmisor;
+                    Registros.NifFactura = factura.IDFactura.IDEmisorFactura.NIF;
+                    Registros.NumFactura = factura.IDFactura.NumSerieFacturaEmisor;
+                    entities.Add(Registros);
+                }
+                miResult = new ResultFactuEmitida();
+                miResult.Result = entities;
+                return miResult;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString());
+                return null;
+            }
+
+        }
+        /// <summary>
+        /// The breakdown is read per invoice, as in GetAllFactura. Instead of summing the VAT
+        /// lines, it keeps each line with its rate, so that GetTotalesAgrupado can group them by
+        /// rate.
+        /// </summary>
+        public List<TotFactuEmitida> GetTotales(RegConsultaFactEmi Registro)
+        {
+            try
+            {
+                LRConsultaEmitidasType Envio = new LRConsultaEmitidasType();
+                CabeceraConsultaSii Cabecera = new CabeceraConsultaSii();
+                Cabecera.IDVersionSii = version;
+                PersonaFisicaJuridicaUnicaESType Titular = new PersonaFisicaJuridicaUnicaESType();
+                Titular.NIF = Registro.NifEmisor;
+                Titular.NombreRazon = Registro.RazonSocial;
+                Cabecera.Titular = Titular;
+                Envio.Cabecera = Cabecera;
+                LRFiltroEmitidasType Filtro = new LRFiltroEmitidasType();
+                RegistroSiiPeriodoLiquidacion peri = new RegistroSiiPeriodoLiquidacion();
+                peri.Ejercicio = Registro.Ejercicio.ToString();
+                peri.Periodo = util.GetPeriodo(Registro.Periodo);
+                Filtro.PeriodoLiquidacion = peri;
+                Envio.FiltroConsulta = Filtro;
+                var siiRes = srv.ConsultaLRFacturasEmitidas(Envio);
+                var entities = new List<TotFactuEmitida>();
+                if (siiRes.RegistroRespuestaConsultaLRFacturasEmitidas != null)
+                {
+                    for (int Fila = 0; Fila < siiRes.RegistroRespuestaConsultaLRFacturasEmitidas.Length; Fila++)
+                    {
+                        ResultFactuEmitida model = new ResultFactuEmitida();
+                        RegistroRespuestaConsultaEmitidasType factura = siiRes.RegistroRespuestaConsultaLRFacturasEmitidas[Fila];
+                        EstadoFacturaType estado = factura.EstadoFactura;
+                        // Cancelled invoices are left out of the totals, so that they do not count
+                        // toward any rate.
+                        if (estado.EstadoRegistro != EstadoRegistroSIIType1.Anulada)
+                        {
+                            TotFactuEmitida Registros = new TotFactuEmitida();
+                            Registros.EstadoRegistro = factura.EstadoFactura.EstadoRegistro.ToString();
+                            Registros.Fechafactura = factura.IDFactura.FechaExpedicionFacturaEmisor;
+                            Registros.NifFactura = factura.IDFactura.IDEmisorFactura.NIF;
+                            Registros.NumFactura = factura.IDFactura.NumSerieFacturaEmisor;
+                            Registros.Fechapresentacion = factura.DatosPresentacion.TimestampPresentacion;
+                            Registros.FechaUltimamodificacion = factura.EstadoFactura.TimestampUltimaModificacion;
+                            if (factura.DatosFacturaEmitida.Contraparte != null)
+                            {
+                                if (factura.DatosFacturaEmitida.Contraparte.Item is IDOtroType)
+                                {
+                                    IDOtroType NIF = (IDOtroType)factura.DatosFacturaEmitida.Contraparte.Item;
+                                    Registros.NifContraparte = NIF.ID.ToString().Trim();
+                                }
+                                else Registros.NifContraparte = factura.DatosFacturaEmitida.Contraparte.Item.ToString();
+                                Registros.RazonContraparte = factura.DatosFacturaEmitida.Contraparte.NombreRazon;
+                            }
+                            else{Registros.RazonContraparte = "";Registros.NifContraparte = "";}
+                            if (factura.DatosFacturaEmitida.ImporteTotal != null)
+                                Registros.ImporteTotal = factura.DatosFacturaEmitida.ImporteTotal;
+                            else Registros.ImporteTotal = "0.00";
+                            if (factura.DatosPresentacion.TimestampPresentacion == factura.EstadoFactura.TimestampUltimaModificacion)
+                                Registros.FacturaModificada = false;
+                            else Registros.FacturaModificada = true;
+                            if (factura.DatosFacturaEmitida.TipoDesglose != null)
+                            {
+                                if (factura.DatosFacturaEmitida.TipoDesglose.Item != null)
+                                {
+                                    if (factura.DatosFacturaEmitida.TipoDesglose.Item is TipoSinDesgloseType)
+                                    {
+                                        TipoSinDesgloseType SinDesglose = (TipoSinDesgloseType)factura.DatosFacturaEmitida.TipoDesglose.Item;
+                                        if (SinDesglose.NoSujeta != null)
+                                        {
+                                            double not = 0; double notl = 0;
+                                            if (SinDesglose.NoSujeta.ImportePorArticulos7_14_Otros != null)
+                                                double.TryParse(SinDesglose.NoSujeta.ImportePorArticulos7_14_Otros.Replace(".", ","), out not);
+                                            if (SinDesglose.NoSujeta.ImporteTAIReglasLocalizacion != null)
+                                                double.TryParse(SinDesglose.NoSujeta.ImporteTAIReglasLocalizacion.Replace(".", ","), out notl);
+                                            Registros.NoSujeta7_14Total = not; Registros.NoSujetaLocalTotal = notl;
+                                            Registros.NoSujetaTotal = not + notl;
+                                        }
+                                        if (SinDesglose.Sujeta != null)
+                                        {
+                                            if (SinDesglose.Sujeta.Exenta != null)
+                                            {
+                                                double Exe = 0;
+                                                DetalleExentaType[] exenta = SinDesglose.Sujeta.Exenta;
+                                                double.TryParse(exenta[0].BaseImponible.Replace(".", ","), out Exe);
+                                                Registros.ExentaBaseImponible = Exe;
+                                                Registros.ExentaCausa = util.GetStringCausaExenta(exenta[0].CausaExencion);
+                                            }
+                                            if (SinDesglose.Sujeta.NoExenta != null)
+                                            {
+                                                DetalleIVAEmitidaType[] detalle = SinDesglose.Sujeta.NoExenta.DesgloseIVA;
+                                                if (detalle != null && detalle.Length > 0)
+                                                {
+                                                    // The VAT lines are kept one per rate, with their
+                                                    // rate and surcharge rate, and are not summed.
+                                                    Registros.SujNoExentaDetalleIva=GetDetalleIVA(detalle);
+                                                }
+                                            }
+                                        }
+                                    }
+                                    else if (factura.DatosFacturaEmitida.TipoDesglose.Item is TipoConDesgloseType)
+                                    {
+                                        TipoConDesgloseType ConDesglose = (TipoConDesgloseType)factura.DatosFacturaEmitida.TipoDesglose.Item;
+                                        if (ConDesglose.Entrega != null)
+                                        {
+                                            if (ConDesglose.Entrega.NoSujeta != null)
+                                            {
+                                                double not = 0; double notl = 0;
+                                                if (ConDesglose.Entrega.NoSujeta.ImportePorArticulos7_14_Otros != null)
+                                                    double.TryParse(ConDesglose.Entrega.NoSujeta.ImportePorArticulos7_14_Otros.Replace(".", ","), out not);
+                                                if (ConDesglose.Entrega.NoSujeta.ImporteTAIReglasLocalizacion != null)
+                                                    double.TryParse(ConDesglose.Entrega.NoSujeta.ImporteTAIReglasLocalizacion.Replace(".", ","), out notl);
+                                                Registros.NoSujeta7_14Total = not; Registros.NoSujetaLocalTotal = notl;
+                                                Registros.NoSujetaTotal = not + notl;
+                                            }
+                                            if (ConDesglose.Entrega.Sujeta != null)
+                                            { 
+                                                if (ConDesglose.Entrega.Sujeta.Exenta != null)
+                                                {
+                                                    double Exe = 0;
+                                                    DetalleExentaType[] exenta = ConDesglose.Entrega.Sujeta.Exenta;
+                                                    double.TryParse(exenta[0].BaseImponible.Replace(".", ","), out Exe);
+                                                    Registros.ExentaBaseImponible = Exe;
+                                                    Registros.ExentaCausa = util.GetStringCausaExenta(exenta[0].CausaExencion);
+                                                }
+                                                if (ConDesglose.Entrega.Sujeta.NoExenta != null)
+                                                {
+                                                    DetalleIVAEmitidaType[] detalle = ConDesglose.Entrega.Sujeta.NoExenta.DesgloseIVA;
+                                                    if (detalle != null && detalle.Length > 0)
+                                                    {
+                                                        Registros.SujNoExentaDetalleIva = GetDetalleIVA(detalle);
+                                                    }
+                                                }
+                                            }
+                                        }
+                                        else  if (ConDesglose.PrestacionServicios != null)
+                                        {
+                                            if (ConDesglose.PrestacionServicios.NoSujeta != null)
+                                            {
+                                                double not = 0; double notl = 0;
+                                                if (ConDesglose.PrestacionServicios.NoSujeta.ImportePorArticulos7_14_Otros != null)
+                                                    double.TryParse(ConDesglose.PrestacionServicios.NoSujeta.ImportePorArticulos7_14_Otros.Replace(".", ","), out not);
+                                                if (ConDesglose.PrestacionServicios.NoSujeta.ImporteTAIReglasLocalizacion != null)
+                                                    double.TryParse(ConDesglose.PrestacionServicios.NoSujeta.ImporteTAIReglasLocalizacion.Replace(".", ","), out notl);
+                                                Registros.NoSujeta7_14Total = not; Registros.NoSujetaLocalTotal = notl;
+                                                Registros.NoSujetaTotal = not + notl;
+                                            }
+                                            if (ConDesglose.PrestacionServicios.Sujeta !=null)
+                                            {
+                                                if (ConDesglose.PrestacionServicios.Sujeta.Exenta != null)
+                                                {
+                                                    double Exe = 0;
+                                                    DetalleExentaType[] exenta = ConDesglose.PrestacionServicios.Sujeta.Exenta;
+                                                    double.TryParse(exenta[0].BaseImponible.Replace(".", ","), out Exe);
+                                                    Registros.ExentaBaseImponible = Exe;
+                                                    Registros.ExentaCausa = util.GetStringCausaExenta(exenta[0].CausaExencion);
+                                                }
+                                                if (ConDesglose.PrestacionServicios.Sujeta.NoExenta != null)
+                                                {
+                                                    DetalleIVAEmitidaPrestacionType[] detalle = ConDesglose.PrestacionServicios.Sujeta.NoExenta.DesgloseIVA;
+                                                    if (detalle != null && detalle.Length > 0)
+                                                    {
+                                                        Registros.SujNoExentaDetalleIva = GetDetallePrestaIVA(detalle);
+                                                    }
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                            entities.Add(Registros);
+                        }
+                    }
+                }
+                return entities;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString());
+                return null;
+            }
+
+        }
+        /// <summary>
+        /// The input is flattened into one row per VAT line; an invoice with no VAT lines gives one
+        /// row at rate 0 and surcharge 0. The rows are then summed by the pair of rate and
+        /// surcharge rate. Every row from the same invoice carries that invoice's full
+        /// ImporteTotal, its non-subject amounts and its exempt base.
+        /// </summary>
+        public List<TotAgrupFactuEmitida> GetTotalesAgrupado(List<TotFactuEmitida> totales)
+        {
+            var entities = new List<TotAgrupFactuEmitida>();
+            List<TotAgrupFactuEmitida> totalesgrupo = new List<TotAgrupFactuEmitida>();
+            foreach (var tot in totales)
+            {
+                if (tot.SujNoExentaDetalleIva != null && tot.SujNoExentaDetalleIva.Count() > 0)
+                {
+                    for (int Fila = 0; Fila < tot.SujNoExentaDetalleIva.Count(); Fila++)
+                    {
+                        TotAgrupFactuEmitida Registros = new TotAgrupFactuEmitida();
+                        Registros.BaseImponible = 0;Registros.Cuota = 0;Registros.CuotaRecargoEquivalencia = 0;Registros.TipoImpositivo = 0;
+                        Registros.TipoRecargo = 0;
+                        Registros.BaseImponible = tot.SujNoExentaDetalleIva[Fila].BaseImponible;
+                        Registros.Cuota = tot.SujNoExentaDetalleIva[Fila].Cuota;
+                        Registros.CuotaRecargoEquivalencia = tot.SujNoExentaDetalleIva[Fila].CuotaRecargoEquivalencia;
+                        Registros.TipoImpositivo = tot.SujNoExentaDetalleIva[Fila].TipoImpositivo;
+                        Registros.TipoRecargo = tot.SujNoExentaDetalleIva[Fila].TipoRecargo;
+                        double sum = 0;
+                        // ImporteTotal is text on the input and a number here. A value that fails
+                        // to parse counts as 0.
+                        double.TryParse(tot.ImporteTotal.Replace(".", ","), out sum);
+                        Registros.ImporteTotal = sum;
+                        Registros.NoSujeta7_14Total = tot.NoSujeta7_14Total;
+                        Registros.NoSujetaLocalTotal = tot.NoSujetaLocalTotal;
+                        Registros.NoSujetaTotal = tot.NoSujetaTotal;
+                        Registros.ExentaBaseImponible = tot.ExentaBaseImponible;
+                        totalesgrupo.Add(Registros);
+                    }
+                }else if (tot.SujNoExentaDetalleIva == null || !(tot.SujNoExentaDetalleIva.Count() > 0))
+                {
+                        TotAgrupFactuEmitida Registros = new TotAgrupFactuEmitida();
+                        Registros.BaseImponible = 0; Registros.Cuota = 0; Registros.CuotaRecargoEquivalencia = 0; Registros.TipoImpositivo = 0;
+                        Registros.TipoRecargo = 0;
+                        Registros.BaseImponible = 0;
+                        Registros.Cuota = 0;
+                        Registros.CuotaRecargoEquivalencia = 0;
+                        Registros.TipoImpositivo =0;
+                        Registros.TipoRecargo = 0;
+                        double sum = 0;
+                        double.TryParse(tot.ImporteTotal.Replace(".", ","), out sum);
+                        Registros.ImporteTotal = sum;
+                        Registros.NoSujeta7_14Total = tot.NoSujeta7_14Total;
+                        Registros.NoSujetaLocalTotal = tot.NoSujetaLocalTotal;
+                        Registros.NoSujetaTotal = tot.NoSujetaTotal;
+                        Registros.ExentaBaseImponible = tot.ExentaBaseImponible;
+                        totalesgrupo.Add(Registros);
+                }
+            }
+            var agrupa = totalesgrupo
+            .GroupBy(p => new {p.TipoImpositivo , p.TipoRecargo })
+            .Select(agrupado => new
+            {
+                ImporteTotal = agrupado.Sum(x => x.ImporteTotal),
+                NoSujetaLocalTotal = agrupado.Sum(x => x.NoSujetaLocalTotal),
+                NoSujeta7_14Total = agrupado.Sum(x => x.NoSujeta7_14Total),
+                NoSujetaTotal = agrupado.Sum(x => x.NoSujetaTotal),
+                ExentaBaseImponible = agrupado.Sum(x => x.ExentaBaseImponible),
+                detalle="",
+                BaseImponible = agrupado.Sum(x => x.BaseImponible),
+                Cuota = agrupado.Sum(x => x.Cuota),
+                CuotaRecargoEquivalencia = agrupado.Sum(x => x.CuotaRecargoEquivalencia),
+                TipoImpositivo = agrupado.Max(x => x.TipoImpositivo),
+                TipoRecargo = agrupado.Max(x => x.TipoRecargo)
+            }).ToList();
+            // This copies each anonymous group into the public result type. The order follows the
+            // first appearance of each rate pair.
+            for (int Fila = 0; Fila < agrupa.Count(); Fila++)
+            {
+                TotAgrupFactuEmitida Registros = new TotAgrupFactuEmitida();
+                Registros.ImporteTotal = agrupa[Fila].ImporteTotal;
+                Registros.NoSujeta7_14Total= agrupa[Fila].NoSujeta7_14Total;
+                Registros.NoSujetaLocalTotal = agrupa[Fila].NoSujetaLocalTotal;
+                Registros.NoSujetaTotal = agrupa[Fila].NoSujetaTotal;
+                Registros.TipoImpositivo = agrupa[Fila].TipoImpositivo;
+                Registros.TipoRecargo = agrupa[Fila].TipoRecargo;
+                Registros.Cuota = agrupa[Fila].Cuota;
+                Registros.CuotaRecargoEquivalencia = agrupa[Fila].CuotaRecargoEquivalencia;
+                Registros.ExentaBaseImponible = agrupa[Fila].ExentaBaseImponible;
+                Registros.BaseImponible= agrupa[Fila].BaseImponible;
+                entities.Add(Registros);
+            }
+            return entities;
+        }
+        /// <summary>
+        /// One DetalleIva is produced per services VAT line. Service lines carry no equivalence
+        /// surcharge, so the surcharge rate and quota are set to 0.
+        /// </summary>
+        private DetalleIva[] GetDetallePrestaIVA(DetalleIVAEmitidaPrestacionType[] det)
+        {
+            DetalleIva[] iva = new DetalleIva[det.Length];
+            for (int Desglose = 0; Desglose < det.Length; Desglose++)
+            {
+                double sum = 0;
+                DetalleIva detiva = new DetalleIva();
+                DetalleIVAEmitidaPrestacionType detalle = det[Desglose];
+                if (detalle.BaseImponible != null)
+                {
+                    // The value 'sum' is reused for each field but is overwritten by every
+                    // TryParse, including one that fails, so no value carries over from the field
+                    // before.
+                    double.TryParse(detalle.BaseImponible.Replace(".", ","), out sum);
+                    detiva.BaseImponible = sum;
+                }
+                else detiva.BaseImponible = 0;
+                if (detalle.TipoImpositivo != null)
+                {
+                    double.TryParse(detalle.TipoImpositivo.Replace(".", ","), out sum);
+                    detiva.TipoImpositivo = sum;
+                }
+                else detiva.TipoImpositivo = 0;
+            
+
+            if (detalle.CuotaRepercutida != null)
+            {
+                double.TryParse(detalle.CuotaRepercutida.Replace(".", ","), out sum);
+                detiva.Cuota = sum;
+            }
+            else detiva.Cuota = 0;
+            
+                detiva.TipoRecargo = 0;
+                detiva.CuotaRecargoEquivalencia= 0;
+                iva[Desglose] = detiva;
+            }
+            return iva;
+        }
+        /// <summary>
+        /// This sums the base and quota of all services lines. The surcharge quota is always 0,
+        /// because this line type carries no surcharge.
+        /// </summary>
+        private DetalleIva GetDetalleIVAPrestaSum(DetalleIVAEmitidaPrestacionType[] det)
+        {
+            DetalleIva detivasum = new DetalleIva();
+            detivasum.BaseImponible = 0;
+            detivasum.Cuota = 0;
+            detivasum.CuotaRecargoEquivalencia = 0;
+            for (int Desglose = 0; Desglose < det.Length; Desglose++)
+            {
+                double numsum = 0;
+                DetalleIVAEmitidaPrestacionType detalle = det[Desglose];
+                if (detalle.BaseImponible != null)
+                {
+                    double.TryParse(detalle.BaseImponible.Replace(".", ","), out numsum);
+                    detivasum.BaseImponible = detivasum.BaseImponible + numsum;
+                }
+                else detivasum.BaseImponible = detivasum.BaseImponible + 0;
+                if (detalle.CuotaRepercutida != null)
+                {
+                    double.TryParse(detalle.CuotaRepercutida.Replace(".", ","), out numsum);
+                    detivasum.Cuota = detivasum.Cuota + numsum;
+                }
+                else detivasum.Cuota = detivasum.Cuota + 0;
+                detivasum.CuotaRecargoEquivalencia = 0;
+            }
+            return detivasum;
+        }
+        /// <summary>
+        /// One DetalleIva is produced per goods VAT line, including the surcharge rate and quota. A
+        /// null field becomes 0.
+        /// </summary>
+        private DetalleIva[] GetDetalleIVA(DetalleIVAEmitidaType[] det)
+        {
+            DetalleIva[] iva = new DetalleIva[det.Length];
+            for (int Desglose = 0; Desglose < det.Length; Desglose++)
+            {
+                double sum = 0;
+                DetalleIva detiva = new DetalleIva();
+                DetalleIVAEmitidaType detalle=det[Desglose];
+                if (detalle.BaseImponible != null)
+                {
+                    double.TryParse(detalle.BaseImponible.Replace(".", ","), out sum);
+                    detiva.BaseImponible = sum;
+                }
+                else detiva.BaseImponible = 0;
+                if (detalle.TipoImpositivo != null)
+                {
+                    double.TryParse(detalle.TipoImpositivo.Replace(".", ","), out sum);
+                    detiva.TipoImpositivo = sum;
+                }
+                else detiva.TipoImpositivo = 0;
+                if (detalle.CuotaRepercutida != null){
+                    double.TryParse(detalle.CuotaRepercutida.Replace(".", ","), out sum);
+                    detiva.Cuota = sum;
+                }
+                else detiva.Cuota = 0;
+                if (detalle.TipoRecargoEquivalencia != null)
+                {
+                    double.TryParse(detalle.TipoRecargoEquivalencia.Replace(".", ","), out sum);
+                    detiva.TipoRecargo = sum;
+                }
+                else detiva.TipoRecargo = 0;
+                if (detalle.CuotaRecargoEquivalencia!=null){
+                    double.TryParse(detalle.CuotaRecargoEquivalencia.Replace(".", ","), out sum);
+                    detiva.CuotaRecargoEquivalencia = sum;
+                }else detiva.CuotaRecargoEquivalencia = 0;
+                iva[Desglose] = detiva;
+            }
+            return iva ;
+        }
+        /// <summary>
+        /// This sums base, quota and surcharge quota over all goods lines. The rate is not kept,
+        /// because a single total has no one rate. If the array is empty, the result is all zeros.
+        /// </summary>
+        private DetalleIva GetDetalleIVASum(DetalleIVAEmitidaType[] det)
+        {
+            DetalleIva detivasum= new DetalleIva();
+            detivasum.BaseImponible= 0;
+            detivasum.Cuota = 0;
+            detivasum.CuotaRecargoEquivalencia = 0;
+            for (int Desglose = 0; Desglose < det.Length; Desglose++)
+            {
+                double numsum = 0;
+                DetalleIVAEmitidaType detalle = det[Desglose];
+                if (detalle.BaseImponible != null)
+                {
+                    double.TryParse(detalle.BaseImponible.Replace(".", ","), out numsum);
+                    detivasum.BaseImponible = detivasum.BaseImponible + numsum;
+                }
+                else detivasum.BaseImponible = detivasum.BaseImponible + 0;
+                if (detalle.CuotaRepercutida != null)
+                {
+                    double.TryParse(detalle.CuotaRepercutida.Replace(".", ","), out numsum);
+                    detivasum.Cuota = detivasum.Cuota + numsum;
+                }
+                else detivasum.Cuota = detivasum.Cuota + 0;
+                if (detalle.CuotaRecargoEquivalencia != null)
+                {
+                    double.TryParse(detalle.CuotaRecargoEquivalencia.Replace(".", ","), out numsum);
+                    detivasum.CuotaRecargoEquivalencia = detivasum.CuotaRecargoEquivalencia + numsum;
+                }
+                else detivasum.CuotaRecargoEquivalencia = detivasum.CuotaRecargoEquivalencia + 0;
+            }
+            return detivasum;
+        }
+    }
+}

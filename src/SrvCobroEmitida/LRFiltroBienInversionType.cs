@@ -1,0 +1,107 @@
+namespace SiiObject.SrvCobroEmitida
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/ConsultaLR.xsd")]
+    public class LRFiltroBienInversionType : RegistroSii
+    {
+
+        private IDFacturaConsulta1Type iDFacturaField;
+
+        private RangoFechaPresentacionType fechaPresentacionField;
+
+        private FacturaModificadaType facturaModificadaField;
+
+        private bool facturaModificadaFieldSpecified;
+
+        private string identificacionBienField;
+
+        private ClavePaginacionBienType clavePaginacionField;
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        public IDFacturaConsulta1Type IDFactura
+        {
+            get
+            {
+                return this.iDFacturaField;
+            }
+            set
+            {
+                this.iDFacturaField = value;
+                this.RaisePropertyChanged("IDFactura");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+        public RangoFechaPresentacionType FechaPresentacion
+        {
+            get
+            {
+                return this.fechaPresentacionField;
+            }
+            set
+            {
+                this.fechaPresentacionField = value;
+                this.RaisePropertyChanged("FechaPresentacion");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
+        public FacturaModificadaType FacturaModificada
+        {
+            get
+            {
+                return this.facturaModificadaField;
+            }
+            set
+            {
+                this.facturaModificadaField = value;
+                this.RaisePropertyChanged("FacturaModificada");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool FacturaModificadaSpecified
+        {
+            get
+            {
+                return this.facturaModificadaFieldSpecified;
+            }
+            set
+            {
+                this.facturaModificadaFieldSpecified = value;
+                this.RaisePropertyChanged("FacturaModificadaSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 3)]
+        public string IdentificacionBien
+        {
+            get
+            {
+                return this.identificacionBienField;
+            }
+            set
+            {
+                this.identificacionBienField = value;
+                this.RaisePropertyChanged("IdentificacionBien");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 4)]
+        public ClavePaginacionBienType ClavePaginacion
+        {
+            get
+            {
+                return this.clavePaginacionField;
+            }
+            set
+            {
+                this.clavePaginacionField = value;
+                this.RaisePropertyChanged("ClavePaginacion");
+            }
+        }
+    }
+}

@@ -1,0 +1,56 @@
+namespace SiiObject.SrvOperIntra {
+    using System.Xml.Serialization;
+
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es" +
+        "/aeat/ssii/fact/ws/SuministroLR.xsd")]
+    public class LROperacionesSegurosType : RegistroSii {
+        
+        private PersonaFisicaJuridicaType contraparteField;
+
+        private ClaveOperacionType claveOperacionField;
+
+        private string importeTotalField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public PersonaFisicaJuridicaType Contraparte {
+            get {
+                return this.contraparteField;
+            }
+            set {
+                this.contraparteField = value;
+                this.RaisePropertyChanged("Contraparte");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ClaveOperacionType ClaveOperacion {
+            get {
+                return this.claveOperacionField;
+            }
+            set {
+                this.claveOperacionField = value;
+                this.RaisePropertyChanged("ClaveOperacion");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string ImporteTotal {
+            get {
+                return this.importeTotalField;
+            }
+            set {
+                this.importeTotalField = value;
+                this.RaisePropertyChanged("ImporteTotal");
+            }
+        }
+    }
+}

@@ -1,0 +1,145 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace SiiObject.SrvOperTrasTributaria {
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/ae" +
+        "at/ssii/fact/ws/SuministroInformacion.xsd")]
+    public class FacturaExpedidaType : FacturaType {
+        private DatosInmuebleType[] datosInmuebleField;
+
+        private string importeTransmisionSujetoAIVAField;
+
+        private EmitidaPorTercerosType emitidaPorTercerosField;
+
+        private bool emitidaPorTercerosFieldSpecified;
+
+        private VariosDestinatariosType variosDestinatariosField;
+
+        private bool variosDestinatariosFieldSpecified;
+
+        private CuponType cuponField;
+
+        private bool cuponFieldSpecified;
+
+        private PersonaFisicaJuridicaType contraparteField;
+
+        private FacturaExpedidaTypeTipoDesglose tipoDesgloseField;
+
+        [System.Xml.Serialization.XmlArrayAttribute(Order = 0)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("DetalleInmueble", IsNullable = false)]
+        public DatosInmuebleType[] DatosInmueble {
+            get {
+                return this.datosInmuebleField;
+            }
+            set {
+                this.datosInmuebleField = value;
+                this.RaisePropertyChanged("DatosInmueble");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+        public string ImporteTransmisionSujetoAIVA {
+            get {
+                return this.importeTransmisionSujetoAIVAField;
+            }
+            set {
+                this.importeTransmisionSujetoAIVAField = value;
+                this.RaisePropertyChanged("ImporteTransmisionSujetoAIVA");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
+        public EmitidaPorTercerosType EmitidaPorTerceros {
+            get {
+                return this.emitidaPorTercerosField;
+            }
+            set {
+                this.emitidaPorTercerosField = value;
+                this.RaisePropertyChanged("EmitidaPorTerceros");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool EmitidaPorTercerosSpecified {
+            get {
+                return this.emitidaPorTercerosFieldSpecified;
+            }
+            set {
+                this.emitidaPorTercerosFieldSpecified = value;
+                this.RaisePropertyChanged("EmitidaPorTercerosSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 3)]
+        public VariosDestinatariosType VariosDestinatarios {
+            get {
+                return this.variosDestinatariosField;
+            }
+            set {
+                this.variosDestinatariosField = value;
+                this.RaisePropertyChanged("VariosDestinatarios");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool VariosDestinatariosSpecified {
+            get {
+                return this.variosDestinatariosFieldSpecified;
+            }
+            set {
+                this.variosDestinatariosFieldSpecified = value;
+                this.RaisePropertyChanged("VariosDestinatariosSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 4)]
+        public CuponType Cupon {
+            get {
+                return this.cuponField;
+            }
+            set {
+                this.cuponField = value;
+                this.RaisePropertyChanged("Cupon");
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CuponSpecified {
+            get {
+                return this.cuponFieldSpecified;
+            }
+            set {
+                this.cuponFieldSpecified = value;
+                this.RaisePropertyChanged("CuponSpecified");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 5)]
+        public PersonaFisicaJuridicaType Contraparte {
+            get {
+                return this.contraparteField;
+            }
+            set {
+                this.contraparteField = value;
+                this.RaisePropertyChanged("Contraparte");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 6)]
+        public FacturaExpedidaTypeTipoDesglose TipoDesglose {
+            get {
+                return this.tipoDesgloseField;
+            }
+            set {
+                this.tipoDesgloseField = value;
+                this.RaisePropertyChanged("TipoDesglose");
+            }
+        }
+    }
+}
