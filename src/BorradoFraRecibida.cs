@@ -1,4 +1,3 @@
-using SiiObject.SiiClass;
 using SiiObject.SrvFactRecibida;
 using System;
 using System.Collections.Generic;

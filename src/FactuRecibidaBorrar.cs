@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using SiiObject.SrvConsultaFactuRecibida;
 
 namespace SiiObject
 {

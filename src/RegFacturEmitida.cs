@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.ServiceModel.Configuration;
-using SiiObject.SrvEmitidaFactura;
 
 
 namespace SiiObject

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using SiiObject.SrvConsultaFactuRecibida;
 
 namespace SiiObject
 {

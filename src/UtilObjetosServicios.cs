@@ -1,7 +1,5 @@
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using SiiObject.SrvFacturacionEmitida;
-using SiiObject.SrvFacturacionRecibida;
 
 
 namespace SiiObject
