@@ -4,7 +4,7 @@ namespace SiiObject.SrvFactRecibida
 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public class siiSOAPClient : ClientBase<siiSOAP>, siiSOAP
+    public partial class siiSOAPClient : ClientBase<siiSOAP>, siiSOAP
     {
         public siiSOAPClient()
         {
