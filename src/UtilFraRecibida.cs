@@ -71,8 +71,10 @@ namespace SiiObject
                 case "04": persoju = PersonaFisicaJuridicaIDTypeType.Item04; break;
                 case "05": persoju = PersonaFisicaJuridicaIDTypeType.Item05; break;
                 case "06": persoju = PersonaFisicaJuridicaIDTypeType.Item06; break;
-                // Unknown, null, blank or unpadded values such as "2" return Item02, the same
-                // result as a genuine "02". The caller cannot tell a real 02 from a bad input.
+                case "07": persoju = PersonaFisicaJuridicaIDTypeType.Item07; break;
+                // Codes other than "02" to "07", null, blank or unpadded values such as "2" return
+                // Item02, the same result as a genuine "02". The caller cannot tell a real 02 from a
+                // bad input.
                 default: return PersonaFisicaJuridicaIDTypeType.Item02; break;
             }
 
