@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.Threading;
 using SiiObject;
 
 namespace Ejemplo
@@ -26,6 +28,8 @@ namespace Ejemplo
 
         static void Main()
         {
+            // The library reads amounts back with a comma decimal separator, as on a Spanish system.
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("es-ES");
             var alta = new AltaFraEmitida(Certificado);
             var facturas = new RegFacturEmitida
             {

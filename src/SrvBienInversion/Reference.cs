@@ -432,6 +432,10 @@ namespace SiiObject.SrvBienInversion {
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
     public enum ClaveOperacionType {
+
+        A,
+
+        B,
     }
 
     [Serializable()]
@@ -444,6 +448,10 @@ namespace SiiObject.SrvBienInversion {
         A1,
 
         A4,
+
+        A5,
+
+        A6,
     }
 
     [Serializable()]
@@ -517,6 +525,502 @@ namespace SiiObject.SrvBienInversion {
     [Serializable()]
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
+    public enum CountryType2 {
+
+        AF,
+
+        AL,
+
+        DE,
+
+        AD,
+
+        AO,
+
+        AI,
+
+        AQ,
+
+        AG,
+
+        SA,
+
+        DZ,
+
+        AR,
+
+        AM,
+
+        AW,
+
+        AU,
+
+        AT,
+
+        AZ,
+
+        BS,
+
+        BH,
+
+        BD,
+
+        BB,
+
+        BE,
+
+        BZ,
+
+        BJ,
+
+        BM,
+
+        BY,
+
+        BO,
+
+        BA,
+
+        BW,
+
+        BV,
+
+        BR,
+
+        BN,
+
+        BG,
+
+        BF,
+
+        BI,
+
+        BT,
+
+        CV,
+
+        KY,
+
+        KH,
+
+        CM,
+
+        CA,
+
+        CF,
+
+        CC,
+
+        CO,
+
+        KM,
+
+        CG,
+
+        CD,
+
+        CK,
+
+        KP,
+
+        KR,
+
+        CI,
+
+        CR,
+
+        HR,
+
+        CU,
+
+        TD,
+
+        CZ,
+
+        CL,
+
+        CN,
+
+        CY,
+
+        CW,
+
+        DK,
+
+        DM,
+
+        DO,
+
+        EC,
+
+        EG,
+
+        AE,
+
+        ER,
+
+        SK,
+
+        SI,
+
+        ES,
+
+        US,
+
+        EE,
+
+        ET,
+
+        FO,
+
+        PH,
+
+        FI,
+
+        FJ,
+
+        FR,
+
+        GA,
+
+        GM,
+
+        GE,
+
+        GS,
+
+        GH,
+
+        GI,
+
+        GD,
+
+        GR,
+
+        GL,
+
+        GU,
+
+        GT,
+
+        GG,
+
+        GN,
+
+        GQ,
+
+        GW,
+
+        GY,
+
+        HT,
+
+        HM,
+
+        HN,
+
+        HK,
+
+        HU,
+
+        IN,
+
+        ID,
+
+        IR,
+
+        IQ,
+
+        IE,
+
+        IM,
+
+        IS,
+
+        IL,
+
+        IT,
+
+        JM,
+
+        JP,
+
+        JE,
+
+        JO,
+
+        KZ,
+
+        KE,
+
+        KG,
+
+        KI,
+
+        KW,
+
+        LA,
+
+        LS,
+
+        LV,
+
+        LB,
+
+        LR,
+
+        LY,
+
+        LI,
+
+        LT,
+
+        LU,
+
+        XG,
+
+        MO,
+
+        MK,
+
+        MG,
+
+        MY,
+
+        MW,
+
+        MV,
+
+        ML,
+
+        MT,
+
+        FK,
+
+        MP,
+
+        MA,
+
+        MH,
+
+        MU,
+
+        MR,
+
+        YT,
+
+        UM,
+
+        MX,
+
+        FM,
+
+        MD,
+
+        MC,
+
+        MN,
+
+        ME,
+
+        MS,
+
+        MZ,
+
+        MM,
+
+        NA,
+
+        NR,
+
+        CX,
+
+        NP,
+
+        NI,
+
+        NE,
+
+        NG,
+
+        NU,
+
+        NF,
+
+        NO,
+
+        NC,
+
+        NZ,
+
+        IO,
+
+        OM,
+
+        NL,
+
+        BQ,
+
+        PK,
+
+        PW,
+
+        PA,
+
+        PG,
+
+        PY,
+
+        PE,
+
+        PN,
+
+        PF,
+
+        PL,
+
+        PT,
+
+        PR,
+
+        QA,
+
+        GB,
+
+        RW,
+
+        RO,
+
+        RU,
+
+        SB,
+
+        SV,
+
+        WS,
+
+        AS,
+
+        KN,
+
+        SM,
+
+        SX,
+
+        PM,
+
+        VC,
+
+        SH,
+
+        LC,
+
+        ST,
+
+        SN,
+
+        RS,
+
+        SC,
+
+        SL,
+
+        SG,
+
+        SY,
+
+        SO,
+
+        LK,
+
+        SZ,
+
+        ZA,
+
+        SD,
+
+        SS,
+
+        SE,
+
+        CH,
+
+        SR,
+
+        TH,
+
+        TW,
+
+        TZ,
+
+        TJ,
+
+        PS,
+
+        TF,
+
+        TL,
+
+        TG,
+
+        TK,
+
+        TO,
+
+        TT,
+
+        TN,
+
+        TC,
+
+        TM,
+
+        TR,
+
+        TV,
+
+        UA,
+
+        UG,
+
+        UY,
+
+        UZ,
+
+        VU,
+
+        VA,
+
+        VE,
+
+        VN,
+
+        VG,
+
+        VI,
+
+        WF,
+
+        YE,
+
+        DJ,
+
+        ZM,
+
+        ZW,
+
+        QU,
+
+        XB,
+
+        XU,
+
+        XN,
+    }
+
+    [Serializable()]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
     public enum CuponType {
 
         N,
@@ -548,7 +1052,20 @@ namespace SiiObject.SrvBienInversion {
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
     public partial class DatosPresentacion2Type : object, INotifyPropertyChanged {
 
+        private string nIFPresentadorField;
+
         private string timestampPresentacionField;
+
+        [XmlElement(Order=0)]
+        public string NIFPresentador {
+            get {
+                return this.nIFPresentadorField;
+            }
+            set {
+                this.nIFPresentadorField = value;
+                this.RaisePropertyChanged("NIFPresentador");
+            }
+        }
 
         [XmlElement(Order=1)]
         public string TimestampPresentacion {
@@ -560,6 +1077,23 @@ namespace SiiObject.SrvBienInversion {
                 this.RaisePropertyChanged("TimestampPresentacion");
             }
         }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
+    public partial class DatosPresentacionType : object, INotifyPropertyChanged {
 
         public event PropertyChangedEventHandler PropertyChanged;
 
@@ -596,6 +1130,18 @@ namespace SiiObject.SrvBienInversion {
         N,
 
         S,
+    }
+
+    [Serializable()]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaSuministro.xsd")]
+    public enum EstadoEnvioType {
+
+        Correcto,
+
+        ParcialmenteCorrecto,
+
+        Incorrecto,
     }
 
     [Serializable()]
@@ -657,6 +1203,10 @@ namespace SiiObject.SrvBienInversion {
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
     public enum FacturaARType {
+
+        S,
+
+        N,
     }
 
     [Serializable()]
@@ -834,9 +1384,22 @@ namespace SiiObject.SrvBienInversion {
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
     public partial class IDOtroType : object, INotifyPropertyChanged {
 
+        private CountryType2 codigoPaisField;
+
         private PersonaFisicaJuridicaIDTypeType iDTypeField;
 
         private string iDField;
+
+        [XmlElement(Order=0)]
+        public CountryType2 CodigoPais {
+            get {
+                return this.codigoPaisField;
+            }
+            set {
+                this.codigoPaisField = value;
+                this.RaisePropertyChanged("CodigoPais");
+            }
+        }
 
         [XmlElement(Order=1)]
         public PersonaFisicaJuridicaIDTypeType IDType {
@@ -919,6 +1482,16 @@ namespace SiiObject.SrvBienInversion {
 
         [XmlEnum("15")]
         Item15,
+    }
+
+    [Serializable()]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
+    public enum IndicadorPaginacionType {
+
+        S,
+
+        N,
     }
 
     [Serializable()]
@@ -1110,6 +1683,9 @@ namespace SiiObject.SrvBienInversion {
 
         [XmlEnum("06")]
         Item06,
+
+        [XmlEnum("07")]
+        Item07,
     }
 
     [Serializable()]
@@ -1321,13 +1897,30 @@ namespace SiiObject.SrvBienInversion {
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaSuministro.xsd")]
     public partial class RespuestaBienType : object, INotifyPropertyChanged {
 
+        private RespuestaBienTypePeriodoLiquidacion periodoLiquidacionField;
+
         private IDFacturaComunitariaType iDFacturaField;
+
+        private string identificacionBienField;
+
+        private string refExternaField;
 
         private EstadoRegistroType estadoRegistroField;
 
         private string codigoErrorRegistroField;
 
         private string descripcionErrorRegistroField;
+
+        [XmlElement(Order=0)]
+        public RespuestaBienTypePeriodoLiquidacion PeriodoLiquidacion {
+            get {
+                return this.periodoLiquidacionField;
+            }
+            set {
+                this.periodoLiquidacionField = value;
+                this.RaisePropertyChanged("PeriodoLiquidacion");
+            }
+        }
 
         [XmlElement(Order=1)]
         public IDFacturaComunitariaType IDFactura {
@@ -1337,6 +1930,28 @@ namespace SiiObject.SrvBienInversion {
             set {
                 this.iDFacturaField = value;
                 this.RaisePropertyChanged("IDFactura");
+            }
+        }
+
+        [XmlElement(Order=2)]
+        public string IdentificacionBien {
+            get {
+                return this.identificacionBienField;
+            }
+            set {
+                this.identificacionBienField = value;
+                this.RaisePropertyChanged("IdentificacionBien");
+            }
+        }
+
+        [XmlElement(Order=3)]
+        public string RefExterna {
+            get {
+                return this.refExternaField;
+            }
+            set {
+                this.refExternaField = value;
+                this.RaisePropertyChanged("RefExterna");
             }
         }
 
@@ -1387,8 +2002,163 @@ namespace SiiObject.SrvBienInversion {
     [DebuggerStepThrough()]
     [DesignerCategory("code")]
     [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(AnonymousType=true, Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaSuministro.xsd")]
+    public partial class RespuestaBienTypePeriodoLiquidacion : object, INotifyPropertyChanged {
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaSuministro.xsd")]
+    public partial class RespuestaComunAltaType : object, INotifyPropertyChanged {
+
+        private string cSVField;
+
+        private DatosPresentacionType datosPresentacionField;
+
+        private CabeceraSii cabeceraField;
+
+        private EstadoEnvioType estadoEnvioField;
+
+        [XmlElement(Order=0)]
+        public string CSV {
+            get {
+                return this.cSVField;
+            }
+            set {
+                this.cSVField = value;
+                this.RaisePropertyChanged("CSV");
+            }
+        }
+
+        [XmlElement(Order=1)]
+        public DatosPresentacionType DatosPresentacion {
+            get {
+                return this.datosPresentacionField;
+            }
+            set {
+                this.datosPresentacionField = value;
+                this.RaisePropertyChanged("DatosPresentacion");
+            }
+        }
+
+        [XmlElement(Order=2)]
+        public CabeceraSii Cabecera {
+            get {
+                return this.cabeceraField;
+            }
+            set {
+                this.cabeceraField = value;
+                this.RaisePropertyChanged("Cabecera");
+            }
+        }
+
+        [XmlElement(Order=3)]
+        public EstadoEnvioType EstadoEnvio {
+            get {
+                return this.estadoEnvioField;
+            }
+            set {
+                this.estadoEnvioField = value;
+                this.RaisePropertyChanged("EstadoEnvio");
+            }
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaSuministro.xsd")]
+    public partial class RespuestaComunBajaType : object, INotifyPropertyChanged {
+
+        private string cSVField;
+
+        private DatosPresentacionType datosPresentacionField;
+
+        private CabeceraSiiBaja cabeceraField;
+
+        private EstadoEnvioType estadoEnvioField;
+
+        [XmlElement(Order=0)]
+        public string CSV {
+            get {
+                return this.cSVField;
+            }
+            set {
+                this.cSVField = value;
+                this.RaisePropertyChanged("CSV");
+            }
+        }
+
+        [XmlElement(Order=1)]
+        public DatosPresentacionType DatosPresentacion {
+            get {
+                return this.datosPresentacionField;
+            }
+            set {
+                this.datosPresentacionField = value;
+                this.RaisePropertyChanged("DatosPresentacion");
+            }
+        }
+
+        [XmlElement(Order=2)]
+        public CabeceraSiiBaja Cabecera {
+            get {
+                return this.cabeceraField;
+            }
+            set {
+                this.cabeceraField = value;
+                this.RaisePropertyChanged("Cabecera");
+            }
+        }
+
+        [XmlElement(Order=3)]
+        public EstadoEnvioType EstadoEnvio {
+            get {
+                return this.estadoEnvioField;
+            }
+            set {
+                this.estadoEnvioField = value;
+                this.RaisePropertyChanged("EstadoEnvio");
+            }
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
-    public partial class RespuestaConsultaLRBienesInversionType : object, INotifyPropertyChanged {
+    public partial class RespuestaConsultaLRBienesInversionType : RespuestaConsultaLRFacturasType {
 
         private RegistroRespuestaConsultaBienesType[] registroRespuestaConsultaLRBienesInversionField;
 
@@ -1402,6 +2172,61 @@ namespace SiiObject.SrvBienInversion {
                 this.RaisePropertyChanged("RegistroRespuestaConsultaLRBienesInversion");
             }
         }
+    }
+
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
+    public partial class RespuestaConsultaLRFacturasType : ConsultaInformacion {
+
+        private RespuestaConsultaLRFacturasTypePeriodoLiquidacion periodoLiquidacionField;
+
+        private IndicadorPaginacionType indicadorPaginacionField;
+
+        private ResultadoConsultaType resultadoConsultaField;
+
+        [XmlElement(Order=0)]
+        public RespuestaConsultaLRFacturasTypePeriodoLiquidacion PeriodoLiquidacion {
+            get {
+                return this.periodoLiquidacionField;
+            }
+            set {
+                this.periodoLiquidacionField = value;
+                this.RaisePropertyChanged("PeriodoLiquidacion");
+            }
+        }
+
+        [XmlElement(Order=1)]
+        public IndicadorPaginacionType IndicadorPaginacion {
+            get {
+                return this.indicadorPaginacionField;
+            }
+            set {
+                this.indicadorPaginacionField = value;
+                this.RaisePropertyChanged("IndicadorPaginacion");
+            }
+        }
+
+        [XmlElement(Order=2)]
+        public ResultadoConsultaType ResultadoConsulta {
+            get {
+                return this.resultadoConsultaField;
+            }
+            set {
+                this.resultadoConsultaField = value;
+                this.RaisePropertyChanged("ResultadoConsulta");
+            }
+        }
+    }
+
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(AnonymousType=true, Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
+    public partial class RespuestaConsultaLRFacturasTypePeriodoLiquidacion : object, INotifyPropertyChanged {
 
         public event PropertyChangedEventHandler PropertyChanged;
 
@@ -1418,7 +2243,7 @@ namespace SiiObject.SrvBienInversion {
     [DesignerCategory("code")]
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaSuministro.xsd")]
-    public partial class RespuestaLRBajaBienesInversionType : object, INotifyPropertyChanged {
+    public partial class RespuestaLRBajaBienesInversionType : RespuestaComunBajaType {
 
         private RespuestaBienType[] respuestaLineaField;
 
@@ -1430,15 +2255,6 @@ namespace SiiObject.SrvBienInversion {
             set {
                 this.respuestaLineaField = value;
                 this.RaisePropertyChanged("RespuestaLinea");
-            }
-        }
-
-        public event PropertyChangedEventHandler PropertyChanged;
-
-        protected void RaisePropertyChanged(string propertyName) {
-            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
             }
         }
     }
@@ -1448,7 +2264,7 @@ namespace SiiObject.SrvBienInversion {
     [DesignerCategory("code")]
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaSuministro.xsd")]
-    public partial class RespuestaLRBienesInversionType : object, INotifyPropertyChanged {
+    public partial class RespuestaLRBienesInversionType : RespuestaComunAltaType {
 
         private RespuestaBienType[] respuestaLineaField;
 
@@ -1462,15 +2278,16 @@ namespace SiiObject.SrvBienInversion {
                 this.RaisePropertyChanged("RespuestaLinea");
             }
         }
+    }
 
-        public event PropertyChangedEventHandler PropertyChanged;
+    [Serializable()]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
+    public enum ResultadoConsultaType {
 
-        protected void RaisePropertyChanged(string propertyName) {
-            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-            }
-        }
+        ConDatos,
+
+        SinDatos,
     }
 
     [Serializable()]
@@ -1597,6 +2414,7 @@ namespace SiiObject.SrvBienInversion {
         [XmlEnum("09")]
         Item09,
 
+        [XmlEnum("0A")]
         Item0A,
 
         [XmlEnum("10")]
@@ -1626,5 +2444,8 @@ namespace SiiObject.SrvBienInversion {
 
         [XmlEnum("0.6")]
         Item06,
+
+        [XmlEnum("1.1")]
+        Item11,
     }
 }

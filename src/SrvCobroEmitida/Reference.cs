@@ -186,6 +186,10 @@ namespace SiiObject.SrvCobroEmitida {
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
     public enum ClaveOperacionType {
+
+        A,
+
+        B,
     }
 
     [Serializable()]
@@ -277,6 +281,10 @@ namespace SiiObject.SrvCobroEmitida {
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
     public enum CuponType {
+
+        S,
+
+        N,
     }
 
     [Serializable()]
@@ -400,6 +408,23 @@ namespace SiiObject.SrvCobroEmitida {
     [DesignerCategory("code")]
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
+    public partial class DatosPresentacionType : object, INotifyPropertyChanged {
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
     public partial class DesgloseFacturaRecibidasType : object, INotifyPropertyChanged {
 
         public event PropertyChangedEventHandler PropertyChanged;
@@ -416,12 +441,43 @@ namespace SiiObject.SrvCobroEmitida {
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
     public enum EmitidaPorTercerosType {
+
+        S,
+
+        N,
     }
 
     [Serializable()]
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
     public enum EstadoCuadreType {
+
+        [XmlEnum("1")]
+        Item1,
+
+        [XmlEnum("2")]
+        Item2,
+
+        [XmlEnum("3")]
+        Item3,
+
+        [XmlEnum("4")]
+        Item4,
+
+        [XmlEnum("5")]
+        Item5,
+    }
+
+    [Serializable()]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaSuministro.xsd")]
+    public enum EstadoEnvioType {
+
+        Correcto,
+
+        ParcialmenteCorrecto,
+
+        Incorrecto,
     }
 
     [Serializable()]
@@ -440,6 +496,10 @@ namespace SiiObject.SrvCobroEmitida {
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
     public enum FacturaARType {
+
+        S,
+
+        N,
     }
 
     [Serializable()]
@@ -463,6 +523,10 @@ namespace SiiObject.SrvCobroEmitida {
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
     public enum FacturaModificadaType {
+
+        S,
+
+        N,
     }
 
     [Serializable()]
@@ -671,6 +735,16 @@ namespace SiiObject.SrvCobroEmitida {
     }
 
     [Serializable()]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
+    public enum IndicadorPaginacionType {
+
+        S,
+
+        N,
+    }
+
+    [Serializable()]
     [DebuggerStepThrough()]
     [DesignerCategory("code")]
     [GeneratedCode("System.Xml", "4.8.3752.0")]
@@ -811,6 +885,9 @@ namespace SiiObject.SrvCobroEmitida {
 
         [XmlEnum("04")]
         Item04,
+
+        [XmlEnum("05")]
+        Item05,
     }
 
     [Serializable()]
@@ -1027,8 +1104,77 @@ namespace SiiObject.SrvCobroEmitida {
     [DebuggerStepThrough()]
     [DesignerCategory("code")]
     [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaSuministro.xsd")]
+    public partial class RespuestaCobrosPagosType : object, INotifyPropertyChanged {
+
+        private string cSVField;
+
+        private DatosPresentacionType datosPresentacionField;
+
+        private CabeceraSiiCobrosPagos cabeceraField;
+
+        private EstadoEnvioType estadoEnvioField;
+
+        [XmlElement(Order=0)]
+        public string CSV {
+            get {
+                return this.cSVField;
+            }
+            set {
+                this.cSVField = value;
+                this.RaisePropertyChanged("CSV");
+            }
+        }
+
+        [XmlElement(Order=1)]
+        public DatosPresentacionType DatosPresentacion {
+            get {
+                return this.datosPresentacionField;
+            }
+            set {
+                this.datosPresentacionField = value;
+                this.RaisePropertyChanged("DatosPresentacion");
+            }
+        }
+
+        [XmlElement(Order=2)]
+        public CabeceraSiiCobrosPagos Cabecera {
+            get {
+                return this.cabeceraField;
+            }
+            set {
+                this.cabeceraField = value;
+                this.RaisePropertyChanged("Cabecera");
+            }
+        }
+
+        [XmlElement(Order=3)]
+        public EstadoEnvioType EstadoEnvio {
+            get {
+                return this.estadoEnvioField;
+            }
+            set {
+                this.estadoEnvioField = value;
+                this.RaisePropertyChanged("EstadoEnvio");
+            }
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
-    public partial class RespuestaConsultaCobrosType : object, INotifyPropertyChanged {
+    public partial class RespuestaConsultaCobrosType : RespuestaConsultaFacturaCobrosType {
 
         private RegistroRespuestaConsultaCobrosType[] registroRespuestaConsultaCobrosField;
 
@@ -1042,13 +1188,51 @@ namespace SiiObject.SrvCobroEmitida {
                 this.RaisePropertyChanged("RegistroRespuestaConsultaCobros");
             }
         }
+    }
 
-        public event PropertyChangedEventHandler PropertyChanged;
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
+    public partial class RespuestaConsultaFacturaCobrosType : ConsultaInformacion {
 
-        protected void RaisePropertyChanged(string propertyName) {
-            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+        private IDFacturaExpedidaBCType iDFacturaField;
+
+        private IndicadorPaginacionType indicadorPaginacionField;
+
+        private ResultadoConsultaType resultadoConsultaField;
+
+        [XmlElement(Order=0)]
+        public IDFacturaExpedidaBCType IDFactura {
+            get {
+                return this.iDFacturaField;
+            }
+            set {
+                this.iDFacturaField = value;
+                this.RaisePropertyChanged("IDFactura");
+            }
+        }
+
+        [XmlElement(Order=1)]
+        public IndicadorPaginacionType IndicadorPaginacion {
+            get {
+                return this.indicadorPaginacionField;
+            }
+            set {
+                this.indicadorPaginacionField = value;
+                this.RaisePropertyChanged("IndicadorPaginacion");
+            }
+        }
+
+        [XmlElement(Order=2)]
+        public ResultadoConsultaType ResultadoConsulta {
+            get {
+                return this.resultadoConsultaField;
+            }
+            set {
+                this.resultadoConsultaField = value;
+                this.RaisePropertyChanged("ResultadoConsulta");
             }
         }
     }
@@ -1127,7 +1311,7 @@ namespace SiiObject.SrvCobroEmitida {
     [DesignerCategory("code")]
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaSuministro.xsd")]
-    public partial class RespuestaLRCobrosEmitidasType : object, INotifyPropertyChanged {
+    public partial class RespuestaLRCobrosEmitidasType : RespuestaCobrosPagosType {
 
         private RespuestaExpedidaCobroType[] respuestaLineaField;
 
@@ -1141,15 +1325,16 @@ namespace SiiObject.SrvCobroEmitida {
                 this.RaisePropertyChanged("RespuestaLinea");
             }
         }
+    }
 
-        public event PropertyChangedEventHandler PropertyChanged;
+    [Serializable()]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
+    public enum ResultadoConsultaType {
 
-        protected void RaisePropertyChanged(string propertyName) {
-            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-            }
-        }
+        ConDatos,
+
+        SinDatos,
     }
 
     [Serializable()]
@@ -1208,6 +1393,10 @@ namespace SiiObject.SrvCobroEmitida {
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
     public enum VariosDestinatariosType {
+
+        S,
+
+        N,
     }
 
     [Serializable()]
@@ -1217,5 +1406,8 @@ namespace SiiObject.SrvCobroEmitida {
 
         [XmlEnum("1.0")]
         Item10,
+
+        [XmlEnum("1.1")]
+        Item11,
     }
 }

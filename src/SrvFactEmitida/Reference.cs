@@ -320,6 +320,10 @@ namespace SiiObject.SrvFactEmitida {
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
     public enum ClaveOperacionType {
+
+        A,
+
+        B,
     }
 
     [Serializable()]
@@ -332,6 +336,10 @@ namespace SiiObject.SrvFactEmitida {
         A1,
 
         A4,
+
+        A5,
+
+        A6,
     }
 
     [Serializable()]
@@ -356,6 +364,14 @@ namespace SiiObject.SrvFactEmitida {
         R4,
 
         R5,
+
+        F5,
+
+        F6,
+
+        LC,
+
+        AJ,
     }
 
     [Serializable()]
@@ -366,6 +382,9 @@ namespace SiiObject.SrvFactEmitida {
         I,
 
         S,
+
+        [XmlEnum(" ")]
+        Item,
     }
 
     [Serializable()]
@@ -374,6 +393,8 @@ namespace SiiObject.SrvFactEmitida {
     public enum CompletaSinDestinatarioType {
 
         S,
+
+        N,
     }
 
     [Serializable()]
@@ -979,7 +1000,20 @@ namespace SiiObject.SrvFactEmitida {
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
     public partial class DatosPresentacion2Type : object, INotifyPropertyChanged {
 
+        private string nIFPresentadorField;
+
         private string timestampPresentacionField;
+
+        [XmlElement(Order=0)]
+        public string NIFPresentador {
+            get {
+                return this.nIFPresentadorField;
+            }
+            set {
+                this.nIFPresentadorField = value;
+                this.RaisePropertyChanged("NIFPresentador");
+            }
+        }
 
         [XmlElement(Order=1)]
         public string TimestampPresentacion {
@@ -1003,9 +1037,30 @@ namespace SiiObject.SrvFactEmitida {
     }
 
     [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
+    public partial class DatosPresentacionType : object, INotifyPropertyChanged {
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [Serializable()]
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
     public enum DeducirEnPeriodoPosteriorType {
+
+        S,
+
+        N,
     }
 
     [Serializable()]
@@ -1289,6 +1344,33 @@ namespace SiiObject.SrvFactEmitida {
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
     public enum EstadoCuadreType {
+
+        [XmlEnum("1")]
+        Item1,
+
+        [XmlEnum("2")]
+        Item2,
+
+        [XmlEnum("3")]
+        Item3,
+
+        [XmlEnum("4")]
+        Item4,
+
+        [XmlEnum("5")]
+        Item5,
+    }
+
+    [Serializable()]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaSuministro.xsd")]
+    public enum EstadoEnvioType {
+
+        Correcto,
+
+        ParcialmenteCorrecto,
+
+        Incorrecto,
     }
 
     [Serializable()]
@@ -1298,9 +1380,35 @@ namespace SiiObject.SrvFactEmitida {
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
     public partial class EstadoFacturaType : object, INotifyPropertyChanged {
 
+        private EstadoCuadreType estadoCuadreField;
+
+        private string timestampEstadoCuadreField;
+
         private string timestampUltimaModificacionField;
 
         private EstadoRegistroSIIType1 estadoRegistroField;
+
+        [XmlElement(Order=0)]
+        public EstadoCuadreType EstadoCuadre {
+            get {
+                return this.estadoCuadreField;
+            }
+            set {
+                this.estadoCuadreField = value;
+                this.RaisePropertyChanged("EstadoCuadre");
+            }
+        }
+
+        [XmlElement(Order=1)]
+        public string TimestampEstadoCuadre {
+            get {
+                return this.timestampEstadoCuadreField;
+            }
+            set {
+                this.timestampEstadoCuadreField = value;
+                this.RaisePropertyChanged("TimestampEstadoCuadre");
+            }
+        }
 
         [XmlElement(Order=2)]
         public string TimestampUltimaModificacion {
@@ -1340,6 +1448,10 @@ namespace SiiObject.SrvFactEmitida {
     public enum EstadoRegistroSIIType1 {
 
         Anulada,
+
+        Correcta,
+
+        AceptadaConErrores,
     }
 
     [Serializable()]
@@ -1515,6 +1627,10 @@ namespace SiiObject.SrvFactEmitida {
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
     public enum FacturaModificadaType {
+
+        S,
+
+        N,
     }
 
     [Serializable()]
@@ -1524,9 +1640,100 @@ namespace SiiObject.SrvFactEmitida {
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
     public partial class FacturaRespuestaExpedidaType : FacturaRespuestaType {
 
+        private FacturaRespuestaExpedidaTypeDatosInmueble datosInmuebleField;
+
+        private string importeTransmisionInmueblesSujetoAIVAField;
+
+        private EmitidaPorTercerosType emitidaPorTercerosODestinatarioField;
+
+        private EmitidaPorTercerosType facturacionDispAdicionalTerceraYsextayDelMercadoOrganizadoDelGasField;
+
+        private VariosDestinatariosType variosDestinatariosField;
+
+        private CuponType cuponField;
+
+        private CompletaSinDestinatarioType facturaSinIdentifDestinatarioAritculo61dField;
+
         private PersonaFisicaJuridicaType contraparteField;
 
         private FacturaRespuestaExpedidaTypeTipoDesglose tipoDesgloseField;
+
+        [XmlElement(Order=0)]
+        public FacturaRespuestaExpedidaTypeDatosInmueble DatosInmueble {
+            get {
+                return this.datosInmuebleField;
+            }
+            set {
+                this.datosInmuebleField = value;
+                this.RaisePropertyChanged("DatosInmueble");
+            }
+        }
+
+        [XmlElement(Order=1)]
+        public string ImporteTransmisionInmueblesSujetoAIVA {
+            get {
+                return this.importeTransmisionInmueblesSujetoAIVAField;
+            }
+            set {
+                this.importeTransmisionInmueblesSujetoAIVAField = value;
+                this.RaisePropertyChanged("ImporteTransmisionInmueblesSujetoAIVA");
+            }
+        }
+
+        [XmlElement(Order=2)]
+        public EmitidaPorTercerosType EmitidaPorTercerosODestinatario {
+            get {
+                return this.emitidaPorTercerosODestinatarioField;
+            }
+            set {
+                this.emitidaPorTercerosODestinatarioField = value;
+                this.RaisePropertyChanged("EmitidaPorTercerosODestinatario");
+            }
+        }
+
+        [XmlElement(Order=3)]
+        public EmitidaPorTercerosType FacturacionDispAdicionalTerceraYsextayDelMercadoOrganizadoDelGas {
+            get {
+                return this.facturacionDispAdicionalTerceraYsextayDelMercadoOrganizadoDelGasField;
+            }
+            set {
+                this.facturacionDispAdicionalTerceraYsextayDelMercadoOrganizadoDelGasField = value;
+                this.RaisePropertyChanged("FacturacionDispAdicionalTerceraYsextayDelMercadoOrganizadoDelGas");
+            }
+        }
+
+        [XmlElement(Order=4)]
+        public VariosDestinatariosType VariosDestinatarios {
+            get {
+                return this.variosDestinatariosField;
+            }
+            set {
+                this.variosDestinatariosField = value;
+                this.RaisePropertyChanged("VariosDestinatarios");
+            }
+        }
+
+        [XmlElement(Order=5)]
+        public CuponType Cupon {
+            get {
+                return this.cuponField;
+            }
+            set {
+                this.cuponField = value;
+                this.RaisePropertyChanged("Cupon");
+            }
+        }
+
+        [XmlElement("FacturaSinIdentifDestinatarioAritculo6.1.d", Order=6)]
+        public CompletaSinDestinatarioType FacturaSinIdentifDestinatarioAritculo61d {
+            get {
+                return this.facturaSinIdentifDestinatarioAritculo61dField;
+            }
+            set {
+                this.facturaSinIdentifDestinatarioAritculo61dField = value;
+                this.RaisePropertyChanged("FacturaSinIdentifDestinatarioAritculo61d");
+            }
+        }
 
         [XmlElement(Order=7)]
         public PersonaFisicaJuridicaType Contraparte {
@@ -1547,6 +1754,23 @@ namespace SiiObject.SrvFactEmitida {
             set {
                 this.tipoDesgloseField = value;
                 this.RaisePropertyChanged("TipoDesglose");
+            }
+        }
+    }
+
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(AnonymousType=true, Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
+    public partial class FacturaRespuestaExpedidaTypeDatosInmueble : object, INotifyPropertyChanged {
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
             }
         }
     }
@@ -1589,7 +1813,151 @@ namespace SiiObject.SrvFactEmitida {
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
     public partial class FacturaRespuestaType : object, INotifyPropertyChanged {
 
+        private ClaveTipoFacturaType tipoFacturaField;
+
+        private ClaveTipoRectificativaType tipoRectificativaField;
+
+        private FacturaRespuestaTypeFacturasAgrupadas facturasAgrupadasField;
+
+        private FacturaRespuestaTypeFacturasRectificadas facturasRectificadasField;
+
+        private DesgloseRectificacionType importeRectificacionField;
+
+        private string fechaOperacionField;
+
+        private IdOperacionesTrascendenciaTributariaType claveRegimenEspecialOTrascendenciaField;
+
+        private IdOperacionesTrascendenciaTributariaType claveRegimenEspecialOTrascendenciaAdicional1Field;
+
+        private IdOperacionesTrascendenciaTributariaType claveRegimenEspecialOTrascendenciaAdicional2Field;
+
+        private string numRegistroAcuerdoFacturacionField;
+
         private string importeTotalField;
+
+        private string baseImponibleACosteField;
+
+        private string descripcionOperacionField;
+
+        private string refExternaField;
+
+        private SimplificadaCualificadaType facturaSimplificadaArticulos72_73Field;
+
+        private PersonaFisicaJuridicaUnicaESType entidadSucedidaField;
+
+        private RegPrevioGGEEoREDEMEoCompetenciaType regPrevioGGEEoREDEMEoCompetenciaField;
+
+        private MacrodatoType macrodatoField;
+
+        [XmlElement(Order=0)]
+        public ClaveTipoFacturaType TipoFactura {
+            get {
+                return this.tipoFacturaField;
+            }
+            set {
+                this.tipoFacturaField = value;
+                this.RaisePropertyChanged("TipoFactura");
+            }
+        }
+
+        [XmlElement(Order=1)]
+        public ClaveTipoRectificativaType TipoRectificativa {
+            get {
+                return this.tipoRectificativaField;
+            }
+            set {
+                this.tipoRectificativaField = value;
+                this.RaisePropertyChanged("TipoRectificativa");
+            }
+        }
+
+        [XmlElement(Order=2)]
+        public FacturaRespuestaTypeFacturasAgrupadas FacturasAgrupadas {
+            get {
+                return this.facturasAgrupadasField;
+            }
+            set {
+                this.facturasAgrupadasField = value;
+                this.RaisePropertyChanged("FacturasAgrupadas");
+            }
+        }
+
+        [XmlElement(Order=3)]
+        public FacturaRespuestaTypeFacturasRectificadas FacturasRectificadas {
+            get {
+                return this.facturasRectificadasField;
+            }
+            set {
+                this.facturasRectificadasField = value;
+                this.RaisePropertyChanged("FacturasRectificadas");
+            }
+        }
+
+        [XmlElement(Order=4)]
+        public DesgloseRectificacionType ImporteRectificacion {
+            get {
+                return this.importeRectificacionField;
+            }
+            set {
+                this.importeRectificacionField = value;
+                this.RaisePropertyChanged("ImporteRectificacion");
+            }
+        }
+
+        [XmlElement(Order=5)]
+        public string FechaOperacion {
+            get {
+                return this.fechaOperacionField;
+            }
+            set {
+                this.fechaOperacionField = value;
+                this.RaisePropertyChanged("FechaOperacion");
+            }
+        }
+
+        [XmlElement(Order=6)]
+        public IdOperacionesTrascendenciaTributariaType ClaveRegimenEspecialOTrascendencia {
+            get {
+                return this.claveRegimenEspecialOTrascendenciaField;
+            }
+            set {
+                this.claveRegimenEspecialOTrascendenciaField = value;
+                this.RaisePropertyChanged("ClaveRegimenEspecialOTrascendencia");
+            }
+        }
+
+        [XmlElement(Order=7)]
+        public IdOperacionesTrascendenciaTributariaType ClaveRegimenEspecialOTrascendenciaAdicional1 {
+            get {
+                return this.claveRegimenEspecialOTrascendenciaAdicional1Field;
+            }
+            set {
+                this.claveRegimenEspecialOTrascendenciaAdicional1Field = value;
+                this.RaisePropertyChanged("ClaveRegimenEspecialOTrascendenciaAdicional1");
+            }
+        }
+
+        [XmlElement(Order=8)]
+        public IdOperacionesTrascendenciaTributariaType ClaveRegimenEspecialOTrascendenciaAdicional2 {
+            get {
+                return this.claveRegimenEspecialOTrascendenciaAdicional2Field;
+            }
+            set {
+                this.claveRegimenEspecialOTrascendenciaAdicional2Field = value;
+                this.RaisePropertyChanged("ClaveRegimenEspecialOTrascendenciaAdicional2");
+            }
+        }
+
+        [XmlElement(Order=9)]
+        public string NumRegistroAcuerdoFacturacion {
+            get {
+                return this.numRegistroAcuerdoFacturacionField;
+            }
+            set {
+                this.numRegistroAcuerdoFacturacionField = value;
+                this.RaisePropertyChanged("NumRegistroAcuerdoFacturacion");
+            }
+        }
 
         [XmlElement(Order=10)]
         public string ImporteTotal {
@@ -1601,6 +1969,117 @@ namespace SiiObject.SrvFactEmitida {
                 this.RaisePropertyChanged("ImporteTotal");
             }
         }
+
+        [XmlElement(Order=11)]
+        public string BaseImponibleACoste {
+            get {
+                return this.baseImponibleACosteField;
+            }
+            set {
+                this.baseImponibleACosteField = value;
+                this.RaisePropertyChanged("BaseImponibleACoste");
+            }
+        }
+
+        [XmlElement(Order=12)]
+        public string DescripcionOperacion {
+            get {
+                return this.descripcionOperacionField;
+            }
+            set {
+                this.descripcionOperacionField = value;
+                this.RaisePropertyChanged("DescripcionOperacion");
+            }
+        }
+
+        [XmlElement(Order=13)]
+        public string RefExterna {
+            get {
+                return this.refExternaField;
+            }
+            set {
+                this.refExternaField = value;
+                this.RaisePropertyChanged("RefExterna");
+            }
+        }
+
+        [XmlElement("FacturaSimplificadaArticulos7.2_7.3", Order=14)]
+        public SimplificadaCualificadaType FacturaSimplificadaArticulos72_73 {
+            get {
+                return this.facturaSimplificadaArticulos72_73Field;
+            }
+            set {
+                this.facturaSimplificadaArticulos72_73Field = value;
+                this.RaisePropertyChanged("FacturaSimplificadaArticulos72_73");
+            }
+        }
+
+        [XmlElement(Order=15)]
+        public PersonaFisicaJuridicaUnicaESType EntidadSucedida {
+            get {
+                return this.entidadSucedidaField;
+            }
+            set {
+                this.entidadSucedidaField = value;
+                this.RaisePropertyChanged("EntidadSucedida");
+            }
+        }
+
+        [XmlElement(Order=16)]
+        public RegPrevioGGEEoREDEMEoCompetenciaType RegPrevioGGEEoREDEMEoCompetencia {
+            get {
+                return this.regPrevioGGEEoREDEMEoCompetenciaField;
+            }
+            set {
+                this.regPrevioGGEEoREDEMEoCompetenciaField = value;
+                this.RaisePropertyChanged("RegPrevioGGEEoREDEMEoCompetencia");
+            }
+        }
+
+        [XmlElement(Order=17)]
+        public MacrodatoType Macrodato {
+            get {
+                return this.macrodatoField;
+            }
+            set {
+                this.macrodatoField = value;
+                this.RaisePropertyChanged("Macrodato");
+            }
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(AnonymousType=true, Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
+    public partial class FacturaRespuestaTypeFacturasAgrupadas : object, INotifyPropertyChanged {
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(AnonymousType=true, Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
+    public partial class FacturaRespuestaTypeFacturasRectificadas : object, INotifyPropertyChanged {
 
         public event PropertyChangedEventHandler PropertyChanged;
 
@@ -2189,6 +2668,16 @@ namespace SiiObject.SrvFactEmitida {
     }
 
     [Serializable()]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
+    public enum IndicadorPaginacionType {
+
+        S,
+
+        N,
+    }
+
+    [Serializable()]
     [DebuggerStepThrough()]
     [DesignerCategory("code")]
     [GeneratedCode("System.Xml", "4.8.3752.0")]
@@ -2262,6 +2751,16 @@ namespace SiiObject.SrvFactEmitida {
                 this.RaisePropertyChanged("FacturaExpedida");
             }
         }
+    }
+
+    [Serializable()]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
+    public enum MacrodatoType {
+
+        S,
+
+        N,
     }
 
     [Serializable()]
@@ -2522,6 +3021,16 @@ namespace SiiObject.SrvFactEmitida {
     }
 
     [Serializable()]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
+    public enum RegPrevioGGEEoREDEMEoCompetenciaType {
+
+        S,
+
+        N,
+    }
+
+    [Serializable()]
     [DebuggerStepThrough()]
     [DesignerCategory("code")]
     [GeneratedCode("System.Xml", "4.8.3752.0")]
@@ -2667,8 +3176,146 @@ namespace SiiObject.SrvFactEmitida {
     [DebuggerStepThrough()]
     [DesignerCategory("code")]
     [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaSuministro.xsd")]
+    public partial class RespuestaComunAltaType : object, INotifyPropertyChanged {
+
+        private string cSVField;
+
+        private DatosPresentacionType datosPresentacionField;
+
+        private CabeceraSii cabeceraField;
+
+        private EstadoEnvioType estadoEnvioField;
+
+        [XmlElement(Order=0)]
+        public string CSV {
+            get {
+                return this.cSVField;
+            }
+            set {
+                this.cSVField = value;
+                this.RaisePropertyChanged("CSV");
+            }
+        }
+
+        [XmlElement(Order=1)]
+        public DatosPresentacionType DatosPresentacion {
+            get {
+                return this.datosPresentacionField;
+            }
+            set {
+                this.datosPresentacionField = value;
+                this.RaisePropertyChanged("DatosPresentacion");
+            }
+        }
+
+        [XmlElement(Order=2)]
+        public CabeceraSii Cabecera {
+            get {
+                return this.cabeceraField;
+            }
+            set {
+                this.cabeceraField = value;
+                this.RaisePropertyChanged("Cabecera");
+            }
+        }
+
+        [XmlElement(Order=3)]
+        public EstadoEnvioType EstadoEnvio {
+            get {
+                return this.estadoEnvioField;
+            }
+            set {
+                this.estadoEnvioField = value;
+                this.RaisePropertyChanged("EstadoEnvio");
+            }
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaSuministro.xsd")]
+    public partial class RespuestaComunBajaType : object, INotifyPropertyChanged {
+
+        private string cSVField;
+
+        private DatosPresentacionType datosPresentacionField;
+
+        private CabeceraSiiBaja cabeceraField;
+
+        private EstadoEnvioType estadoEnvioField;
+
+        [XmlElement(Order=0)]
+        public string CSV {
+            get {
+                return this.cSVField;
+            }
+            set {
+                this.cSVField = value;
+                this.RaisePropertyChanged("CSV");
+            }
+        }
+
+        [XmlElement(Order=1)]
+        public DatosPresentacionType DatosPresentacion {
+            get {
+                return this.datosPresentacionField;
+            }
+            set {
+                this.datosPresentacionField = value;
+                this.RaisePropertyChanged("DatosPresentacion");
+            }
+        }
+
+        [XmlElement(Order=2)]
+        public CabeceraSiiBaja Cabecera {
+            get {
+                return this.cabeceraField;
+            }
+            set {
+                this.cabeceraField = value;
+                this.RaisePropertyChanged("Cabecera");
+            }
+        }
+
+        [XmlElement(Order=3)]
+        public EstadoEnvioType EstadoEnvio {
+            get {
+                return this.estadoEnvioField;
+            }
+            set {
+                this.estadoEnvioField = value;
+                this.RaisePropertyChanged("EstadoEnvio");
+            }
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
-    public partial class RespuestaConsultaLRFacturasEmitidasType : object, INotifyPropertyChanged {
+    public partial class RespuestaConsultaLRFacturasEmitidasType : RespuestaConsultaLRFacturasType {
 
         private RegistroRespuestaConsultaEmitidasType[] registroRespuestaConsultaLRFacturasEmitidasField;
 
@@ -2682,6 +3329,61 @@ namespace SiiObject.SrvFactEmitida {
                 this.RaisePropertyChanged("RegistroRespuestaConsultaLRFacturasEmitidas");
             }
         }
+    }
+
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
+    public partial class RespuestaConsultaLRFacturasType : ConsultaInformacion {
+
+        private RespuestaConsultaLRFacturasTypePeriodoLiquidacion periodoLiquidacionField;
+
+        private IndicadorPaginacionType indicadorPaginacionField;
+
+        private ResultadoConsultaType resultadoConsultaField;
+
+        [XmlElement(Order=0)]
+        public RespuestaConsultaLRFacturasTypePeriodoLiquidacion PeriodoLiquidacion {
+            get {
+                return this.periodoLiquidacionField;
+            }
+            set {
+                this.periodoLiquidacionField = value;
+                this.RaisePropertyChanged("PeriodoLiquidacion");
+            }
+        }
+
+        [XmlElement(Order=1)]
+        public IndicadorPaginacionType IndicadorPaginacion {
+            get {
+                return this.indicadorPaginacionField;
+            }
+            set {
+                this.indicadorPaginacionField = value;
+                this.RaisePropertyChanged("IndicadorPaginacion");
+            }
+        }
+
+        [XmlElement(Order=2)]
+        public ResultadoConsultaType ResultadoConsulta {
+            get {
+                return this.resultadoConsultaField;
+            }
+            set {
+                this.resultadoConsultaField = value;
+                this.RaisePropertyChanged("ResultadoConsulta");
+            }
+        }
+    }
+
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(AnonymousType=true, Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
+    public partial class RespuestaConsultaLRFacturasTypePeriodoLiquidacion : object, INotifyPropertyChanged {
 
         public event PropertyChangedEventHandler PropertyChanged;
 
@@ -2702,6 +3404,8 @@ namespace SiiObject.SrvFactEmitida {
 
         private IDFacturaExpedidaType iDFacturaField;
 
+        private string refExternaField;
+
         private EstadoRegistroType estadoRegistroField;
 
         private string codigoErrorRegistroField;
@@ -2716,6 +3420,17 @@ namespace SiiObject.SrvFactEmitida {
             set {
                 this.iDFacturaField = value;
                 this.RaisePropertyChanged("IDFactura");
+            }
+        }
+
+        [XmlElement(Order=1)]
+        public string RefExterna {
+            get {
+                return this.refExternaField;
+            }
+            set {
+                this.refExternaField = value;
+                this.RaisePropertyChanged("RefExterna");
             }
         }
 
@@ -2771,6 +3486,8 @@ namespace SiiObject.SrvFactEmitida {
 
         private IDFacturaExpedidaType iDFacturaField;
 
+        private string refExternaField;
+
         private EstadoRegistroType estadoRegistroField;
 
         private string codigoErrorRegistroField;
@@ -2785,6 +3502,17 @@ namespace SiiObject.SrvFactEmitida {
             set {
                 this.iDFacturaField = value;
                 this.RaisePropertyChanged("IDFactura");
+            }
+        }
+
+        [XmlElement(Order=1)]
+        public string RefExterna {
+            get {
+                return this.refExternaField;
+            }
+            set {
+                this.refExternaField = value;
+                this.RaisePropertyChanged("RefExterna");
             }
         }
 
@@ -2836,7 +3564,7 @@ namespace SiiObject.SrvFactEmitida {
     [DesignerCategory("code")]
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaSuministro.xsd")]
-    public partial class RespuestaLRBajaFEmitidasType : object, INotifyPropertyChanged {
+    public partial class RespuestaLRBajaFEmitidasType : RespuestaComunBajaType {
 
         private RespuestaExpedidaBajaType[] respuestaLineaField;
 
@@ -2850,15 +3578,6 @@ namespace SiiObject.SrvFactEmitida {
                 this.RaisePropertyChanged("RespuestaLinea");
             }
         }
-
-        public event PropertyChangedEventHandler PropertyChanged;
-
-        protected void RaisePropertyChanged(string propertyName) {
-            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-            }
-        }
     }
 
     [Serializable()]
@@ -2866,7 +3585,7 @@ namespace SiiObject.SrvFactEmitida {
     [DesignerCategory("code")]
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaSuministro.xsd")]
-    public partial class RespuestaLRFEmitidasType : object, INotifyPropertyChanged {
+    public partial class RespuestaLRFEmitidasType : RespuestaComunAltaType {
 
         private RespuestaExpedidaType[] respuestaLineaField;
 
@@ -2880,15 +3599,16 @@ namespace SiiObject.SrvFactEmitida {
                 this.RaisePropertyChanged("RespuestaLinea");
             }
         }
+    }
 
-        public event PropertyChangedEventHandler PropertyChanged;
+    [Serializable()]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
+    public enum ResultadoConsultaType {
 
-        protected void RaisePropertyChanged(string propertyName) {
-            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-            }
-        }
+        ConDatos,
+
+        SinDatos,
     }
 
     [Serializable()]
@@ -2897,6 +3617,8 @@ namespace SiiObject.SrvFactEmitida {
     public enum SimplificadaCualificadaType {
 
         N,
+
+        S,
     }
 
     [Serializable()]
@@ -3226,6 +3948,8 @@ namespace SiiObject.SrvFactEmitida {
         S1,
 
         S2,
+
+        S3,
     }
 
     [Serializable()]

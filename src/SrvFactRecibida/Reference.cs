@@ -212,6 +212,23 @@ namespace SiiObject.SrvFactRecibida {
     [DesignerCategory("code")]
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
+    public partial class CabeceraConsultaSiiProveedor : object, INotifyPropertyChanged {
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
     public partial class CabeceraSii : object, INotifyPropertyChanged {
 
         private VersionSiiType iDVersionSiiField;
@@ -310,6 +327,10 @@ namespace SiiObject.SrvFactRecibida {
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
     public enum ClaveOperacionType {
+
+        A,
+
+        B,
     }
 
     [Serializable()]
@@ -320,6 +341,12 @@ namespace SiiObject.SrvFactRecibida {
         A0,
 
         A1,
+
+        A4,
+
+        A5,
+
+        A6,
     }
 
     [Serializable()]
@@ -348,6 +375,10 @@ namespace SiiObject.SrvFactRecibida {
         R4,
 
         R5,
+
+        LC,
+
+        AJ,
     }
 
     [Serializable()]
@@ -358,6 +389,9 @@ namespace SiiObject.SrvFactRecibida {
         I,
 
         S,
+
+        [XmlEnum(" ")]
+        Item,
     }
 
     [Serializable()]
@@ -394,8 +428,21 @@ namespace SiiObject.SrvFactRecibida {
     [DebuggerStepThrough()]
     [DesignerCategory("code")]
     [GeneratedCode("System.Xml", "4.8.3752.0")]
-    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/ConsultaLR.xsd")]
-    public partial class ConsultaLRFactInformadasAgrupadasProveedorType : object, INotifyPropertyChanged {
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
+    public partial class ConsultaInformacionProveedor : object, INotifyPropertyChanged {
+
+        private CabeceraConsultaSiiProveedor cabeceraField;
+
+        [XmlElement(Order=0)]
+        public CabeceraConsultaSiiProveedor Cabecera {
+            get {
+                return this.cabeceraField;
+            }
+            set {
+                this.cabeceraField = value;
+                this.RaisePropertyChanged("Cabecera");
+            }
+        }
 
         public event PropertyChangedEventHandler PropertyChanged;
 
@@ -412,16 +459,15 @@ namespace SiiObject.SrvFactRecibida {
     [DesignerCategory("code")]
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/ConsultaLR.xsd")]
-    public partial class ConsultaLRFactInformadasProveedorType : object, INotifyPropertyChanged {
+    public partial class ConsultaLRFactInformadasAgrupadasProveedorType : ConsultaInformacionProveedor {
+    }
 
-        public event PropertyChangedEventHandler PropertyChanged;
-
-        protected void RaisePropertyChanged(string propertyName) {
-            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-            }
-        }
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/ConsultaLR.xsd")]
+    public partial class ConsultaLRFactInformadasProveedorType : ConsultaInformacionProveedor {
     }
 
     [Serializable()]
@@ -944,7 +990,20 @@ namespace SiiObject.SrvFactRecibida {
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
     public partial class DatosPresentacion2Type : object, INotifyPropertyChanged {
 
+        private string nIFPresentadorField;
+
         private string timestampPresentacionField;
+
+        [XmlElement(Order=0)]
+        public string NIFPresentador {
+            get {
+                return this.nIFPresentadorField;
+            }
+            set {
+                this.nIFPresentadorField = value;
+                this.RaisePropertyChanged("NIFPresentador");
+            }
+        }
 
         [XmlElement(Order=1)]
         public string TimestampPresentacion {
@@ -956,6 +1015,23 @@ namespace SiiObject.SrvFactRecibida {
                 this.RaisePropertyChanged("TimestampPresentacion");
             }
         }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
+    public partial class DatosPresentacionType : object, INotifyPropertyChanged {
 
         public event PropertyChangedEventHandler PropertyChanged;
 
@@ -1223,6 +1299,33 @@ namespace SiiObject.SrvFactRecibida {
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
     public enum EstadoCuadreType {
+
+        [XmlEnum("1")]
+        Item1,
+
+        [XmlEnum("2")]
+        Item2,
+
+        [XmlEnum("3")]
+        Item3,
+
+        [XmlEnum("4")]
+        Item4,
+
+        [XmlEnum("5")]
+        Item5,
+    }
+
+    [Serializable()]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaSuministro.xsd")]
+    public enum EstadoEnvioType {
+
+        Correcto,
+
+        ParcialmenteCorrecto,
+
+        Incorrecto,
     }
 
     [Serializable()]
@@ -1232,9 +1335,35 @@ namespace SiiObject.SrvFactRecibida {
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
     public partial class EstadoFacturaType : object, INotifyPropertyChanged {
 
+        private EstadoCuadreType estadoCuadreField;
+
+        private string timestampEstadoCuadreField;
+
         private string timestampUltimaModificacionField;
 
         private EstadoRegistroSIIType1 estadoRegistroField;
+
+        [XmlElement(Order=0)]
+        public EstadoCuadreType EstadoCuadre {
+            get {
+                return this.estadoCuadreField;
+            }
+            set {
+                this.estadoCuadreField = value;
+                this.RaisePropertyChanged("EstadoCuadre");
+            }
+        }
+
+        [XmlElement(Order=1)]
+        public string TimestampEstadoCuadre {
+            get {
+                return this.timestampEstadoCuadreField;
+            }
+            set {
+                this.timestampEstadoCuadreField = value;
+                this.RaisePropertyChanged("TimestampEstadoCuadre");
+            }
+        }
 
         [XmlElement(Order=2)]
         public string TimestampUltimaModificacion {
@@ -1274,6 +1403,10 @@ namespace SiiObject.SrvFactRecibida {
     public enum EstadoRegistroSIIType1 {
 
         Anulada,
+
+        Correcta,
+
+        AceptadaConErrores,
     }
 
     [Serializable()]
@@ -1292,6 +1425,10 @@ namespace SiiObject.SrvFactRecibida {
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
     public enum FacturaModificadaType {
+
+        S,
+
+        N,
     }
 
     [Serializable()]
@@ -1389,6 +1526,8 @@ namespace SiiObject.SrvFactRecibida {
 
         private PersonaFisicaJuridicaType contraparteField;
 
+        private string fechaRegContableField;
+
         private string cuotaDeducibleField;
 
         [XmlElement(Order=0)]
@@ -1410,6 +1549,17 @@ namespace SiiObject.SrvFactRecibida {
             set {
                 this.contraparteField = value;
                 this.RaisePropertyChanged("Contraparte");
+            }
+        }
+
+        [XmlElement(Order=2)]
+        public string FechaRegContable {
+            get {
+                return this.fechaRegContableField;
+            }
+            set {
+                this.fechaRegContableField = value;
+                this.RaisePropertyChanged("FechaRegContable");
             }
         }
 
@@ -1964,6 +2114,31 @@ namespace SiiObject.SrvFactRecibida {
 
         [XmlEnum("14")]
         Item14,
+
+        [XmlEnum("10")]
+        Item10,
+
+        [XmlEnum("11")]
+        Item11,
+
+        [XmlEnum("15")]
+        Item15,
+
+        [XmlEnum("16")]
+        Item16,
+
+        [XmlEnum("17")]
+        Item17,
+    }
+
+    [Serializable()]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
+    public enum IndicadorPaginacionType {
+
+        S,
+
+        N,
     }
 
     [Serializable()]
@@ -2046,6 +2221,10 @@ namespace SiiObject.SrvFactRecibida {
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
     public enum MacrodatoType {
+
+        S,
+
+        N,
     }
 
     [Serializable()]
@@ -2266,6 +2445,10 @@ namespace SiiObject.SrvFactRecibida {
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
     public enum RegPrevioGGEEoREDEMEoCompetenciaType {
+
+        S,
+
+        N,
     }
 
     [Serializable()]
@@ -2414,8 +2597,129 @@ namespace SiiObject.SrvFactRecibida {
     [DebuggerStepThrough()]
     [DesignerCategory("code")]
     [GeneratedCode("System.Xml", "4.8.3752.0")]
-    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
-    public partial class RespuestaConsultaLRFactInformadasAgrupadasProveedorType : object, INotifyPropertyChanged {
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaSuministro.xsd")]
+    public partial class RespuestaComunAltaType : object, INotifyPropertyChanged {
+
+        private string cSVField;
+
+        private DatosPresentacionType datosPresentacionField;
+
+        private CabeceraSii cabeceraField;
+
+        private EstadoEnvioType estadoEnvioField;
+
+        [XmlElement(Order=0)]
+        public string CSV {
+            get {
+                return this.cSVField;
+            }
+            set {
+                this.cSVField = value;
+                this.RaisePropertyChanged("CSV");
+            }
+        }
+
+        [XmlElement(Order=1)]
+        public DatosPresentacionType DatosPresentacion {
+            get {
+                return this.datosPresentacionField;
+            }
+            set {
+                this.datosPresentacionField = value;
+                this.RaisePropertyChanged("DatosPresentacion");
+            }
+        }
+
+        [XmlElement(Order=2)]
+        public CabeceraSii Cabecera {
+            get {
+                return this.cabeceraField;
+            }
+            set {
+                this.cabeceraField = value;
+                this.RaisePropertyChanged("Cabecera");
+            }
+        }
+
+        [XmlElement(Order=3)]
+        public EstadoEnvioType EstadoEnvio {
+            get {
+                return this.estadoEnvioField;
+            }
+            set {
+                this.estadoEnvioField = value;
+                this.RaisePropertyChanged("EstadoEnvio");
+            }
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaSuministro.xsd")]
+    public partial class RespuestaComunBajaType : object, INotifyPropertyChanged {
+
+        private string cSVField;
+
+        private DatosPresentacionType datosPresentacionField;
+
+        private CabeceraSiiBaja cabeceraField;
+
+        private EstadoEnvioType estadoEnvioField;
+
+        [XmlElement(Order=0)]
+        public string CSV {
+            get {
+                return this.cSVField;
+            }
+            set {
+                this.cSVField = value;
+                this.RaisePropertyChanged("CSV");
+            }
+        }
+
+        [XmlElement(Order=1)]
+        public DatosPresentacionType DatosPresentacion {
+            get {
+                return this.datosPresentacionField;
+            }
+            set {
+                this.datosPresentacionField = value;
+                this.RaisePropertyChanged("DatosPresentacion");
+            }
+        }
+
+        [XmlElement(Order=2)]
+        public CabeceraSiiBaja Cabecera {
+            get {
+                return this.cabeceraField;
+            }
+            set {
+                this.cabeceraField = value;
+                this.RaisePropertyChanged("Cabecera");
+            }
+        }
+
+        [XmlElement(Order=3)]
+        public EstadoEnvioType EstadoEnvio {
+            get {
+                return this.estadoEnvioField;
+            }
+            set {
+                this.estadoEnvioField = value;
+                this.RaisePropertyChanged("EstadoEnvio");
+            }
+        }
 
         public event PropertyChangedEventHandler PropertyChanged;
 
@@ -2432,14 +2736,34 @@ namespace SiiObject.SrvFactRecibida {
     [DesignerCategory("code")]
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
-    public partial class RespuestaConsultaLRFactInformadasProveedorType : object, INotifyPropertyChanged {
+    public partial class RespuestaConsultaLRFactInformadasAgrupadasProveedorType : RespuestaConsultaLRFacturasAgrupadasProveedorType {
+    }
 
-        public event PropertyChangedEventHandler PropertyChanged;
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
+    public partial class RespuestaConsultaLRFactInformadasProveedorType : RespuestaConsultaLRFacturasProveedorType {
+    }
 
-        protected void RaisePropertyChanged(string propertyName) {
-            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
+    public partial class RespuestaConsultaLRFacturasAgrupadasProveedorType : ConsultaInformacionProveedor {
+
+        private ResultadoConsultaType resultadoConsultaField;
+
+        [XmlElement(Order=0)]
+        public ResultadoConsultaType ResultadoConsulta {
+            get {
+                return this.resultadoConsultaField;
+            }
+            set {
+                this.resultadoConsultaField = value;
+                this.RaisePropertyChanged("ResultadoConsulta");
             }
         }
     }
@@ -2449,7 +2773,41 @@ namespace SiiObject.SrvFactRecibida {
     [DesignerCategory("code")]
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
-    public partial class RespuestaConsultaLRFacturasRecibidasType : object, INotifyPropertyChanged {
+    public partial class RespuestaConsultaLRFacturasProveedorType : ConsultaInformacionProveedor {
+
+        private IndicadorPaginacionType indicadorPaginacionField;
+
+        private ResultadoConsultaType resultadoConsultaField;
+
+        [XmlElement(Order=0)]
+        public IndicadorPaginacionType IndicadorPaginacion {
+            get {
+                return this.indicadorPaginacionField;
+            }
+            set {
+                this.indicadorPaginacionField = value;
+                this.RaisePropertyChanged("IndicadorPaginacion");
+            }
+        }
+
+        [XmlElement(Order=1)]
+        public ResultadoConsultaType ResultadoConsulta {
+            get {
+                return this.resultadoConsultaField;
+            }
+            set {
+                this.resultadoConsultaField = value;
+                this.RaisePropertyChanged("ResultadoConsulta");
+            }
+        }
+    }
+
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
+    public partial class RespuestaConsultaLRFacturasRecibidasType : RespuestaConsultaLRFacturasType {
 
         private RegistroRespuestaConsultaRecibidasType[] registroRespuestaConsultaLRFacturasRecibidasField;
 
@@ -2463,6 +2821,61 @@ namespace SiiObject.SrvFactRecibida {
                 this.RaisePropertyChanged("RegistroRespuestaConsultaLRFacturasRecibidas");
             }
         }
+    }
+
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
+    public partial class RespuestaConsultaLRFacturasType : ConsultaInformacion {
+
+        private RespuestaConsultaLRFacturasTypePeriodoLiquidacion periodoLiquidacionField;
+
+        private IndicadorPaginacionType indicadorPaginacionField;
+
+        private ResultadoConsultaType resultadoConsultaField;
+
+        [XmlElement(Order=0)]
+        public RespuestaConsultaLRFacturasTypePeriodoLiquidacion PeriodoLiquidacion {
+            get {
+                return this.periodoLiquidacionField;
+            }
+            set {
+                this.periodoLiquidacionField = value;
+                this.RaisePropertyChanged("PeriodoLiquidacion");
+            }
+        }
+
+        [XmlElement(Order=1)]
+        public IndicadorPaginacionType IndicadorPaginacion {
+            get {
+                return this.indicadorPaginacionField;
+            }
+            set {
+                this.indicadorPaginacionField = value;
+                this.RaisePropertyChanged("IndicadorPaginacion");
+            }
+        }
+
+        [XmlElement(Order=2)]
+        public ResultadoConsultaType ResultadoConsulta {
+            get {
+                return this.resultadoConsultaField;
+            }
+            set {
+                this.resultadoConsultaField = value;
+                this.RaisePropertyChanged("ResultadoConsulta");
+            }
+        }
+    }
+
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(AnonymousType=true, Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
+    public partial class RespuestaConsultaLRFacturasTypePeriodoLiquidacion : object, INotifyPropertyChanged {
 
         public event PropertyChangedEventHandler PropertyChanged;
 
@@ -2479,7 +2892,7 @@ namespace SiiObject.SrvFactRecibida {
     [DesignerCategory("code")]
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaSuministro.xsd")]
-    public partial class RespuestaLRBajaFRecibidasType : object, INotifyPropertyChanged {
+    public partial class RespuestaLRBajaFRecibidasType : RespuestaComunBajaType {
 
         private RespuestaRecibidaBajaType[] respuestaLineaField;
 
@@ -2493,15 +2906,6 @@ namespace SiiObject.SrvFactRecibida {
                 this.RaisePropertyChanged("RespuestaLinea");
             }
         }
-
-        public event PropertyChangedEventHandler PropertyChanged;
-
-        protected void RaisePropertyChanged(string propertyName) {
-            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-            }
-        }
     }
 
     [Serializable()]
@@ -2509,7 +2913,7 @@ namespace SiiObject.SrvFactRecibida {
     [DesignerCategory("code")]
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaSuministro.xsd")]
-    public partial class RespuestaLRFRecibidasType : object, INotifyPropertyChanged {
+    public partial class RespuestaLRFRecibidasType : RespuestaComunAltaType {
 
         private RespuestaRecibidaType[] respuestaLineaField;
 
@@ -2523,15 +2927,6 @@ namespace SiiObject.SrvFactRecibida {
                 this.RaisePropertyChanged("RespuestaLinea");
             }
         }
-
-        public event PropertyChangedEventHandler PropertyChanged;
-
-        protected void RaisePropertyChanged(string propertyName) {
-            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-            }
-        }
     }
 
     [Serializable()]
@@ -2542,6 +2937,8 @@ namespace SiiObject.SrvFactRecibida {
     public partial class RespuestaRecibidaBajaType : object, INotifyPropertyChanged {
 
         private IDFacturaRecibidaNombreBCType iDFacturaField;
+
+        private string refExternaField;
 
         private EstadoRegistroType estadoRegistroField;
 
@@ -2557,6 +2954,17 @@ namespace SiiObject.SrvFactRecibida {
             set {
                 this.iDFacturaField = value;
                 this.RaisePropertyChanged("IDFactura");
+            }
+        }
+
+        [XmlElement(Order=1)]
+        public string RefExterna {
+            get {
+                return this.refExternaField;
+            }
+            set {
+                this.refExternaField = value;
+                this.RaisePropertyChanged("RefExterna");
             }
         }
 
@@ -2612,6 +3020,8 @@ namespace SiiObject.SrvFactRecibida {
 
         private IDFacturaRecibidaType iDFacturaField;
 
+        private string refExternaField;
+
         private EstadoRegistroType estadoRegistroField;
 
         private string codigoErrorRegistroField;
@@ -2626,6 +3036,17 @@ namespace SiiObject.SrvFactRecibida {
             set {
                 this.iDFacturaField = value;
                 this.RaisePropertyChanged("IDFactura");
+            }
+        }
+
+        [XmlElement(Order=1)]
+        public string RefExterna {
+            get {
+                return this.refExternaField;
+            }
+            set {
+                this.refExternaField = value;
+                this.RaisePropertyChanged("RefExterna");
             }
         }
 
@@ -2674,8 +3095,22 @@ namespace SiiObject.SrvFactRecibida {
 
     [Serializable()]
     [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
+    public enum ResultadoConsultaType {
+
+        ConDatos,
+
+        SinDatos,
+    }
+
+    [Serializable()]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
     public enum SimplificadaCualificadaType {
+
+        S,
+
+        N,
     }
 
     [Serializable()]
@@ -2764,6 +3199,12 @@ namespace SiiObject.SrvFactRecibida {
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
     public enum TipoOperacionSujetaNoExentaType {
+
+        S1,
+
+        S2,
+
+        S3,
     }
 
     [Serializable()]

@@ -27,6 +27,10 @@ namespace SiiObject.SrvOperIntra {
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
     public enum ClaveOperacionType {
+
+        A,
+
+        B,
     }
 
     [Serializable()]
@@ -50,6 +54,10 @@ namespace SiiObject.SrvOperIntra {
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
     public enum CuponType {
+
+        S,
+
+        N,
     }
 
     [Serializable()]
@@ -90,12 +98,20 @@ namespace SiiObject.SrvOperIntra {
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
     public enum EmitidaPorTercerosType {
+
+        S,
+
+        N,
     }
 
     [Serializable()]
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
     public enum FacturaARType {
+
+        S,
+
+        N,
     }
 
     [Serializable()]
@@ -204,6 +220,10 @@ namespace SiiObject.SrvOperIntra {
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
     public enum IndicadorPaginacionType {
+
+        S,
+
+        N,
     }
 
     [Serializable()]
@@ -269,11 +289,19 @@ namespace SiiObject.SrvOperIntra {
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
     public enum ResultadoConsultaType {
+
+        ConDatos,
+
+        SinDatos,
     }
 
     [Serializable()]
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
     public enum VariosDestinatariosType {
+
+        S,
+
+        N,
     }
 }

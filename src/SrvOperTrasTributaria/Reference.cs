@@ -319,6 +319,10 @@ namespace SiiObject.SrvOperTrasTributaria {
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
     public enum ClaveOperacionType {
+
+        A,
+
+        B,
     }
 
     [Serializable()]
@@ -329,6 +333,12 @@ namespace SiiObject.SrvOperTrasTributaria {
         A0,
 
         A1,
+
+        A4,
+
+        A5,
+
+        A6,
     }
 
     [Serializable()]
@@ -364,7 +374,507 @@ namespace SiiObject.SrvOperTrasTributaria {
     [Serializable()]
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
+    public enum CountryType2 {
+
+        AF,
+
+        AL,
+
+        DE,
+
+        AD,
+
+        AO,
+
+        AI,
+
+        AQ,
+
+        AG,
+
+        SA,
+
+        DZ,
+
+        AR,
+
+        AM,
+
+        AW,
+
+        AU,
+
+        AT,
+
+        AZ,
+
+        BS,
+
+        BH,
+
+        BD,
+
+        BB,
+
+        BE,
+
+        BZ,
+
+        BJ,
+
+        BM,
+
+        BY,
+
+        BO,
+
+        BA,
+
+        BW,
+
+        BV,
+
+        BR,
+
+        BN,
+
+        BG,
+
+        BF,
+
+        BI,
+
+        BT,
+
+        CV,
+
+        KY,
+
+        KH,
+
+        CM,
+
+        CA,
+
+        CF,
+
+        CC,
+
+        CO,
+
+        KM,
+
+        CG,
+
+        CD,
+
+        CK,
+
+        KP,
+
+        KR,
+
+        CI,
+
+        CR,
+
+        HR,
+
+        CU,
+
+        TD,
+
+        CZ,
+
+        CL,
+
+        CN,
+
+        CY,
+
+        CW,
+
+        DK,
+
+        DM,
+
+        DO,
+
+        EC,
+
+        EG,
+
+        AE,
+
+        ER,
+
+        SK,
+
+        SI,
+
+        ES,
+
+        US,
+
+        EE,
+
+        ET,
+
+        FO,
+
+        PH,
+
+        FI,
+
+        FJ,
+
+        FR,
+
+        GA,
+
+        GM,
+
+        GE,
+
+        GS,
+
+        GH,
+
+        GI,
+
+        GD,
+
+        GR,
+
+        GL,
+
+        GU,
+
+        GT,
+
+        GG,
+
+        GN,
+
+        GQ,
+
+        GW,
+
+        GY,
+
+        HT,
+
+        HM,
+
+        HN,
+
+        HK,
+
+        HU,
+
+        IN,
+
+        ID,
+
+        IR,
+
+        IQ,
+
+        IE,
+
+        IM,
+
+        IS,
+
+        IL,
+
+        IT,
+
+        JM,
+
+        JP,
+
+        JE,
+
+        JO,
+
+        KZ,
+
+        KE,
+
+        KG,
+
+        KI,
+
+        KW,
+
+        LA,
+
+        LS,
+
+        LV,
+
+        LB,
+
+        LR,
+
+        LY,
+
+        LI,
+
+        LT,
+
+        LU,
+
+        XG,
+
+        MO,
+
+        MK,
+
+        MG,
+
+        MY,
+
+        MW,
+
+        MV,
+
+        ML,
+
+        MT,
+
+        FK,
+
+        MP,
+
+        MA,
+
+        MH,
+
+        MU,
+
+        MR,
+
+        YT,
+
+        UM,
+
+        MX,
+
+        FM,
+
+        MD,
+
+        MC,
+
+        MN,
+
+        ME,
+
+        MS,
+
+        MZ,
+
+        MM,
+
+        NA,
+
+        NR,
+
+        CX,
+
+        NP,
+
+        NI,
+
+        NE,
+
+        NG,
+
+        NU,
+
+        NF,
+
+        NO,
+
+        NC,
+
+        NZ,
+
+        IO,
+
+        OM,
+
+        NL,
+
+        BQ,
+
+        PK,
+
+        PW,
+
+        PA,
+
+        PG,
+
+        PY,
+
+        PE,
+
+        PN,
+
+        PF,
+
+        PL,
+
+        PT,
+
+        PR,
+
+        QA,
+
+        GB,
+
+        RW,
+
+        RO,
+
+        RU,
+
+        SB,
+
+        SV,
+
+        WS,
+
+        AS,
+
+        KN,
+
+        SM,
+
+        SX,
+
+        PM,
+
+        VC,
+
+        SH,
+
+        LC,
+
+        ST,
+
+        SN,
+
+        RS,
+
+        SC,
+
+        SL,
+
+        SG,
+
+        SY,
+
+        SO,
+
+        LK,
+
+        SZ,
+
+        ZA,
+
+        SD,
+
+        SS,
+
+        SE,
+
+        CH,
+
+        SR,
+
+        TH,
+
+        TW,
+
+        TZ,
+
+        TJ,
+
+        PS,
+
+        TF,
+
+        TL,
+
+        TG,
+
+        TK,
+
+        TO,
+
+        TT,
+
+        TN,
+
+        TC,
+
+        TM,
+
+        TR,
+
+        TV,
+
+        UA,
+
+        UG,
+
+        UY,
+
+        UZ,
+
+        VU,
+
+        VA,
+
+        VE,
+
+        VN,
+
+        VG,
+
+        VI,
+
+        WF,
+
+        YE,
+
+        DJ,
+
+        ZM,
+
+        ZW,
+
+        QU,
+
+        XB,
+
+        XU,
+
+        XN,
+    }
+
+    [Serializable()]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
     public enum CuponType {
+
+        S,
+
+        N,
     }
 
     [Serializable()]
@@ -432,6 +942,23 @@ namespace SiiObject.SrvOperTrasTributaria {
     [DesignerCategory("code")]
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
+    public partial class DatosPresentacionType : object, INotifyPropertyChanged {
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
     public partial class DesgloseFacturaRecibidasType : object, INotifyPropertyChanged {
 
         public event PropertyChangedEventHandler PropertyChanged;
@@ -448,6 +975,22 @@ namespace SiiObject.SrvOperTrasTributaria {
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
     public enum EmitidaPorTercerosType {
+
+        S,
+
+        N,
+    }
+
+    [Serializable()]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaSuministro.xsd")]
+    public enum EstadoEnvioType {
+
+        Correcto,
+
+        ParcialmenteCorrecto,
+
+        Incorrecto,
     }
 
     [Serializable()]
@@ -457,7 +1000,20 @@ namespace SiiObject.SrvOperTrasTributaria {
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
     public partial class EstadoFactura2Type : object, INotifyPropertyChanged {
 
+        private string timestampUltimaModificacionField;
+
         private string estadoRegistroField;
+
+        [XmlElement(Order=0)]
+        public string TimestampUltimaModificacion {
+            get {
+                return this.timestampUltimaModificacionField;
+            }
+            set {
+                this.timestampUltimaModificacionField = value;
+                this.RaisePropertyChanged("TimestampUltimaModificacion");
+            }
+        }
 
         [XmlElement(Order=1)]
         public string EstadoRegistro {
@@ -496,6 +1052,10 @@ namespace SiiObject.SrvOperTrasTributaria {
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
     public enum FacturaARType {
+
+        S,
+
+        N,
     }
 
     [Serializable()]
@@ -590,9 +1150,22 @@ namespace SiiObject.SrvOperTrasTributaria {
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
     public partial class IDOtroType : object, INotifyPropertyChanged {
 
+        private CountryType2 codigoPaisField;
+
         private PersonaFisicaJuridicaIDTypeType iDTypeField;
 
         private string iDField;
+
+        [XmlElement(Order=0)]
+        public CountryType2 CodigoPais {
+            get {
+                return this.codigoPaisField;
+            }
+            set {
+                this.codigoPaisField = value;
+                this.RaisePropertyChanged("CodigoPais");
+            }
+        }
 
         [XmlElement(Order=1)]
         public PersonaFisicaJuridicaIDTypeType IDType {
@@ -624,6 +1197,16 @@ namespace SiiObject.SrvOperTrasTributaria {
                 propertyChanged(this, new PropertyChangedEventArgs(propertyName));
             }
         }
+    }
+
+    [Serializable()]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
+    public enum IndicadorPaginacionType {
+
+        S,
+
+        N,
     }
 
     [Serializable()]
@@ -810,6 +1393,9 @@ namespace SiiObject.SrvOperTrasTributaria {
 
         [XmlEnum("06")]
         Item06,
+
+        [XmlEnum("07")]
+        Item07,
     }
 
     [Serializable()]
@@ -1075,8 +1661,146 @@ namespace SiiObject.SrvOperTrasTributaria {
     [DebuggerStepThrough()]
     [DesignerCategory("code")]
     [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaSuministro.xsd")]
+    public partial class RespuestaComunAltaType : object, INotifyPropertyChanged {
+
+        private string cSVField;
+
+        private DatosPresentacionType datosPresentacionField;
+
+        private CabeceraSii cabeceraField;
+
+        private EstadoEnvioType estadoEnvioField;
+
+        [XmlElement(Order=0)]
+        public string CSV {
+            get {
+                return this.cSVField;
+            }
+            set {
+                this.cSVField = value;
+                this.RaisePropertyChanged("CSV");
+            }
+        }
+
+        [XmlElement(Order=1)]
+        public DatosPresentacionType DatosPresentacion {
+            get {
+                return this.datosPresentacionField;
+            }
+            set {
+                this.datosPresentacionField = value;
+                this.RaisePropertyChanged("DatosPresentacion");
+            }
+        }
+
+        [XmlElement(Order=2)]
+        public CabeceraSii Cabecera {
+            get {
+                return this.cabeceraField;
+            }
+            set {
+                this.cabeceraField = value;
+                this.RaisePropertyChanged("Cabecera");
+            }
+        }
+
+        [XmlElement(Order=3)]
+        public EstadoEnvioType EstadoEnvio {
+            get {
+                return this.estadoEnvioField;
+            }
+            set {
+                this.estadoEnvioField = value;
+                this.RaisePropertyChanged("EstadoEnvio");
+            }
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaSuministro.xsd")]
+    public partial class RespuestaComunBajaType : object, INotifyPropertyChanged {
+
+        private string cSVField;
+
+        private DatosPresentacionType datosPresentacionField;
+
+        private CabeceraSiiBaja cabeceraField;
+
+        private EstadoEnvioType estadoEnvioField;
+
+        [XmlElement(Order=0)]
+        public string CSV {
+            get {
+                return this.cSVField;
+            }
+            set {
+                this.cSVField = value;
+                this.RaisePropertyChanged("CSV");
+            }
+        }
+
+        [XmlElement(Order=1)]
+        public DatosPresentacionType DatosPresentacion {
+            get {
+                return this.datosPresentacionField;
+            }
+            set {
+                this.datosPresentacionField = value;
+                this.RaisePropertyChanged("DatosPresentacion");
+            }
+        }
+
+        [XmlElement(Order=2)]
+        public CabeceraSiiBaja Cabecera {
+            get {
+                return this.cabeceraField;
+            }
+            set {
+                this.cabeceraField = value;
+                this.RaisePropertyChanged("Cabecera");
+            }
+        }
+
+        [XmlElement(Order=3)]
+        public EstadoEnvioType EstadoEnvio {
+            get {
+                return this.estadoEnvioField;
+            }
+            set {
+                this.estadoEnvioField = value;
+                this.RaisePropertyChanged("EstadoEnvio");
+            }
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
-    public partial class RespuestaConsultaLRCobrosMetalicoType : object, INotifyPropertyChanged {
+    public partial class RespuestaConsultaLRCobrosMetalicoType : RespuestaConsultaLRFacturasType {
 
         private RegistroRespuestaConsultaCobrosMetalicoType[] registroRespuestaConsultaLRCobrosMetalicoField;
 
@@ -1090,6 +1814,61 @@ namespace SiiObject.SrvOperTrasTributaria {
                 this.RaisePropertyChanged("RegistroRespuestaConsultaLRCobrosMetalico");
             }
         }
+    }
+
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
+    public partial class RespuestaConsultaLRFacturasType : ConsultaInformacion {
+
+        private RespuestaConsultaLRFacturasTypePeriodoLiquidacion periodoLiquidacionField;
+
+        private IndicadorPaginacionType indicadorPaginacionField;
+
+        private ResultadoConsultaType resultadoConsultaField;
+
+        [XmlElement(Order=0)]
+        public RespuestaConsultaLRFacturasTypePeriodoLiquidacion PeriodoLiquidacion {
+            get {
+                return this.periodoLiquidacionField;
+            }
+            set {
+                this.periodoLiquidacionField = value;
+                this.RaisePropertyChanged("PeriodoLiquidacion");
+            }
+        }
+
+        [XmlElement(Order=1)]
+        public IndicadorPaginacionType IndicadorPaginacion {
+            get {
+                return this.indicadorPaginacionField;
+            }
+            set {
+                this.indicadorPaginacionField = value;
+                this.RaisePropertyChanged("IndicadorPaginacion");
+            }
+        }
+
+        [XmlElement(Order=2)]
+        public ResultadoConsultaType ResultadoConsulta {
+            get {
+                return this.resultadoConsultaField;
+            }
+            set {
+                this.resultadoConsultaField = value;
+                this.RaisePropertyChanged("ResultadoConsulta");
+            }
+        }
+    }
+
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(AnonymousType=true, Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
+    public partial class RespuestaConsultaLRFacturasTypePeriodoLiquidacion : object, INotifyPropertyChanged {
 
         public event PropertyChangedEventHandler PropertyChanged;
 
@@ -1106,7 +1885,7 @@ namespace SiiObject.SrvOperTrasTributaria {
     [DesignerCategory("code")]
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaSuministro.xsd")]
-    public partial class RespuestaLRBajaIMetalicoType : object, INotifyPropertyChanged {
+    public partial class RespuestaLRBajaIMetalicoType : RespuestaComunBajaType {
 
         private RespuestaMetalicoType[] respuestaLineaField;
 
@@ -1118,15 +1897,6 @@ namespace SiiObject.SrvOperTrasTributaria {
             set {
                 this.respuestaLineaField = value;
                 this.RaisePropertyChanged("RespuestaLinea");
-            }
-        }
-
-        public event PropertyChangedEventHandler PropertyChanged;
-
-        protected void RaisePropertyChanged(string propertyName) {
-            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
             }
         }
     }
@@ -1136,7 +1906,7 @@ namespace SiiObject.SrvOperTrasTributaria {
     [DesignerCategory("code")]
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaSuministro.xsd")]
-    public partial class RespuestaLRIMetalicoType : object, INotifyPropertyChanged {
+    public partial class RespuestaLRIMetalicoType : RespuestaComunAltaType {
 
         private RespuestaMetalicoType[] respuestaLineaField;
 
@@ -1148,15 +1918,6 @@ namespace SiiObject.SrvOperTrasTributaria {
             set {
                 this.respuestaLineaField = value;
                 this.RaisePropertyChanged("RespuestaLinea");
-            }
-        }
-
-        public event PropertyChangedEventHandler PropertyChanged;
-
-        protected void RaisePropertyChanged(string propertyName) {
-            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
             }
         }
     }
@@ -1168,6 +1929,8 @@ namespace SiiObject.SrvOperTrasTributaria {
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaSuministro.xsd")]
     public partial class RespuestaMetalicoType : object, INotifyPropertyChanged {
 
+        private RespuestaMetalicoTypePeriodoLiquidacion periodoLiquidacionField;
+
         private PersonaFisicaJuridicaType contraparteField;
 
         private EstadoRegistroType estadoRegistroField;
@@ -1175,6 +1938,17 @@ namespace SiiObject.SrvOperTrasTributaria {
         private string codigoErrorRegistroField;
 
         private string descripcionErrorRegistroField;
+
+        [XmlElement(Order=0)]
+        public RespuestaMetalicoTypePeriodoLiquidacion PeriodoLiquidacion {
+            get {
+                return this.periodoLiquidacionField;
+            }
+            set {
+                this.periodoLiquidacionField = value;
+                this.RaisePropertyChanged("PeriodoLiquidacion");
+            }
+        }
 
         [XmlElement(Order=1)]
         public PersonaFisicaJuridicaType Contraparte {
@@ -1228,6 +2002,33 @@ namespace SiiObject.SrvOperTrasTributaria {
                 propertyChanged(this, new PropertyChangedEventArgs(propertyName));
             }
         }
+    }
+
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(AnonymousType=true, Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaSuministro.xsd")]
+    public partial class RespuestaMetalicoTypePeriodoLiquidacion : object, INotifyPropertyChanged {
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [Serializable()]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
+    public enum ResultadoConsultaType {
+
+        ConDatos,
+
+        SinDatos,
     }
 
     [Serializable()]
@@ -1358,6 +2159,10 @@ namespace SiiObject.SrvOperTrasTributaria {
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
     public enum VariosDestinatariosType {
+
+        S,
+
+        N,
     }
 
     [Serializable()]
@@ -1367,5 +2172,8 @@ namespace SiiObject.SrvOperTrasTributaria {
 
         [XmlEnum("0.6")]
         Item06,
+
+        [XmlEnum("1.1")]
+        Item11,
     }
 }

@@ -719,6 +719,14 @@ namespace SiiObject.SrvPagoEmitida {
         ZM,
 
         ZW,
+
+        DK,
+
+        XB,
+
+        XU,
+
+        XN,
     }
 
     [Serializable()]
@@ -825,6 +833,23 @@ namespace SiiObject.SrvPagoEmitida {
     [DesignerCategory("code")]
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
+    public partial class DatosPresentacionType : object, INotifyPropertyChanged {
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
     public partial class DesgloseFacturaRecibidasType : object, INotifyPropertyChanged {
 
         public event PropertyChangedEventHandler PropertyChanged;
@@ -835,6 +860,18 @@ namespace SiiObject.SrvPagoEmitida {
                 propertyChanged(this, new PropertyChangedEventArgs(propertyName));
             }
         }
+    }
+
+    [Serializable()]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaSuministro.xsd")]
+    public enum EstadoEnvioType {
+
+        Correcto,
+
+        ParcialmenteCorrecto,
+
+        Incorrecto,
     }
 
     [Serializable()]
@@ -853,6 +890,10 @@ namespace SiiObject.SrvPagoEmitida {
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
     public enum FacturaARType {
+
+        S,
+
+        N,
     }
 
     [Serializable()]
@@ -1045,6 +1086,10 @@ namespace SiiObject.SrvPagoEmitida {
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
     public enum IndicadorPaginacionType {
+
+        S,
+
+        N,
     }
 
     [Serializable()]
@@ -1137,6 +1182,9 @@ namespace SiiObject.SrvPagoEmitida {
 
         [XmlEnum("04")]
         Item04,
+
+        [XmlEnum("05")]
+        Item05,
     }
 
     [Serializable()]
@@ -1214,6 +1262,9 @@ namespace SiiObject.SrvPagoEmitida {
 
         [XmlEnum("06")]
         Item06,
+
+        [XmlEnum("07")]
+        Item07,
     }
 
     [Serializable()]
@@ -1323,6 +1374,122 @@ namespace SiiObject.SrvPagoEmitida {
     [DebuggerStepThrough()]
     [DesignerCategory("code")]
     [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaSuministro.xsd")]
+    public partial class RespuestaCobrosPagosType : object, INotifyPropertyChanged {
+
+        private string cSVField;
+
+        private DatosPresentacionType datosPresentacionField;
+
+        private CabeceraSiiCobrosPagos cabeceraField;
+
+        private EstadoEnvioType estadoEnvioField;
+
+        [XmlElement(Order=0)]
+        public string CSV {
+            get {
+                return this.cSVField;
+            }
+            set {
+                this.cSVField = value;
+                this.RaisePropertyChanged("CSV");
+            }
+        }
+
+        [XmlElement(Order=1)]
+        public DatosPresentacionType DatosPresentacion {
+            get {
+                return this.datosPresentacionField;
+            }
+            set {
+                this.datosPresentacionField = value;
+                this.RaisePropertyChanged("DatosPresentacion");
+            }
+        }
+
+        [XmlElement(Order=2)]
+        public CabeceraSiiCobrosPagos Cabecera {
+            get {
+                return this.cabeceraField;
+            }
+            set {
+                this.cabeceraField = value;
+                this.RaisePropertyChanged("Cabecera");
+            }
+        }
+
+        [XmlElement(Order=3)]
+        public EstadoEnvioType EstadoEnvio {
+            get {
+                return this.estadoEnvioField;
+            }
+            set {
+                this.estadoEnvioField = value;
+                this.RaisePropertyChanged("EstadoEnvio");
+            }
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
+    public partial class RespuestaConsultaFacturaPagosType : ConsultaInformacion {
+
+        private IDFacturaRecibidaNombreBCType iDFacturaField;
+
+        private IndicadorPaginacionType indicadorPaginacionField;
+
+        private ResultadoConsultaType resultadoConsultaField;
+
+        [XmlElement(Order=0)]
+        public IDFacturaRecibidaNombreBCType IDFactura {
+            get {
+                return this.iDFacturaField;
+            }
+            set {
+                this.iDFacturaField = value;
+                this.RaisePropertyChanged("IDFactura");
+            }
+        }
+
+        [XmlElement(Order=1)]
+        public IndicadorPaginacionType IndicadorPaginacion {
+            get {
+                return this.indicadorPaginacionField;
+            }
+            set {
+                this.indicadorPaginacionField = value;
+                this.RaisePropertyChanged("IndicadorPaginacion");
+            }
+        }
+
+        [XmlElement(Order=2)]
+        public ResultadoConsultaType ResultadoConsulta {
+            get {
+                return this.resultadoConsultaField;
+            }
+            set {
+                this.resultadoConsultaField = value;
+                this.RaisePropertyChanged("ResultadoConsulta");
+            }
+        }
+    }
+
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
     public partial class RespuestaConsultaLRAgenciasViajesType : RespuestaConsultaLRFacturasType {
     }
@@ -1397,7 +1564,7 @@ namespace SiiObject.SrvPagoEmitida {
     [DesignerCategory("code")]
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
-    public partial class RespuestaConsultaPagosType : object, INotifyPropertyChanged {
+    public partial class RespuestaConsultaPagosType : RespuestaConsultaFacturaPagosType {
 
         private RegistroRespuestaConsultaPagosType[] registroRespuestaConsultaPagosField;
 
@@ -1411,15 +1578,6 @@ namespace SiiObject.SrvPagoEmitida {
                 this.RaisePropertyChanged("RegistroRespuestaConsultaPagos");
             }
         }
-
-        public event PropertyChangedEventHandler PropertyChanged;
-
-        protected void RaisePropertyChanged(string propertyName) {
-            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-            }
-        }
     }
 
     [Serializable()]
@@ -1427,7 +1585,7 @@ namespace SiiObject.SrvPagoEmitida {
     [DesignerCategory("code")]
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaSuministro.xsd")]
-    public partial class RespuestaLRPagosRecibidasType : object, INotifyPropertyChanged {
+    public partial class RespuestaLRPagosRecibidasType : RespuestaCobrosPagosType {
 
         private RespuestaRecibidaPagoType[] respuestaLineaField;
 
@@ -1439,15 +1597,6 @@ namespace SiiObject.SrvPagoEmitida {
             set {
                 this.respuestaLineaField = value;
                 this.RaisePropertyChanged("RespuestaLinea");
-            }
-        }
-
-        public event PropertyChangedEventHandler PropertyChanged;
-
-        protected void RaisePropertyChanged(string propertyName) {
-            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
             }
         }
     }
@@ -1525,6 +1674,10 @@ namespace SiiObject.SrvPagoEmitida {
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/RespuestaConsultaLR.xsd")]
     public enum ResultadoConsultaType {
+
+        ConDatos,
+
+        SinDatos,
     }
 
     [Serializable()]
