@@ -5,7 +5,7 @@
 # Running it again does nothing once the certificate is there.
 set -euo pipefail
 NAME="EMPRESA PRUEBAS SII"
-if certmgr -list -c My 2>/dev/null | grep -q "CN=$NAME"; then
+if certmgr -list -c My 2>/dev/null | grep -c "CN=$NAME" >/dev/null; then
   exit 0
 fi
 dir=$(mktemp -d)

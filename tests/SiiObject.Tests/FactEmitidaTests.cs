@@ -52,3 +52,57 @@ namespace SiiObject.Tests
         }
     }
 }
+
+namespace SiiObject.Tests
+{
+    using System.Collections.Generic;
+    using System.Globalization;
+    using System.Threading;
+
+    [Collection("SiiServer")]
+    public class FactEmitidaTests
+    {
+        private const string Titular = "B12345674";
+
+        public FactEmitidaTests()
+        {
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("es-ES");
+        }
+
+        private static FactuEmitida Factura(string numero, string cliente, double baseImponible)
+        {
+            return new FactuEmitida
+            {
+                Ejercicio = 2026, Periodo = 4, NumFactura = numero, FechaExpedicion = "15-04-2026",
+                TipoFactura = "F1", TipoOperacion = "01", DescripcionOperacion = "Venta",
+                PaisCliente = "ES", TipoPaisCliente = "", NifCliente = cliente, NombreRazonCliente = "CLIENTE",
+                ImporteTotal = baseImponible * 1.21, CausaExenta = "",
+                DetalleIvaSujetaNoExenta = new[] { new DetalleIva { BaseImponible = baseImponible, TipoImpositivo = 21, Cuota = baseImponible * 0.21 } }
+            };
+        }
+
+        private static RegFacturEmitida Lote(params FactuEmitida[] facturas)
+        {
+            return new RegFacturEmitida { NifEmisor = Titular, RazonSocial = "EMPRESA", FacturaEmitida = new List<FactuEmitida>(facturas) };
+        }
+
+        [Fact]
+        public void AltaFactura_RegistersAndGetAllFacturaListsIt()
+        {
+            var alta = new AltaFraEmitida(SiiServerFixture.Certificado);
+            ResultFactuEmitida res = alta.AltaFactura(Lote(Factura("T-ALTA-1", "12345678Z", 100)));
+
+            Assert.Single(res.Result);
+            Assert.Equal("T-ALTA-1", res.Result[0].NumFactura);
+            Assert.Null(res.Result[0].CodError);
+
+            var consulta = new ConsultaFraEmitida(SiiServerFixture.Certificado);
+            var lista = consulta.GetAllFactura(new RegConsultaFactEmi { NifEmisor = Titular, RazonSocial = "EMPRESA", Ejercicio = 2026, Periodo = 4 });
+            RespFactuEmitida f = Assert.Single(lista.Result, r => r.NumFactura == "T-ALTA-1");
+            Assert.Equal("12345678Z", f.NifContraparte);
+            Assert.Equal(100, f.BaseImponible);
+            Assert.Equal(21, f.Cuota);
+            Assert.Equal("121.00", f.ImporteTotal);
+        }
+    }
+}
