@@ -115,9 +115,6 @@ namespace SiiObject
 
                             dpct.Medio = util.GetMedioCobroPago(cob.Cobros[lo].MedioCobroPago);
 
-                            MedioPagoType MPT = MedioPagoType.Item01;
-                            dpct.Medio = MPT;
-
                             DPCT[lo] = dpct;
 
                         }

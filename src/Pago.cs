@@ -248,11 +248,6 @@ namespace SiiObject
                             // ConsultaPago.
                             detallepago.Importe = utilgeneral.GetDecimal2(pago.Pagos[j].ImporteCobroPago);
                             detallepago.Medio = util.GetMedioCobroPago(pago.Pagos[j].MedioCobroPago);
-                            // Whatever GetMedioCobroPago returned for this payment is overwritten
-                            // here, so every payment line is always sent with
-                            // MedioPagoType.Item01, whatever MedioCobroPago the caller supplied.
-                            MedioPagoType med = MedioPagoType.Item01;
-                            detallepago.Medio = med;
                             Detallepago[j] = detallepago;
                         }
                         registro.Pagos = Detallepago;
