@@ -252,7 +252,7 @@ namespace SiiObject
                         registrofacturarecibida = new LRBienesInversionType();
                         IDFacturaComunitariaType idfactura = new IDFacturaComunitariaType();
                         IDFacturaComunitariaTypeIDEmisorFactura idemisor = new IDFacturaComunitariaTypeIDEmisorFactura();
-                        String paisemisorestringido = "";
+                        String paisemisorestringido = factura.PaisEmisorFactura;
                         // The issuer name is always sent as an empty string on registration and
                         // modification.
                         idemisor.NombreRazon = "";
