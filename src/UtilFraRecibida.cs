@@ -229,7 +229,7 @@ namespace SiiObject
         /// <returns></returns>
         public CountryType2 GetPais(string pais)
         {
-            // Only surrounding whitespace is removed. Matching stays case-sensitive, so " fr "
+            // Only surrounding whitespace is removed. Matching stays case-sensitive, so " FR "
             // becomes FR, but "fr" falls through to the ES default.
             if (pais != null)
                 pais = pais.Trim();
