@@ -31,6 +31,8 @@ namespace SiiObject
 
         private RegFacturEmitida TLisfactura;
 
+        private int TModo = 1;
+
         private bool primersemestre = false;
 
         //
@@ -93,6 +95,7 @@ namespace SiiObject
         private ResultFactuEmitida AltaModificacionFactura(RegFacturEmitida Lisfactura, int modo)
         {
             string info_fra = "";
+            this.TModo = modo;
             try
             {
                 this.FacturaNifSinIdentificar = null;
@@ -432,9 +435,9 @@ namespace SiiObject
                                         det.CausaExencion = util.GetCausaExenta(fra.CausaExenta);
 
                                     // CausaExenta must not be null, since null is neither "" nor
-                                    // skipped. An empty cause leaves CausaExencion unsent even if
+                                    // skipped. An empty cause leaves CausaExencion unsent, unless
                                     // E5 or E2 was chosen above.
-                                    if (fra.CausaExenta == "")
+                                    if (fra.CausaExenta == "" && !intracomunitario && !exportacion)
                                         det.CausaExencionSpecified = false;
                                     else
                                         det.CausaExencionSpecified = true;
@@ -523,7 +526,7 @@ namespace SiiObject
                                     else
                                         det.CausaExencion = util.GetCausaExenta(fra.CausaExenta);
 
-                                    if (fra.CausaExenta == "")
+                                    if (fra.CausaExenta == "" && !intracomunitario && !exportacion)
                                         det.CausaExencionSpecified = false;
                                     else
                                         det.CausaExencionSpecified = true;
@@ -613,7 +616,7 @@ namespace SiiObject
                                 else
                                     det.CausaExencion = util.GetCausaExenta(fra.CausaExenta);
 
-                                if (fra.CausaExenta == "")
+                                if (fra.CausaExenta == "" && !intracomunitario && !exportacion)
                                     det.CausaExencionSpecified = false;
                                 else
                                     det.CausaExencionSpecified = true;
@@ -696,13 +699,12 @@ namespace SiiObject
                         RespFactuEmitida temp = new RespFactuEmitida();
 
                         // Error code "1117" is the only one collected for a resend. The NIF stored
-                        // is the service's error description text rather than the customer NIF
-                        // sent, and the invoice number links the rejection back to the entry in
-                        // TLisfactura.
+                        // is the customer NIF sent, and the invoice number links the rejection back
+                        // to the entry in TLisfactura.
                         if (resuFactuEmitida.CodigoErrorRegistro == "1117")
                         {
                             NumFacturaNif nfact = new NumFacturaNif();
-                            nfact.Nif = resuFactuEmitida.DescripcionErrorRegistro;
+                            nfact.Nif = Lisfactura.FacturaEmitida.First(f => f.NumFactura == resuFactuEmitida.IDFactura.NumSerieFacturaEmisor).NifCliente;
                             nfact.NumFactura = resuFactuEmitida.IDFactura.NumSerieFacturaEmisor;
 
                             RegNifSinIdent.Add(nfact);
@@ -770,13 +772,16 @@ namespace SiiObject
                 fe.NifCliente = fe.NifCliente;
             }
 
-            // This overwrites the caller's list in place. After the resend, TLisfactura holds only
-            // the rejected invoices, and those entries keep TipoPaisCliente "07".
-            TLisfactura.FacturaEmitida = pp;
-            // AltaFactura resets RegNifSinIdent, so any invoice rejected again with "1117" goes
-            // back on the list and can be resent once more. Modifications are also resent as an
-            // alta (A0), because mode 1 is fixed here.
-            ResultFactuEmitida res = AltaFactura(TLisfactura);
+            // The rejected invoices go in a new batch, so the caller's list and TLisfactura keep
+            // every invoice; the resent entries keep TipoPaisCliente "07".
+            newFacturas.NifEmisor = TLisfactura.NifEmisor;
+            newFacturas.RazonSocial = TLisfactura.RazonSocial;
+            newFacturas.NifRepresentante = TLisfactura.NifRepresentante;
+            newFacturas.FacturaEmitida = pp;
+            // The submission resets RegNifSinIdent, so any invoice rejected again with "1117" goes
+            // back on the list and can be resent once more. Modifications are resent as
+            // modifications (A1), in the mode of the last submission.
+            ResultFactuEmitida res = AltaModificacionFactura(newFacturas, TModo);
             return res;
         }
 

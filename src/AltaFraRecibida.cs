@@ -26,6 +26,7 @@ namespace SiiObject {
         /// reuses it, so it must run after one of them.
         /// </summary>
         RegFacturRecibida TLisfactura;
+        int TModo = 1;
         siiSOAPClient srv = new siiSOAPClient();
         UtilFraRecibida util = new UtilFraRecibida();
         UtilGeneral utilgeneral = new UtilGeneral();
@@ -70,6 +71,7 @@ namespace SiiObject {
         /// </summary>
         private ResultFactuRecibida AltaModificacionFactura(RegFacturRecibida Lisfactura, int modo)
         {
+            TModo = modo;
             try
             {
                 // Reset before each call so the unidentified tax-number list reflects only this
@@ -392,12 +394,12 @@ namespace SiiObject {
 
 
                         registro.CodError = RegistroRespuestaLinea.CodigoErrorRegistro;
-                        // For code 1117 the error description is stored as the NIF, and the
-                        // invoice number is queued for AltaFacturaNifSinIdentificar.
+                        // For code 1117 the supplier's NIF is stored, and the invoice number is
+                        // queued for AltaFacturaNifSinIdentificar.
                         if (String.Equals ( RegistroRespuestaLinea.CodigoErrorRegistro,"1117"))
                         {
                             NumFacturaNif regnifident = new NumFacturaNif();
-                            regnifident.Nif = RegistroRespuestaLinea.DescripcionErrorRegistro;
+                            regnifident.Nif = Lisfactura.FacturaRecibida.First(f => f.NumFactura == RegistroRespuestaLinea.IDFactura.NumSerieFacturaEmisor).NifContraparte;
                             regnifident.NumFactura = RegistroRespuestaLinea.IDFactura.NumSerieFacturaEmisor;
                             RegNifSinIdent.Add(regnifident);
                             ExisteNifSinIdent = true;
@@ -452,9 +454,8 @@ namespace SiiObject {
         }
 
         /// <summary>
-        /// Resubmits only the invoices queued under code 1117, as new records with country type 07.
-        /// Replaces the stored batch's invoice list with that subset and clears the queue through
-        /// AltaFactura.
+        /// Resubmits only the invoices queued under code 1117, with country type 07, in a new batch
+        /// and in the mode of the last submission; the stored batch keeps every invoice.
         /// </summary>
         public ResultFactuRecibida AltaFacturaNifSinIdentificar()
         {
@@ -464,17 +465,20 @@ namespace SiiObject {
             // number are all selected.
             List<FactuRecibida> FraNifSinIdent = (from p in TLisfactura.FacturaRecibida where (from b in RegNifSinIdent select b.NumFactura).Contains(p.NumFactura) select p).Distinct().ToList();
 
-            // Changes every invoice of the caller's original list, not just the selected ones,
-            // because the objects are shared.
-            foreach (FactuRecibida factu in FraOriginal)
+            // Changes only the selected invoices, which are the caller's own objects.
+            foreach (FactuRecibida factu in FraNifSinIdent)
             {
                 factu.TipoPaisContraparte = "07";
                 factu.NifContraparte = factu.NifContraparte;
             }
 
 
-            TLisfactura.FacturaRecibida = FraNifSinIdent;
-            ResultFactuRecibida rfra = this.AltaFactura(TLisfactura);
+            RegFacturRecibida reenvio = new RegFacturRecibida();
+            reenvio.NifTitular = TLisfactura.NifTitular;
+            reenvio.RazonSocial = TLisfactura.RazonSocial;
+            reenvio.NifRepresentante = TLisfactura.NifRepresentante;
+            reenvio.FacturaRecibida = FraNifSinIdent;
+            ResultFactuRecibida rfra = this.AltaModificacionFactura(reenvio, TModo);
 
             return rfra;
 

@@ -1,5 +1,6 @@
 using System;
 using System.Net;
+using System.Globalization;
 using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
 using SiiObject.SrvFactEmitida;
@@ -66,9 +67,8 @@ namespace SiiObject
                 peri.Periodo = util.GetPeriodo(Registro.Periodo);
                 Filtro.PeriodoLiquidacion = peri;
                 Envio.FiltroConsulta = Filtro;
-                // This is a single request for the whole fiscal period. Only the records returned
-                // in this one response are mapped.
-                var siiRes = srv.ConsultaLRFacturasEmitidas(Envio);
+                // Every page of the fiscal period is requested, and all their records are mapped.
+                var siiRes = ConsultaPaginas(Envio);
                 var entities = new List<RespFactuEmitida>();
                 ResultFactuEmitida miResult;
                 // A null record array means the period has no invoices. The result is then an
@@ -124,16 +124,13 @@ namespace SiiObject
                                     if (SinDesglose.NoSujeta != null)
                                     {
                                         double not = 0;double notl = 0;
-                                        // Amounts arrive as strings with "." as the decimal point.
-                                        // Swapping it for "," lets TryParse read them only under a
-                                        // current culture whose decimal separator is a comma. If a
-                                        // value does not parse, TryParse leaves 0. For example,
-                                        // "120.50" becomes "120,50", which parses to 120.5 under
-                                        // such a culture.
+                                        // Amounts arrive as strings with "." as the decimal point,
+                                        // so they are read with the invariant culture, whatever the
+                                        // current one. If a value does not parse, TryParse leaves 0.
                                         if (SinDesglose.NoSujeta.ImportePorArticulos7_14_Otros != null)
-                                            double.TryParse(SinDesglose.NoSujeta.ImportePorArticulos7_14_Otros.Replace(".", ","),out not);
+                                            double.TryParse(SinDesglose.NoSujeta.ImportePorArticulos7_14_Otros, NumberStyles.Float, CultureInfo.InvariantCulture, out not);
                                         if (SinDesglose.NoSujeta.ImporteTAIReglasLocalizacion != null)
-                                            double.TryParse(SinDesglose.NoSujeta.ImporteTAIReglasLocalizacion.Replace(".", ","),out notl);
+                                            double.TryParse(SinDesglose.NoSujeta.ImporteTAIReglasLocalizacion, NumberStyles.Float, CultureInfo.InvariantCulture, out notl);
                                         Registros.NoSujeta7_14Total = not; Registros.NoSujetaLocalTotal = notl;
                                         Registros.NoSujetaTotal = not+notl;
                                     }
@@ -143,11 +140,13 @@ namespace SiiObject
                                         {
                                             double Exe = 0;
                                             DetalleExentaType[] exenta = SinDesglose.Sujeta.Exenta;
-                                            // Only the first exempt line is read, for both its
-                                            // base and its cause. Any further exempt lines in the
-                                            // array do not appear in the record.
-                                            double.TryParse(exenta[0].BaseImponible.Replace(".", ","), out Exe);
-                                            Registros.ExentaBaseImponible = Exe;
+                                            // The bases of all exempt lines are added; the cause
+                                            // is the first line's.
+                                            foreach (DetalleExentaType linea in exenta)
+                                            {
+                                                double.TryParse(linea.BaseImponible, NumberStyles.Float, CultureInfo.InvariantCulture, out Exe);
+                                                Registros.ExentaBaseImponible += Exe;
+                                            }
                                             Registros.ExentaCausa = util.GetStringCausaExenta(exenta[0].CausaExencion);
                                         }
                                         if (SinDesglose.Sujeta.NoExenta !=null)
@@ -170,19 +169,17 @@ namespace SiiObject
                                 else if (factura.DatosFacturaEmitida.TipoDesglose.Item is TipoConDesgloseType)
                                 {
                                     TipoConDesgloseType ConDesglose = (TipoConDesgloseType)factura.DatosFacturaEmitida.TipoDesglose.Item;
-                                    // Because this is an else-if, an itemised breakdown with both
-                                    // a delivery part and a services part reports only the
-                                    // delivery part. The services branch is used only when Entrega
-                                    // is null.
+                                    // An itemised breakdown may hold both a delivery part and a
+                                    // services part; the amounts of both are added.
                                     if (ConDesglose.Entrega != null)
                                     {
                                         if (ConDesglose.Entrega.NoSujeta != null)
                                         {
                                             double not = 0; double notl = 0;
                                             if (ConDesglose.Entrega.NoSujeta.ImportePorArticulos7_14_Otros != null)
-                                                double.TryParse(ConDesglose.Entrega.NoSujeta.ImportePorArticulos7_14_Otros.Replace(".", ","), out not);
+                                                double.TryParse(ConDesglose.Entrega.NoSujeta.ImportePorArticulos7_14_Otros, NumberStyles.Float, CultureInfo.InvariantCulture, out not);
                                             if (ConDesglose.Entrega.NoSujeta.ImporteTAIReglasLocalizacion != null)
-                                                double.TryParse(ConDesglose.Entrega.NoSujeta.ImporteTAIReglasLocalizacion.Replace(".", ","), out notl);
+                                                double.TryParse(ConDesglose.Entrega.NoSujeta.ImporteTAIReglasLocalizacion, NumberStyles.Float, CultureInfo.InvariantCulture, out notl);
                                             Registros.NoSujeta7_14Total = not; Registros.NoSujetaLocalTotal = notl;
                                             Registros.NoSujetaTotal = not + notl;
                                         }
@@ -192,10 +189,12 @@ namespace SiiObject
                                             {
                                                 double Exe = 0;
                                                 DetalleExentaType[] exenta = ConDesglose.Entrega.Sujeta.Exenta;
-                                                // This is the same first-line-only rule as for
-                                                // unitemised invoices.
-                                                double.TryParse(exenta[0].BaseImponible.Replace(".", ","), out Exe);
-                                                Registros.ExentaBaseImponible = Exe;
+                                                // This is the same rule as for unitemised invoices.
+                                                foreach (DetalleExentaType linea in exenta)
+                                                {
+                                                    double.TryParse(linea.BaseImponible, NumberStyles.Float, CultureInfo.InvariantCulture, out Exe);
+                                                    Registros.ExentaBaseImponible += Exe;
+                                                }
                                                 Registros.ExentaCausa = util.GetStringCausaExenta(exenta[0].CausaExencion);
                                             }
                                             if (ConDesglose.Entrega.Sujeta.NoExenta != null)
@@ -211,18 +210,18 @@ namespace SiiObject
                                                 }
                                             }
                                         }
-                                    }else if (ConDesglose.PrestacionServicios !=null)
+                                    }
+                                    if (ConDesglose.PrestacionServicios !=null)
                                     {
-                                        // Services are read only when the delivery part is absent.
                                         if (ConDesglose.PrestacionServicios.NoSujeta != null)
                                         {
                                             double not = 0; double notl = 0;
                                             if (ConDesglose.PrestacionServicios.NoSujeta.ImportePorArticulos7_14_Otros != null)
-                                                double.TryParse(ConDesglose.PrestacionServicios.NoSujeta.ImportePorArticulos7_14_Otros.Replace(".", ","), out not);
+                                                double.TryParse(ConDesglose.PrestacionServicios.NoSujeta.ImportePorArticulos7_14_Otros, NumberStyles.Float, CultureInfo.InvariantCulture, out not);
                                             if (ConDesglose.PrestacionServicios.NoSujeta.ImporteTAIReglasLocalizacion != null)
-                                                double.TryParse(ConDesglose.PrestacionServicios.NoSujeta.ImporteTAIReglasLocalizacion.Replace(".", ","), out notl);
-                                            Registros.NoSujeta7_14Total = not; Registros.NoSujetaLocalTotal = notl;
-                                            Registros.NoSujetaTotal = not + notl;
+                                                double.TryParse(ConDesglose.PrestacionServicios.NoSujeta.ImporteTAIReglasLocalizacion, NumberStyles.Float, CultureInfo.InvariantCulture, out notl);
+                                            Registros.NoSujeta7_14Total += not; Registros.NoSujetaLocalTotal += notl;
+                                            Registros.NoSujetaTotal += not + notl;
                                         }
                                         if (ConDesglose.PrestacionServicios.Sujeta != null)
                                         {
@@ -230,8 +229,11 @@ namespace SiiObject
                                             {
                                                 double Exe = 0;
                                                 DetalleExentaType[] exenta = ConDesglose.PrestacionServicios.Sujeta.Exenta;
-                                                double.TryParse(exenta[0].BaseImponible.Replace(".", ","), out Exe);
-                                                Registros.ExentaBaseImponible = Exe;
+                                                foreach (DetalleExentaType linea in exenta)
+                                                {
+                                                    double.TryParse(linea.BaseImponible, NumberStyles.Float, CultureInfo.InvariantCulture, out Exe);
+                                                    Registros.ExentaBaseImponible += Exe;
+                                                }
                                                 Registros.ExentaCausa = util.GetStringCausaExenta(exenta[0].CausaExencion);
                                             }
                                             if (ConDesglose.PrestacionServicios.Sujeta.NoExenta != null)
@@ -240,9 +242,9 @@ namespace SiiObject
                                                 if (detalle != null && detalle.Length > 0)
                                                 {
                                                     DetalleIva det = GetDetalleIVAPrestaSum(detalle);
-                                                    Registros.BaseImponible = det.BaseImponible;
-                                                    Registros.Cuota = det.Cuota;
-                                                    Registros.CuotaRecargoEquivalencia = det.CuotaRecargoEquivalencia;
+                                                    Registros.BaseImponible += det.BaseImponible;
+                                                    Registros.Cuota += det.Cuota;
+                                                    Registros.CuotaRecargoEquivalencia += det.CuotaRecargoEquivalencia;
                                                 }
                                             }
                                         }
@@ -281,23 +283,20 @@ namespace SiiObject
                 peri.Ejercicio = Registro.Ejercicio.ToString();
                 peri.Periodo = util.GetPeriodo(Registro.Periodo);
                 Filtro.PeriodoLiquidacion = peri;
-                IDFacturaExpedidaBCType clav = new IDFacturaExpedidaBCType();
+                // The invoice's number and date go in the IDFactura filter (its issuer is the
+                // holder), so the service returns only that invoice. Only identifying fields are
+                // mapped.
+                IDFacturaConsulta2Type clav = new IDFacturaConsulta2Type();
                 clav.FechaExpedicionFacturaEmisor = Registro.Fechaexpedicion;
                 clav.NumSerieFacturaEmisor = Registro.Numfactura;
-                IDFacturaExpedidaBCTypeIDEmisorFactura iden = new IDFacturaExpedidaBCTypeIDEmisorFactura();
-                iden.NIF = Registro.NifCliente;
-                clav.IDEmisorFactura = iden;
-                // The given invoice key is sent as the pagination key, so the service returns
-                // records starting from that invoice rather than only that invoice. Only
-                // identifying fields are mapped.
-                Filtro.ClavePaginacion = clav;
+                Filtro.IDFactura = clav;
                 Envio.FiltroConsulta = Filtro;
 
                 var siiRes = srv.ConsultaLRFacturasEmitidas(Envio);
                 var entities = new List<RespFactuEmitida>();
                 ResultFactuEmitida miResult;
-                // Unlike the period query, a null record array is not checked here. It throws and
-                // falls into the catch, which returns null.
+                // As in the period query, a null record array means no match: an empty list.
+                if (siiRes.RegistroRespuestaConsultaLRFacturasEmitidas != null)
                 for (int Fila = 0; Fila < siiRes.RegistroRespuestaConsultaLRFacturasEmitidas.Length; Fila++)
                 {
                     ResultFactuEmitida model = new ResultFactuEmitida();
@@ -343,7 +342,7 @@ namespace SiiObject
                 peri.Periodo = util.GetPeriodo(Registro.Periodo);
                 Filtro.PeriodoLiquidacion = peri;
                 Envio.FiltroConsulta = Filtro;
-                var siiRes = srv.ConsultaLRFacturasEmitidas(Envio);
+                var siiRes = ConsultaPaginas(Envio);
                 var entities = new List<TotFactuEmitida>();
                 if (siiRes.RegistroRespuestaConsultaLRFacturasEmitidas != null)
                 {
@@ -391,9 +390,9 @@ namespace SiiObject
                                         {
                                             double not = 0; double notl = 0;
                                             if (SinDesglose.NoSujeta.ImportePorArticulos7_14_Otros != null)
-                                                double.TryParse(SinDesglose.NoSujeta.ImportePorArticulos7_14_Otros.Replace(".", ","), out not);
+                                                double.TryParse(SinDesglose.NoSujeta.ImportePorArticulos7_14_Otros, NumberStyles.Float, CultureInfo.InvariantCulture, out not);
                                             if (SinDesglose.NoSujeta.ImporteTAIReglasLocalizacion != null)
-                                                double.TryParse(SinDesglose.NoSujeta.ImporteTAIReglasLocalizacion.Replace(".", ","), out notl);
+                                                double.TryParse(SinDesglose.NoSujeta.ImporteTAIReglasLocalizacion, NumberStyles.Float, CultureInfo.InvariantCulture, out notl);
                                             Registros.NoSujeta7_14Total = not; Registros.NoSujetaLocalTotal = notl;
                                             Registros.NoSujetaTotal = not + notl;
                                         }
@@ -403,8 +402,11 @@ namespace SiiObject
                                             {
                                                 double Exe = 0;
                                                 DetalleExentaType[] exenta = SinDesglose.Sujeta.Exenta;
-                                                double.TryParse(exenta[0].BaseImponible.Replace(".", ","), out Exe);
-                                                Registros.ExentaBaseImponible = Exe;
+                                                foreach (DetalleExentaType linea in exenta)
+                                                {
+                                                    double.TryParse(linea.BaseImponible, NumberStyles.Float, CultureInfo.InvariantCulture, out Exe);
+                                                    Registros.ExentaBaseImponible += Exe;
+                                                }
                                                 Registros.ExentaCausa = util.GetStringCausaExenta(exenta[0].CausaExencion);
                                             }
                                             if (SinDesglose.Sujeta.NoExenta != null)
@@ -428,9 +430,9 @@ namespace SiiObject
                                             {
                                                 double not = 0; double notl = 0;
                                                 if (ConDesglose.Entrega.NoSujeta.ImportePorArticulos7_14_Otros != null)
-                                                    double.TryParse(ConDesglose.Entrega.NoSujeta.ImportePorArticulos7_14_Otros.Replace(".", ","), out not);
+                                                    double.TryParse(ConDesglose.Entrega.NoSujeta.ImportePorArticulos7_14_Otros, NumberStyles.Float, CultureInfo.InvariantCulture, out not);
                                                 if (ConDesglose.Entrega.NoSujeta.ImporteTAIReglasLocalizacion != null)
-                                                    double.TryParse(ConDesglose.Entrega.NoSujeta.ImporteTAIReglasLocalizacion.Replace(".", ","), out notl);
+                                                    double.TryParse(ConDesglose.Entrega.NoSujeta.ImporteTAIReglasLocalizacion, NumberStyles.Float, CultureInfo.InvariantCulture, out notl);
                                                 Registros.NoSujeta7_14Total = not; Registros.NoSujetaLocalTotal = notl;
                                                 Registros.NoSujetaTotal = not + notl;
                                             }
@@ -440,8 +442,11 @@ namespace SiiObject
                                                 {
                                                     double Exe = 0;
                                                     DetalleExentaType[] exenta = ConDesglose.Entrega.Sujeta.Exenta;
-                                                    double.TryParse(exenta[0].BaseImponible.Replace(".", ","), out Exe);
-                                                    Registros.ExentaBaseImponible = Exe;
+                                                    foreach (DetalleExentaType linea in exenta)
+                                                    {
+                                                        double.TryParse(linea.BaseImponible, NumberStyles.Float, CultureInfo.InvariantCulture, out Exe);
+                                                        Registros.ExentaBaseImponible += Exe;
+                                                    }
                                                     Registros.ExentaCausa = util.GetStringCausaExenta(exenta[0].CausaExencion);
                                                 }
                                                 if (ConDesglose.Entrega.Sujeta.NoExenta != null)
@@ -454,17 +459,17 @@ namespace SiiObject
                                                 }
                                             }
                                         }
-                                        else  if (ConDesglose.PrestacionServicios != null)
+                                        if (ConDesglose.PrestacionServicios != null)
                                         {
                                             if (ConDesglose.PrestacionServicios.NoSujeta != null)
                                             {
                                                 double not = 0; double notl = 0;
                                                 if (ConDesglose.PrestacionServicios.NoSujeta.ImportePorArticulos7_14_Otros != null)
-                                                    double.TryParse(ConDesglose.PrestacionServicios.NoSujeta.ImportePorArticulos7_14_Otros.Replace(".", ","), out not);
+                                                    double.TryParse(ConDesglose.PrestacionServicios.NoSujeta.ImportePorArticulos7_14_Otros, NumberStyles.Float, CultureInfo.InvariantCulture, out not);
                                                 if (ConDesglose.PrestacionServicios.NoSujeta.ImporteTAIReglasLocalizacion != null)
-                                                    double.TryParse(ConDesglose.PrestacionServicios.NoSujeta.ImporteTAIReglasLocalizacion.Replace(".", ","), out notl);
-                                                Registros.NoSujeta7_14Total = not; Registros.NoSujetaLocalTotal = notl;
-                                                Registros.NoSujetaTotal = not + notl;
+                                                    double.TryParse(ConDesglose.PrestacionServicios.NoSujeta.ImporteTAIReglasLocalizacion, NumberStyles.Float, CultureInfo.InvariantCulture, out notl);
+                                                Registros.NoSujeta7_14Total += not; Registros.NoSujetaLocalTotal += notl;
+                                                Registros.NoSujetaTotal += not + notl;
                                             }
                                             if (ConDesglose.PrestacionServicios.Sujeta !=null)
                                             {
@@ -472,8 +477,11 @@ namespace SiiObject
                                                 {
                                                     double Exe = 0;
                                                     DetalleExentaType[] exenta = ConDesglose.PrestacionServicios.Sujeta.Exenta;
-                                                    double.TryParse(exenta[0].BaseImponible.Replace(".", ","), out Exe);
-                                                    Registros.ExentaBaseImponible = Exe;
+                                                    foreach (DetalleExentaType linea in exenta)
+                                                    {
+                                                        double.TryParse(linea.BaseImponible, NumberStyles.Float, CultureInfo.InvariantCulture, out Exe);
+                                                        Registros.ExentaBaseImponible += Exe;
+                                                    }
                                                     Registros.ExentaCausa = util.GetStringCausaExenta(exenta[0].CausaExencion);
                                                 }
                                                 if (ConDesglose.PrestacionServicios.Sujeta.NoExenta != null)
@@ -481,7 +489,7 @@ namespace SiiObject
                                                     DetalleIVAEmitidaPrestacionType[] detalle = ConDesglose.PrestacionServicios.Sujeta.NoExenta.DesgloseIVA;
                                                     if (detalle != null && detalle.Length > 0)
                                                     {
-                                                        Registros.SujNoExentaDetalleIva = GetDetallePrestaIVA(detalle);
+                                                        Registros.SujNoExentaDetalleIva = (Registros.SujNoExentaDetalleIva ?? new DetalleIva[0]).Concat(GetDetallePrestaIVA(detalle)).ToArray();
                                                     }
                                                 }
                                             }
@@ -503,10 +511,32 @@ namespace SiiObject
 
         }
         /// <summary>
+        /// Sends the query and, while the service flags more pages, asks for the next one from the
+        /// last invoice received; the records of every page are returned in the first answer.
+        /// </summary>
+        private RespuestaConsultaLRFacturasEmitidasType ConsultaPaginas(LRConsultaEmitidasType Envio)
+        {
+            RespuestaConsultaLRFacturasEmitidasType siiRes = srv.ConsultaLRFacturasEmitidas(Envio);
+            for (var pagina = siiRes; pagina.IndicadorPaginacion == IndicadorPaginacionType.S; )
+            {
+                IDFacturaExpedidaType ultima = pagina.RegistroRespuestaConsultaLRFacturasEmitidas.Last().IDFactura;
+                IDFacturaExpedidaBCType clav = new IDFacturaExpedidaBCType();
+                clav.IDEmisorFactura = new IDFacturaExpedidaBCTypeIDEmisorFactura();
+                clav.IDEmisorFactura.NIF = ultima.IDEmisorFactura.NIF;
+                clav.NumSerieFacturaEmisor = ultima.NumSerieFacturaEmisor;
+                clav.FechaExpedicionFacturaEmisor = ultima.FechaExpedicionFacturaEmisor;
+                Envio.FiltroConsulta.ClavePaginacion = clav;
+                pagina = srv.ConsultaLRFacturasEmitidas(Envio);
+                siiRes.RegistroRespuestaConsultaLRFacturasEmitidas = siiRes.RegistroRespuestaConsultaLRFacturasEmitidas
+                    .Concat(pagina.RegistroRespuestaConsultaLRFacturasEmitidas ?? new RegistroRespuestaConsultaEmitidasType[0]).ToArray();
+            }
+            return siiRes;
+        }
+        /// <summary>
         /// The input is flattened into one row per VAT line; an invoice with no VAT lines gives one
         /// row at rate 0 and surcharge 0. The rows are then summed by the pair of rate and
-        /// surcharge rate. Every row from the same invoice carries that invoice's full
-        /// ImporteTotal, its non-subject amounts and its exempt base.
+        /// surcharge rate. Only the first row of an invoice carries its ImporteTotal, its
+        /// non-subject amounts and its exempt base, so that each counts once.
         /// </summary>
         public List<TotAgrupFactuEmitida> GetTotalesAgrupado(List<TotFactuEmitida> totales)
         {
@@ -529,12 +559,12 @@ namespace SiiObject
                         double sum = 0;
                         // ImporteTotal is text on the input and a number here. A value that fails
                         // to parse counts as 0.
-                        double.TryParse(tot.ImporteTotal.Replace(".", ","), out sum);
-                        Registros.ImporteTotal = sum;
-                        Registros.NoSujeta7_14Total = tot.NoSujeta7_14Total;
-                        Registros.NoSujetaLocalTotal = tot.NoSujetaLocalTotal;
-                        Registros.NoSujetaTotal = tot.NoSujetaTotal;
-                        Registros.ExentaBaseImponible = tot.ExentaBaseImponible;
+                        double.TryParse(tot.ImporteTotal, NumberStyles.Float, CultureInfo.InvariantCulture, out sum);
+                        Registros.ImporteTotal = Fila == 0 ? sum : 0;
+                        Registros.NoSujeta7_14Total = Fila == 0 ? tot.NoSujeta7_14Total : 0;
+                        Registros.NoSujetaLocalTotal = Fila == 0 ? tot.NoSujetaLocalTotal : 0;
+                        Registros.NoSujetaTotal = Fila == 0 ? tot.NoSujetaTotal : 0;
+                        Registros.ExentaBaseImponible = Fila == 0 ? tot.ExentaBaseImponible : 0;
                         totalesgrupo.Add(Registros);
                     }
                 }else if (tot.SujNoExentaDetalleIva == null || !(tot.SujNoExentaDetalleIva.Count() > 0))
@@ -548,7 +578,7 @@ namespace SiiObject
                         Registros.TipoImpositivo =0;
                         Registros.TipoRecargo = 0;
                         double sum = 0;
-                        double.TryParse(tot.ImporteTotal.Replace(".", ","), out sum);
+                        double.TryParse(tot.ImporteTotal, NumberStyles.Float, CultureInfo.InvariantCulture, out sum);
                         Registros.ImporteTotal = sum;
                         Registros.NoSujeta7_14Total = tot.NoSujeta7_14Total;
                         Registros.NoSujetaLocalTotal = tot.NoSujetaLocalTotal;
@@ -609,13 +639,13 @@ namespace SiiObject
                     // The value 'sum' is reused for each field but is overwritten by every
                     // TryParse, including one that fails, so no value carries over from the field
                     // before.
-                    double.TryParse(detalle.BaseImponible.Replace(".", ","), out sum);
+                    double.TryParse(detalle.BaseImponible, NumberStyles.Float, CultureInfo.InvariantCulture, out sum);
                     detiva.BaseImponible = sum;
                 }
                 else detiva.BaseImponible = 0;
                 if (detalle.TipoImpositivo != null)
                 {
-                    double.TryParse(detalle.TipoImpositivo.Replace(".", ","), out sum);
+                    double.TryParse(detalle.TipoImpositivo, NumberStyles.Float, CultureInfo.InvariantCulture, out sum);
                     detiva.TipoImpositivo = sum;
                 }
                 else detiva.TipoImpositivo = 0;
@@ -623,7 +653,7 @@ namespace SiiObject
 
             if (detalle.CuotaRepercutida != null)
             {
-                double.TryParse(detalle.CuotaRepercutida.Replace(".", ","), out sum);
+                double.TryParse(detalle.CuotaRepercutida, NumberStyles.Float, CultureInfo.InvariantCulture, out sum);
                 detiva.Cuota = sum;
             }
             else detiva.Cuota = 0;
@@ -650,13 +680,13 @@ namespace SiiObject
                 DetalleIVAEmitidaPrestacionType detalle = det[Desglose];
                 if (detalle.BaseImponible != null)
                 {
-                    double.TryParse(detalle.BaseImponible.Replace(".", ","), out numsum);
+                    double.TryParse(detalle.BaseImponible, NumberStyles.Float, CultureInfo.InvariantCulture, out numsum);
                     detivasum.BaseImponible = detivasum.BaseImponible + numsum;
                 }
                 else detivasum.BaseImponible = detivasum.BaseImponible + 0;
                 if (detalle.CuotaRepercutida != null)
                 {
-                    double.TryParse(detalle.CuotaRepercutida.Replace(".", ","), out numsum);
+                    double.TryParse(detalle.CuotaRepercutida, NumberStyles.Float, CultureInfo.InvariantCulture, out numsum);
                     detivasum.Cuota = detivasum.Cuota + numsum;
                 }
                 else detivasum.Cuota = detivasum.Cuota + 0;
@@ -678,29 +708,29 @@ namespace SiiObject
                 DetalleIVAEmitidaType detalle=det[Desglose];
                 if (detalle.BaseImponible != null)
                 {
-                    double.TryParse(detalle.BaseImponible.Replace(".", ","), out sum);
+                    double.TryParse(detalle.BaseImponible, NumberStyles.Float, CultureInfo.InvariantCulture, out sum);
                     detiva.BaseImponible = sum;
                 }
                 else detiva.BaseImponible = 0;
                 if (detalle.TipoImpositivo != null)
                 {
-                    double.TryParse(detalle.TipoImpositivo.Replace(".", ","), out sum);
+                    double.TryParse(detalle.TipoImpositivo, NumberStyles.Float, CultureInfo.InvariantCulture, out sum);
                     detiva.TipoImpositivo = sum;
                 }
                 else detiva.TipoImpositivo = 0;
                 if (detalle.CuotaRepercutida != null){
-                    double.TryParse(detalle.CuotaRepercutida.Replace(".", ","), out sum);
+                    double.TryParse(detalle.CuotaRepercutida, NumberStyles.Float, CultureInfo.InvariantCulture, out sum);
                     detiva.Cuota = sum;
                 }
                 else detiva.Cuota = 0;
                 if (detalle.TipoRecargoEquivalencia != null)
                 {
-                    double.TryParse(detalle.TipoRecargoEquivalencia.Replace(".", ","), out sum);
+                    double.TryParse(detalle.TipoRecargoEquivalencia, NumberStyles.Float, CultureInfo.InvariantCulture, out sum);
                     detiva.TipoRecargo = sum;
                 }
                 else detiva.TipoRecargo = 0;
                 if (detalle.CuotaRecargoEquivalencia!=null){
-                    double.TryParse(detalle.CuotaRecargoEquivalencia.Replace(".", ","), out sum);
+                    double.TryParse(detalle.CuotaRecargoEquivalencia, NumberStyles.Float, CultureInfo.InvariantCulture, out sum);
                     detiva.CuotaRecargoEquivalencia = sum;
                 }else detiva.CuotaRecargoEquivalencia = 0;
                 iva[Desglose] = detiva;
@@ -723,19 +753,19 @@ namespace SiiObject
                 DetalleIVAEmitidaType detalle = det[Desglose];
                 if (detalle.BaseImponible != null)
                 {
-                    double.TryParse(detalle.BaseImponible.Replace(".", ","), out numsum);
+                    double.TryParse(detalle.BaseImponible, NumberStyles.Float, CultureInfo.InvariantCulture, out numsum);
                     detivasum.BaseImponible = detivasum.BaseImponible + numsum;
                 }
                 else detivasum.BaseImponible = detivasum.BaseImponible + 0;
                 if (detalle.CuotaRepercutida != null)
                 {
-                    double.TryParse(detalle.CuotaRepercutida.Replace(".", ","), out numsum);
+                    double.TryParse(detalle.CuotaRepercutida, NumberStyles.Float, CultureInfo.InvariantCulture, out numsum);
                     detivasum.Cuota = detivasum.Cuota + numsum;
                 }
                 else detivasum.Cuota = detivasum.Cuota + 0;
                 if (detalle.CuotaRecargoEquivalencia != null)
                 {
-                    double.TryParse(detalle.CuotaRecargoEquivalencia.Replace(".", ","), out numsum);
+                    double.TryParse(detalle.CuotaRecargoEquivalencia, NumberStyles.Float, CultureInfo.InvariantCulture, out numsum);
                     detivasum.CuotaRecargoEquivalencia = detivasum.CuotaRecargoEquivalencia + numsum;
                 }
                 else detivasum.CuotaRecargoEquivalencia = detivasum.CuotaRecargoEquivalencia + 0;

@@ -1,6 +1,8 @@
 using SiiObject.SrvFactRecibida;
 using System;
+using System.Globalization;
 using System.Collections.Generic;
+using System.Linq;
 using System.Net;
 using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
@@ -58,7 +60,7 @@ namespace SiiObject
                 filtro.PeriodoLiquidacion = periodo;
                 consulta.FiltroConsulta = filtro;
 
-                RespuestaConsultaLRFacturasRecibidasType response = srv.ConsultaLRFacturasRecibidas(consulta);
+                RespuestaConsultaLRFacturasRecibidasType response = ConsultaPaginas(consulta);
                 List<RespFactuRecibida> result = new List<RespFactuRecibida>();
                 // A period with no invoices yields an empty Result list, not null.
                 if (response.RegistroRespuestaConsultaLRFacturasRecibidas != null)
@@ -98,12 +100,10 @@ namespace SiiObject
                             resp.FacturaModificada = true;
 
                         double _cuotadeducible = 0;
-                        // The service sends amounts with a dot decimal separator; swapping it for
-                        // a comma makes TryParse succeed only under a culture whose decimal
-                        // separator is a comma, so "12.50" becomes 12,50. Under a dot culture the
-                        // comma is taken as a group separator, and "12.50" would parse as 1250. A
-                        // null CuotaDeducible throws and ends in the null return.
-                        double.TryParse(registe.DatosFacturaRecibida.CuotaDeducible.Replace(".", ","), out _cuotadeducible);
+                        // The service sends amounts with a dot decimal separator, so they are read
+                        // with the invariant culture, whatever the current one. A null
+                        // CuotaDeducible reads as 0.
+                        double.TryParse(registe.DatosFacturaRecibida.CuotaDeducible, NumberStyles.Float, CultureInfo.InvariantCulture, out _cuotadeducible);
                         resp.CuotaDeducible = _cuotadeducible;
 
                         // BaseSoportada and CuotaSoportada are the regular VAT breakdown plus the
@@ -160,7 +160,7 @@ namespace SiiObject
         }
 
         /// <summary>
-        /// Looks up a single invoice by using its issuer, number and issue date as the paging key
+        /// Looks up a single invoice by its issuer, number and issue date in the IDFactura filter,
         /// within the period filter; only identifying fields are filled in the results.
         /// </summary>
         public ResultFactuRecibida GetFacturaId(RegConsultaFactReci Registro)
@@ -182,10 +182,10 @@ namespace SiiObject
                 periodo.Periodo = util.GetPeriodo(Registro.Periodo);
                 filtro.PeriodoLiquidacion = periodo;
 
-                IDFacturaRecibidaNombreBCType paginacion = new IDFacturaRecibidaNombreBCType();
+                IDFacturaConsulta1Type paginacion = new IDFacturaConsulta1Type();
                 paginacion.FechaExpedicionFacturaEmisor = Registro.Fechaexpedicion;
                 paginacion.NumSerieFacturaEmisor = Registro.Numfactura;
-                IDFacturaRecibidaNombreBCTypeIDEmisorFactura EmisorFactura = new IDFacturaRecibidaNombreBCTypeIDEmisorFactura();
+                IDFacturaConsulta1TypeIDEmisorFactura EmisorFactura = new IDFacturaConsulta1TypeIDEmisorFactura();
 
                 // Without a Spanish NIF the issuer is sent as a foreign ID whose type comes from
                 // NifIdTipoOtro; no country code is set here, unlike the cancellation request.
@@ -200,7 +200,7 @@ namespace SiiObject
                 }
                 paginacion.IDEmisorFactura = EmisorFactura;
 
-                filtro.ClavePaginacion = paginacion;
+                filtro.IDFactura = paginacion;
                 consulta.FiltroConsulta = filtro;
 
                 RespuestaConsultaLRFacturasRecibidasType response = srv.ConsultaLRFacturasRecibidas(consulta);
@@ -260,7 +260,7 @@ namespace SiiObject
                 filtro.PeriodoLiquidacion = periodo;
                 consulta.FiltroConsulta = filtro;
 
-                RespuestaConsultaLRFacturasRecibidasType response = srv.ConsultaLRFacturasRecibidas(consulta);
+                RespuestaConsultaLRFacturasRecibidasType response = ConsultaPaginas(consulta);
 
                 List<TotFactuRecibida> final = new List<TotFactuRecibida>();
                 if (response.RegistroRespuestaConsultaLRFacturasRecibidas != null)
@@ -289,7 +289,7 @@ namespace SiiObject
                                 resp.FacturaModificada = true;
 
                             double _cuotadeducible = 0;
-                            double.TryParse(registe.DatosFacturaRecibida.CuotaDeducible.Replace(".", ","), out _cuotadeducible);
+                            double.TryParse(registe.DatosFacturaRecibida.CuotaDeducible, NumberStyles.Float, CultureInfo.InvariantCulture, out _cuotadeducible);
                             resp.CuotaDeducible = _cuotadeducible;
 
                             if (registe.DatosFacturaRecibida.DesgloseFactura != null)
@@ -338,6 +338,30 @@ namespace SiiObject
             {
                 return null;
             }
+        }
+
+        /// <summary>
+        /// Sends the query and, while the service flags more pages, asks for the next one from the
+        /// last invoice received; the records of every page are returned in the first answer.
+        /// </summary>
+        private RespuestaConsultaLRFacturasRecibidasType ConsultaPaginas(LRConsultaRecibidasType consulta)
+        {
+            RespuestaConsultaLRFacturasRecibidasType response = srv.ConsultaLRFacturasRecibidas(consulta);
+            for (var pagina = response; pagina.IndicadorPaginacion == IndicadorPaginacionType.S; )
+            {
+                RegistroRespuestaConsultaRecibidasType ultima = pagina.RegistroRespuestaConsultaLRFacturasRecibidas.Last();
+                IDFacturaRecibidaNombreBCType clave = new IDFacturaRecibidaNombreBCType();
+                clave.IDEmisorFactura = new IDFacturaRecibidaNombreBCTypeIDEmisorFactura();
+                clave.IDEmisorFactura.NombreRazon = ultima.DatosFacturaRecibida.Contraparte.NombreRazon;
+                clave.IDEmisorFactura.Item = ultima.IDFactura.IDEmisorFactura.Item;
+                clave.NumSerieFacturaEmisor = ultima.IDFactura.NumSerieFacturaEmisor;
+                clave.FechaExpedicionFacturaEmisor = ultima.IDFactura.FechaExpedicionFacturaEmisor;
+                consulta.FiltroConsulta.ClavePaginacion = clave;
+                pagina = srv.ConsultaLRFacturasRecibidas(consulta);
+                response.RegistroRespuestaConsultaLRFacturasRecibidas = response.RegistroRespuestaConsultaLRFacturasRecibidas
+                    .Concat(pagina.RegistroRespuestaConsultaLRFacturasRecibidas ?? new RegistroRespuestaConsultaRecibidasType[0]).ToArray();
+            }
+            return response;
         }
 
         /// <summary>
@@ -391,12 +415,12 @@ namespace SiiObject
                 {
                     // A failed TryParse sets _value to 0, so a text that cannot be parsed adds
                     // nothing instead of repeating the previous line's value.
-                    double.TryParse(item.BaseImponible.Replace(".", ","), out _value);
+                    double.TryParse(item.BaseImponible, NumberStyles.Float, CultureInfo.InvariantCulture, out _value);
                     _baseimpoible = _baseimpoible + _value;
                 }
                 if (item.CuotaSoportada != null)
                 {
-                    double.TryParse(item.CuotaSoportada.Replace(".", ","), out _value);
+                    double.TryParse(item.CuotaSoportada, NumberStyles.Float, CultureInfo.InvariantCulture, out _value);
                     _cuota = _cuota + _value;
                 }
             }
@@ -427,12 +451,12 @@ namespace SiiObject
 
                 if (item.BaseImponible != null)
                 {
-                    double.TryParse(item.BaseImponible.Replace(".", ","), out _value);
+                    double.TryParse(item.BaseImponible, NumberStyles.Float, CultureInfo.InvariantCulture, out _value);
                     _baseimpoible = _baseimpoible + _value;
                 }
                 if (item.CuotaSoportada != null)
                 {
-                    double.TryParse(item.CuotaSoportada.Replace(".", ","), out _value);
+                    double.TryParse(item.CuotaSoportada, NumberStyles.Float, CultureInfo.InvariantCulture, out _value);
                     _cuota = _cuota + _value;
                 }
             }

@@ -2346,6 +2346,32 @@ namespace SiiObject.SrvFactEmitida {
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
     public partial class IDFacturaConsulta2Type : object, INotifyPropertyChanged {
 
+        private string numSerieFacturaEmisorField;
+
+        private string fechaExpedicionFacturaEmisorField;
+
+        [XmlElement(Order=0)]
+        public string NumSerieFacturaEmisor {
+            get {
+                return this.numSerieFacturaEmisorField;
+            }
+            set {
+                this.numSerieFacturaEmisorField = value;
+                this.RaisePropertyChanged("NumSerieFacturaEmisor");
+            }
+        }
+
+        [XmlElement(Order=1)]
+        public string FechaExpedicionFacturaEmisor {
+            get {
+                return this.fechaExpedicionFacturaEmisorField;
+            }
+            set {
+                this.fechaExpedicionFacturaEmisorField = value;
+                this.RaisePropertyChanged("FechaExpedicionFacturaEmisor");
+            }
+        }
+
         public event PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName) {

@@ -1761,6 +1761,89 @@ namespace SiiObject.SrvFactRecibida {
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
     public partial class IDFacturaConsulta1Type : object, INotifyPropertyChanged {
 
+        private IDFacturaConsulta1TypeIDEmisorFactura iDEmisorFacturaField;
+
+        private string numSerieFacturaEmisorField;
+
+        private string fechaExpedicionFacturaEmisorField;
+
+        [XmlElement(Order=0)]
+        public IDFacturaConsulta1TypeIDEmisorFactura IDEmisorFactura {
+            get {
+                return this.iDEmisorFacturaField;
+            }
+            set {
+                this.iDEmisorFacturaField = value;
+                this.RaisePropertyChanged("IDEmisorFactura");
+            }
+        }
+
+        [XmlElement(Order=1)]
+        public string NumSerieFacturaEmisor {
+            get {
+                return this.numSerieFacturaEmisorField;
+            }
+            set {
+                this.numSerieFacturaEmisorField = value;
+                this.RaisePropertyChanged("NumSerieFacturaEmisor");
+            }
+        }
+
+        [XmlElement(Order=2)]
+        public string FechaExpedicionFacturaEmisor {
+            get {
+                return this.fechaExpedicionFacturaEmisorField;
+            }
+            set {
+                this.fechaExpedicionFacturaEmisorField = value;
+                this.RaisePropertyChanged("FechaExpedicionFacturaEmisor");
+            }
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(AnonymousType=true, Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
+    public partial class IDFacturaConsulta1TypeIDEmisorFactura : object, INotifyPropertyChanged {
+
+        private string nombreRazonField;
+
+        private object itemField;
+
+        [XmlElement(Order=0)]
+        public string NombreRazon {
+            get {
+                return this.nombreRazonField;
+            }
+            set {
+                this.nombreRazonField = value;
+                this.RaisePropertyChanged("NombreRazon");
+            }
+        }
+
+        [XmlElement("IDOtro", typeof(IDOtroType), Order=1)]
+        [XmlElement("NIF", typeof(string), Order=1)]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+                this.RaisePropertyChanged("Item");
+            }
+        }
+
         public event PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName) {

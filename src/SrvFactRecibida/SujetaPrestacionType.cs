@@ -54,7 +54,7 @@ namespace SiiObject.SrvFactRecibida {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicacion" +
-        "es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
+        "es/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
     public class SujetaPrestacionTypeNoExenta : object, System.ComponentModel.INotifyPropertyChanged {
         
         private TipoOperacionSujetaNoExentaType tipoNoExentaField;
@@ -99,7 +99,7 @@ namespace SiiObject.SrvFactRecibida {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicacion" +
-        "es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
+        "es/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
     public class DetalleIVAEmitidaPrestacionType : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string tipoImpositivoField;

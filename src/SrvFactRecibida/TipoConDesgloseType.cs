@@ -53,7 +53,7 @@ namespace SiiObject.SrvFactRecibida {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicacion" +
-        "es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
+        "es/es/aeat/ssii/fact/ws/SuministroInformacion.xsd")]
     public class TipoSinDesglosePrestacionType : object, System.ComponentModel.INotifyPropertyChanged {
         
         private SujetaPrestacionType sujetaField;

@@ -46,6 +46,8 @@ namespace SiiServer
         public static readonly XNamespace R = Ws + "RespuestaSuministro.xsd";
         public static readonly XNamespace C = Ws + "RespuestaConsultaLR.xsd";
         static int csv;
+        /// <summary>Most records in one query answer (the AEAT's 10,000 unless given at start).</summary>
+        public static int Pagina = 10000;
 
         public static string Ts(DateTime t) => t.ToString("dd-MM-yyyy HH:mm:ss", CultureInfo.InvariantCulture);
 
@@ -168,13 +170,20 @@ namespace SiiServer
             return Respuesta(n, cab, lineas, DateTime.Now);
         }
 
-        /// <summary>The holder's records of the filter's period (or year), narrowed by its key if any.</summary>
+        /// <summary>
+        /// The holder's records of the filter's period (or year), narrowed by its key if any; one
+        /// page of them, after the invoice of ClavePaginacion if given, flagged S when more follow.
+        /// </summary>
         public static XElement Consulta(Libro l, XElement pet, XName n, string registro)
         {
             XElement cab = pet.El("Cabecera"), f = pet.El("FiltroConsulta");
             string tit = cab.V("Titular/NIF"), ejercicio = PeriodoDe(f).V("Ejercicio"), periodo = PeriodoDe(f).V("Periodo"), patron = l.Filtro?.Invoke(f);
             var regs = l.Regs.Where(x => x.Titular == tit && x.Ejercicio == ejercicio && (l.Anual || x.Periodo == periodo) && Coincide(x.Clave, patron)).ToList();
-            return new XElement(n, Copia(cab, S + "Cabecera"), Periodo(f, C), new XElement(C + "IndicadorPaginacion", "N"),
+            string desde = Factura(f.El("ClavePaginacion"));
+            regs = regs.Skip(desde == null ? 0 : regs.FindLastIndex(x => x.Clave.StartsWith(desde)) + 1).ToList();
+            bool mas = regs.Count > Pagina;
+            regs = regs.Take(Pagina).ToList();
+            return new XElement(n, Copia(cab, S + "Cabecera"), Periodo(f, C), new XElement(C + "IndicadorPaginacion", mas ? "S" : "N"),
                 new XElement(C + "ResultadoConsulta", regs.Count > 0 ? "ConDatos" : "SinDatos"),
                 regs.Select(x => new XElement(C + registro, l.Consulta(x))));
         }

@@ -11,7 +11,7 @@ namespace SiiServer
 {
     /// <summary>
     /// Listens on http://127.0.0.1:PORT/ at the services' paths, reads SOAP 1.1 requests and
-    /// answers from the books it keeps in memory. Usage: SiiServer.exe PORT
+    /// answers from the books it keeps in memory. Usage: SiiServer.exe PORT [PAGE_SIZE]
     /// </summary>
     static class Program
     {
@@ -30,7 +30,7 @@ namespace SiiServer
             Registro = "RegistroLRFacturasEmitidas",
             RegistroBaja = "RegistroLRBajaExpedidas",
             Clave = r => Factura(r.El("IDFactura")),
-            Filtro = f => Factura(f.El("IDFactura") ?? f.El("ClavePaginacion")),
+            Filtro = f => Factura(f.El("IDFactura")),
             Contraparte = "FacturaExpedida/Contraparte/NIF",
             Linea = r => new[] { Copia(r.El("IDFactura"), R + "IDFactura") },
             Consulta = x => new[]
@@ -53,7 +53,7 @@ namespace SiiServer
             Registro = "RegistroLRFacturasRecibidas",
             RegistroBaja = "RegistroLRBajaRecibidas",
             Clave = r => Factura(r.El("IDFactura")),
-            Filtro = f => Factura(f.El("IDFactura") ?? f.El("ClavePaginacion")),
+            Filtro = f => Factura(f.El("IDFactura")),
             Contraparte = "IDFactura/IDEmisorFactura/NIF",
             Linea = r => new[] { Copia(r.El("IDFactura"), R + "IDFactura") },
             Consulta = x => new[]
@@ -84,7 +84,7 @@ namespace SiiServer
 
         /// <summary>
         /// Capital goods (0.6 shape): key invoice and good; a Baja without IdentificacionBien
-        /// removes all the invoice's goods; queries narrowed by IDFactura or ClavePaginacion.
+        /// removes all the invoice's goods; queries narrowed by IDFactura and IdentificacionBien.
         /// </summary>
         static readonly Libro Bienes = new Libro
         {
@@ -92,7 +92,7 @@ namespace SiiServer
             RegistroBaja = "RegistroLRBajaBienesInversion",
             Anual = true,
             Clave = r => Factura(r.El("IDFactura")) + "|" + r.V("BienesInversion/IdentificacionBien") + r.V("IdentificacionBien"),
-            Filtro = f => (Factura(f.El("IDFactura") ?? f.El("ClavePaginacion")) ?? "||") + "|" + f.V("IdentificacionBien") + f.V("ClavePaginacion/IdentificacionBien"),
+            Filtro = f => (Factura(f.El("IDFactura")) ?? "||") + "|" + f.V("IdentificacionBien"),
             Linea = r => new[]
             {
                 Periodo(r, R), Copia(r.El("IDFactura"), R + "IDFactura"),
@@ -135,6 +135,7 @@ namespace SiiServer
         static void Main(string[] args)
         {
             string prefijo = "http://127.0.0.1:" + args[0] + "/";
+            if (args.Length > 1) Pagina = int.Parse(args[1]);
             var http = new HttpListener();
             http.Prefixes.Add(prefijo);
             http.Start();

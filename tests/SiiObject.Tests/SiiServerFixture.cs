@@ -23,7 +23,7 @@ namespace SiiObject.Tests
             while (!File.Exists(Path.Combine(root, "SiiObject.sln"))) root = Path.GetDirectoryName(root);
             Run("bash", Path.Combine(root, "stubs", "certificado-pruebas.sh")).WaitForExit();
             string exe = Path.Combine(root, "stubs", "SiiServer", "bin", "Debug", "net48", "SiiServer.exe");
-            server = Run("mono", exe + " " + Port);
+            server = Run("mono", exe + " " + Port + " 2");
             string line = server.StandardOutput.ReadLine();
             if (line == null || !line.Contains("listening")) throw new InvalidOperationException("SiiServer did not start: " + line);
         }
