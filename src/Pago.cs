@@ -172,15 +172,13 @@ namespace SiiObject
         /// <summary>
         /// modo is accepted here (1 = new, 2 = modification) but never read below, so AltaNuevoPago
         /// and ModificacionPago send identical requests. Any exception, including a SOAP fault or a
-        /// null field in the input, is swallowed and returns null, the same value as for an empty
-        /// list.
+        /// null field in the input, is rethrown to the caller. An empty list returns null.
         /// </summary>
         private ResultFactuEmitida AltaModificacionPago(RegPago Lisfactura, int modo)
         {
             try
             {
-                // RegistroPago must be non-null. A null list throws, and the catch turns that into
-                // a null result.
+                // RegistroPago must be non-null. A null list throws, and the catch rethrows it.
                 int vv = Lisfactura.RegistroPago.Count;
                 // With zero payment records no request is sent and null is returned, not an empty
                 // result.
@@ -226,7 +224,8 @@ namespace SiiObject
                             emisor.Item = idot;
                         }
                         // RazonEmisor, NumFactura and every entry of Pagos must be non-null here,
-                        // or Trim() or Length throws and the whole batch returns null.
+                        // or Trim() or Length throws and the whole batch fails with that
+                        // exception.
                         emisor.NombreRazon = pago.RazonEmisor.Trim();
                         IDFactura.IDEmisorFactura = emisor;
                         IDFactura.NumSerieFacturaEmisor = pago.NumFactura.Trim();
@@ -294,7 +293,7 @@ namespace SiiObject
             }
             catch
             {
-                return null;
+                throw;
             }
         }
     }
@@ -327,7 +326,7 @@ namespace SiiObject
 
         /// <summary>
         /// This returns an empty Result list when the service reports no matching payments, and
-        /// null on any exception.
+        /// rethrows any exception to the caller.
         /// </summary>
         public ResultPago GetAllPago(RegConsultaPago Registro)
         {
@@ -349,8 +348,8 @@ namespace SiiObject
                 IDFacturaRecibidaNombreBCType IDFactura = new IDFacturaRecibidaNombreBCType();
                 IDFactura.FechaExpedicionFacturaEmisor = Registro.Fechaexpedicion;
                 IDFacturaRecibidaNombreBCTypeIDEmisorFactura emisor = new IDFacturaRecibidaNombreBCTypeIDEmisorFactura();
-                // PaisEmisor, NifEmisor, RazonSocialEmisor and Numfactura must all be non-null, or
-                // the catch returns null.
+                // PaisEmisor, RazonSocialEmisor and Numfactura must all be non-null, and NifEmisor
+                // too for a Spanish issuer, or the catch rethrows the exception.
                 string pais = Registro.PaisEmisor.ToUpper();
                 if (pais == "ES")
                 {
@@ -359,12 +358,10 @@ namespace SiiObject
                 else
                 {
                     IDOtroType idot = new IDOtroType();
-                    // Unlike the filing path, a foreign issuer in a query is always identified
-                    // with IDType Item04, whatever TipoPaisEmisor holds, and with NifEmisor rather
-                    // than IdOtroEmisor. A query therefore matches only invoices filed with that
-                    // same identifier type and value.
-                    idot.IDType = PersonaFisicaJuridicaIDTypeType.Item04;
-                    idot.ID = Registro.NifEmisor.Trim();                    
+                    // As in the filing path, a foreign issuer is identified by TipoPaisEmisor and
+                    // IdOtroEmisor.
+                    idot.IDType = util.GetIdPaisResidencia(Registro.TipoPaisEmisor);
+                    idot.ID = Registro.IdOtroEmisor;
                     idot.CodigoPaisSpecified = true;
                     idot.CodigoPais = util.GetPais(pais);
                     emisor.Item = idot;
@@ -389,7 +386,8 @@ namespace SiiObject
                         RespPago rspuesta = new RespPago();
                         DatosPagoCobroType datopago = registro.DatosPago;
                         // DatosPago and DatosPresentacion are assumed present on every returned
-                        // record. A missing one throws, and the whole query returns null.
+                        // record. A missing one throws, and the whole query fails with that
+                        // exception.
                         rspuesta.Mediocobropago = util.GetMedioCobroPagoString(datopago.Medio);
                         rspuesta.Importe = datopago.Importe;
                         rspuesta.Fecha = registro.DatosPago.Fecha;
@@ -405,7 +403,7 @@ namespace SiiObject
             }
             catch
             {
-                return null;
+                throw;
             }
         }
 

@@ -15,7 +15,7 @@ namespace SiiObject
         }
         /// <summary>
         /// Maps a two-character payment-method code to MedioPagoType. Only the exact strings "01"
-        /// to "04" are recognized, with no trimming and case-sensitive matching. Any other value,
+        /// to "05" are recognized, with no trimming and case-sensitive matching. Any other value,
         /// including null, an empty string, " 01" or "1", returns Item01 through the default
         /// branch.
         /// </summary>
@@ -39,6 +39,9 @@ namespace SiiObject
                 case "04":
                     Medio = MedioPagoType.Item04;
                     break;
+                case "05":
+                    Medio = MedioPagoType.Item05;
+                    break;
                 // Unrecognized codes return Item01, not the Item04 the variable starts with.
                 // Callers that pass bad input get Item01 back without any error being raised.
                 default:
@@ -48,7 +51,7 @@ namespace SiiObject
         }
 
         /// <summary>
-        /// Inverse of GetMedioCobroPago. For the four defined members, passing the result back
+        /// Inverse of GetMedioCobroPago. For the five defined members, passing the result back
         /// through GetMedioCobroPago returns the same value. An undefined numeric enum value
         /// produces "01" because no case matches.
         /// </summary>
@@ -70,6 +73,9 @@ namespace SiiObject
                     break;
                 case MedioPagoType.Item04:
                     Medio = "04";
+                    break;
+                case MedioPagoType.Item05:
+                    Medio = "05";
                     break;
             }
 
@@ -316,6 +322,9 @@ namespace SiiObject
                     break;
                 case "DJ":
                     id = CountryType2.DJ;
+                    break;
+                case "DK":
+                    id = CountryType2.DK;
                     break;
                 case "DM":
                     id = CountryType2.DM;
@@ -876,6 +885,15 @@ namespace SiiObject
 
                 case "XG":
                     id = CountryType2.XG;
+                    break;
+                case "XB":
+                    id = CountryType2.XB;
+                    break;
+                case "XN":
+                    id = CountryType2.XN;
+                    break;
+                case "XU":
+                    id = CountryType2.XU;
                     break;
                 case "YE":
                     id = CountryType2.YE;

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
@@ -59,8 +60,8 @@ namespace SiiObject.Tests
         {
             return new ConsultaPago(SiiServerFixture.Certificado).GetAllPago(new RegConsultaPago
             {
-                NifTitular = Titular, RazonSocial = "EMPRESA", PaisEmisor = pais, NifEmisor = proveedor, RazonSocialEmisor = "PROVEEDOR",
-                Numfactura = numero, Fechaexpedicion = Fecha
+                NifTitular = Titular, RazonSocial = "EMPRESA", PaisEmisor = pais, NifEmisor = pais == "ES" ? proveedor : null, TipoPaisEmisor = "04",
+                IdOtroEmisor = pais == "ES" ? null : proveedor, RazonSocialEmisor = "PROVEEDOR", Numfactura = numero, Fechaexpedicion = Fecha
             }).Result;
         }
 
@@ -70,7 +71,7 @@ namespace SiiObject.Tests
             RegistraFactura("P-ALTA-1", "ES", Proveedor);
 
             ResultFactuEmitida res = Envia(Pago("P-ALTA-1", "ES", Proveedor,
-                Detalle("13-05-2026", 100, "02"), Detalle("14-05-2026", 21, "03")));
+                Detalle("13-05-2026", 100, "02"), Detalle("14-05-2026", 21, "03"), Detalle("15-05-2026", 5, "05")));
 
             RespFactuEmitida linea = Assert.Single(res.Result);
             Assert.Null(linea.CodError);
@@ -79,12 +80,12 @@ namespace SiiObject.Tests
             Assert.Equal(Proveedor, linea.NifFactura);
 
             List<RespPago> pagos = Consulta("P-ALTA-1", "ES", Proveedor);
-            Assert.Equal(new[] { "13-05-2026|100.00|02", "14-05-2026|21.00|03" }, pagos.Select(p => p.Fecha + "|" + p.Importe + "|" + p.Mediocobropago));
+            Assert.Equal(new[] { "13-05-2026|100.00|02", "14-05-2026|21.00|03", "15-05-2026|5.00|05" }, pagos.Select(p => p.Fecha + "|" + p.Importe + "|" + p.Mediocobropago));
             Assert.All(pagos, p => Assert.Equal(Titular, p.NifPresentador));
             Assert.All(pagos, p => Assert.False(string.IsNullOrEmpty(p.FechaPresentacion)));
         }
 
-        /// <summary>A foreign supplier goes as IDOtro both in the report and in the query.</summary>
+        /// <summary>A foreign supplier goes as IDOtro, from IdOtroEmisor, both in the report and in the query.</summary>
         [Fact]
         public void AltaNuevoPago_ForeignSupplier_SentAndQueriedAsIdOtro()
         {
@@ -114,6 +115,16 @@ namespace SiiObject.Tests
             Assert.Equal(new[] { "P-NUNCA-1|3003|3", "P-LOTE-1||1" },
                 res.Result.Select(r => r.NumFactura + "|" + r.CodError + "|" + r.EstadoRespuesta));
             Assert.Empty(Consulta("P-NUNCA-1", "ES", Proveedor));
+        }
+
+        /// <summary>A record the library cannot build (no supplier name) reaches the caller as the exception.</summary>
+        [Fact]
+        public void AltaNuevoPago_MissingField_Throws()
+        {
+            Pago pago = Pago("P-FALTA-1", "ES", Proveedor, Detalle("13-05-2026", 10, "01"));
+            pago.RazonEmisor = null;
+
+            Assert.Throws<NullReferenceException>(() => Envia(pago));
         }
     }
 }
