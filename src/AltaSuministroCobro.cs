@@ -56,12 +56,12 @@ namespace SiiObject
         {
             try
             {
-                // A null RegistroCobro throws here and ends as a null result.
+                // A null RegistroCobro throws here, and the exception reaches the caller.
                 int totfact = Lisfactura.RegistroCobro.Count;
 
 
-                // An empty list returns null without contacting the service, the same value a
-                // failure gives. Callers cannot tell the two apart.
+                // An empty list returns null without contacting the service. A failure throws
+                // instead, so callers can tell the two apart.
                 if (totfact > 0)
                 {
                     //Configuramos la cabecera de la factura
@@ -163,8 +163,8 @@ namespace SiiObject
             catch
             {
 
-                // Any exception, including a service fault, is swallowed and reported as null.
-                return null;
+                // Any exception, including a service fault, is passed on to the caller.
+                throw;
             }
         }
 
@@ -245,24 +245,27 @@ namespace SiiObject
                 //creamos la respuesta
                 List<RespCobro> result = new List<RespCobro>();
 
-                // If no record array comes back, Length throws and the call returns null instead
-                // of an empty list.
-                for (int i = 0; i < Res.RegistroRespuestaConsultaCobros.Length; i++)
+                // If no record array comes back, the call returns an empty list, so "no
+                // collections" differs from a failure.
+                if (Res.RegistroRespuestaConsultaCobros != null)
                 {
-                    RegistroRespuestaConsultaCobrosType regcons = Res.RegistroRespuestaConsultaCobros[i];
+                    for (int i = 0; i < Res.RegistroRespuestaConsultaCobros.Length; i++)
+                    {
+                        RegistroRespuestaConsultaCobrosType regcons = Res.RegistroRespuestaConsultaCobros[i];
 
-                    RespCobro resregistro = new RespCobro();
+                        RespCobro resregistro = new RespCobro();
 
-                    DatosPagoCobroType dpc = regcons.DatosCobro;
+                        DatosPagoCobroType dpc = regcons.DatosCobro;
 
-                    resregistro.Mediocobropago = util.GetMedioCobroPagoString(dpc.Medio);
-                    resregistro.Importe = dpc.Importe;
+                        resregistro.Mediocobropago = util.GetMedioCobroPagoString(dpc.Medio);
+                        resregistro.Importe = dpc.Importe;
 
-                    DatosPresentacion2Type datp = regcons.DatosPresentacion;
-                    resregistro.NifPresentador = datp.NIFPresentador;
-                    resregistro.FechaPresentacion = datp.TimestampPresentacion;
+                        DatosPresentacion2Type datp = regcons.DatosPresentacion;
+                        resregistro.NifPresentador = datp.NIFPresentador;
+                        resregistro.FechaPresentacion = datp.TimestampPresentacion;
 
-                    result.Add(resregistro);
+                        result.Add(resregistro);
+                    }
                 }
 
                 ResultCobro resObj = new ResultCobro();
@@ -272,8 +275,8 @@ namespace SiiObject
             }
             catch
             {
-                // All failures come back as null, so a null result carries no reason.
-                return null;
+                // Every failure reaches the caller as an exception with its cause.
+                throw;
             }
         }
 
