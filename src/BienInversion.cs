@@ -203,7 +203,7 @@ namespace SiiObject
         }
 
         /// <summary>
-        /// Registers new records. Returns null when the list is empty or on any failure.
+        /// Registers new records. Returns null when the list is empty and throws on any failure.
         /// </summary>
         public ResultBienInversion AltaFactura(RegBienInversion Lisfactura)
         {
@@ -211,7 +211,8 @@ namespace SiiObject
         }
 
         /// <summary>
-        /// Modifies records already stored. Returns null when the list is empty or on any failure.
+        /// Modifies records already stored. Returns null when the list is empty and throws on any
+        /// failure.
         /// </summary>
         public ResultBienInversion ModificacionFactura(RegBienInversion Lisfactura)
         {
@@ -327,12 +328,12 @@ namespace SiiObject
                     return result;
                 }
                 // An empty BienInversion list returns null without contacting the service. A null
-                // list throws inside the try block and also ends as null.
+                // list throws inside the try block, and the exception reaches the caller.
                 return null;
             }
             catch
             {
-                return null;
+                throw;
             }
         }
     }
@@ -428,7 +429,7 @@ namespace SiiObject
             }
             catch
             {
-                return null;
+                throw;
             }
         }
     }
@@ -525,7 +526,7 @@ namespace SiiObject
                         }
                         registrorespuesta.NumSerieFacturaEmisor = registro.IDFactura.NumSerieFacturaEmisor;
                         // DatosPresentacion and EstadoFactura are read without a null check, so a
-                        // reply record missing either one makes the whole query return null.
+                        // reply record missing either one makes the whole query throw.
                         registrorespuesta.Fechapresentacion = registro.DatosPresentacion.TimestampPresentacion;
                         registrorespuesta.FechaUltimamodificacion = registro.EstadoFactura.TimestampUltimaModificacion;
                         registrorespuesta.IdentificacionBien = registro.DatosBienInversion.IdentificacionBien;
@@ -547,7 +548,7 @@ namespace SiiObject
             }
             catch
             {
-                return null;
+                throw;
             }
         }
     }
