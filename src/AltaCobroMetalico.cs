@@ -38,8 +38,8 @@ namespace SiiObject
 
         /// <summary>
         /// modo 1 sends A0 (new registration) and any other value sends A1 (amendment). Returns
-        /// null both for an empty list and for any exception, including a null list or a SOAP
-        /// fault, so callers cannot tell these cases apart.
+        /// null for an empty list, while any exception, including a null list or a SOAP fault,
+        /// reaches the caller.
         /// </summary>
         private ResultCobroMetalico AltaModificacionCobroMetalico(RegCobroMetalico Lisfactura, int modo)
         {
@@ -78,8 +78,8 @@ namespace SiiObject
                         CobroMetalico registrocobro = Lisfactura.RegistroCobro[i];
                         LRCobrosMetalicoType cobro = new LRCobrosMetalicoType();
 
-                        // PaisContra must be non-null, otherwise the catch turns the whole batch
-                        // into null.
+                        // PaisContra must be non-null, otherwise the whole batch fails with an
+                        // exception.
                         string tipopais = registrocobro.PaisContra.ToUpper();
 
                         PersonaFisicaJuridicaType cpcontra = new PersonaFisicaJuridicaType();
@@ -163,7 +163,7 @@ namespace SiiObject
             }
             catch
             {
-                return null;
+                throw;
             }
         }
     }

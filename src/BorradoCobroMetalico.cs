@@ -23,7 +23,7 @@ namespace SiiObject
         }
         /// <summary>
         /// Unlike the registration path, an empty list is still sent to the service. Any exception,
-        /// including a null list, returns null.
+        /// including a null list, reaches the caller.
         /// </summary>
         public ResultCobroMetalico BorrarCobrosMetalico(RegBorradoCobroMetalico facturas)
         {
@@ -56,8 +56,7 @@ namespace SiiObject
 
                     //Si el país es España, el NIF del contraparte es de tipo nacional
                     string tipopais = registros[i].PaisContra;
-                    // A null PaisContra throws here and, through the catch, makes the whole result
-                    // null.
+                    // A null PaisContra throws here and fails the whole cancellation.
                     if (tipopais.ToUpper() == "ES")
                     {
                         contraparte.Item = registros[i].NifContra; //NIF Origen
@@ -124,7 +123,7 @@ namespace SiiObject
             }
             catch
             {
-                return null;
+                throw;
             }
         }
     }

@@ -10,7 +10,7 @@ namespace SiiObject
 {
     /// <summary>
     /// Queries the cash collections reported for one holder and tax period. Each call returns
-    /// either a full result or null, never a partial list.
+    /// either a full result or throws, never a partial list.
     /// </summary>
     public class ConsultaCobroMetalico
     {
@@ -36,8 +36,8 @@ namespace SiiObject
         VersionSiiType version = VersionSiiType.Item06;
         public ResultCobroMetalico GetAllCobroMetalico(RegConsultaFactEmi Registro)
         {
-            // Any failure ends in the catch and returns null. That covers a certificate that is
-            // not found, a service fault or a missing field in the answer.
+            // Any failure ends in the catch and reaches the caller. That covers a certificate that
+            // is not found, a service fault or a missing field in the answer.
             try
             {
                 //Configuramos la cabecera de la factura
@@ -78,37 +78,40 @@ namespace SiiObject
                 //creamos la respuesta
                 List<RespCobroMetalico> result = new List<RespCobroMetalico>();
 
-                // If the answer carries no record array, Length throws and the whole call returns
-                // null rather than an empty list.
-                for (int i = 0; i < Res.RegistroRespuestaConsultaLRCobrosMetalico.Length; i++)
+                // If the answer carries no record array, the whole call returns an empty list, so
+                // "no records" differs from a failure.
+                if (Res.RegistroRespuestaConsultaLRCobrosMetalico != null)
                 {
-                    RegistroRespuestaConsultaCobrosMetalicoType regcons = Res.RegistroRespuestaConsultaLRCobrosMetalico[i];
-
-                    RespCobroMetalico resregistro = new RespCobroMetalico();
-
-                    resregistro.EstadoRegistro = regcons.EstadoCobroMetalico.EstadoRegistro;
-                    resregistro.NombreRazonContra = regcons.DatosCobroMetalico.Contraparte.NombreRazon;
-                    resregistro.NifRepresentanteContra = regcons.DatosCobroMetalico.Contraparte.NIFRepresentante;
-
-                    // The counterparty is identified either by a foreign ID with its type, or by a
-                    // Spanish NIF held directly in Item.
-                    if (regcons.DatosCobroMetalico.Contraparte.Item is IDOtroType)
+                    for (int i = 0; i < Res.RegistroRespuestaConsultaLRCobrosMetalico.Length; i++)
                     {
-                        IDOtroType idc = (IDOtroType)regcons.DatosCobroMetalico.Contraparte.Item;
-                        resregistro.IdOtroContra = idc.ID;
-                        resregistro.TipoPaisContra = util.GetIdPaisResidenciaString(idc.IDType);
-                    }
-                    else
-                    {
-                        // Item is taken here to be the NIF string itself, so ToString returns it
-                        // unchanged.
-                        resregistro.NifContra = regcons.DatosCobroMetalico.Contraparte.Item.ToString();
-                    }
+                        RegistroRespuestaConsultaCobrosMetalicoType regcons = Res.RegistroRespuestaConsultaLRCobrosMetalico[i];
 
-                    resregistro.NifPresentador = regcons.DatosPresentacion.NIFPresentador;
-                    resregistro.FechaPresentacion = regcons.DatosPresentacion.TimestampPresentacion;
-                    
-                    result.Add(resregistro);
+                        RespCobroMetalico resregistro = new RespCobroMetalico();
+
+                        resregistro.EstadoRegistro = regcons.EstadoCobroMetalico.EstadoRegistro;
+                        resregistro.NombreRazonContra = regcons.DatosCobroMetalico.Contraparte.NombreRazon;
+                        resregistro.NifRepresentanteContra = regcons.DatosCobroMetalico.Contraparte.NIFRepresentante;
+
+                        // The counterparty is identified either by a foreign ID with its type, or by a
+                        // Spanish NIF held directly in Item.
+                        if (regcons.DatosCobroMetalico.Contraparte.Item is IDOtroType)
+                        {
+                            IDOtroType idc = (IDOtroType)regcons.DatosCobroMetalico.Contraparte.Item;
+                            resregistro.IdOtroContra = idc.ID;
+                            resregistro.TipoPaisContra = util.GetIdPaisResidenciaString(idc.IDType);
+                        }
+                        else
+                        {
+                            // Item is taken here to be the NIF string itself, so ToString returns it
+                            // unchanged.
+                            resregistro.NifContra = regcons.DatosCobroMetalico.Contraparte.Item.ToString();
+                        }
+
+                        resregistro.NifPresentador = regcons.DatosPresentacion.NIFPresentador;
+                        resregistro.FechaPresentacion = regcons.DatosPresentacion.TimestampPresentacion;
+                        
+                        result.Add(resregistro);
+                    }
                 }
 
                 ResultCobroMetalico resObj = new ResultCobroMetalico();
@@ -118,7 +121,7 @@ namespace SiiObject
             }
             catch
             {
-                return null;
+                throw;
             }
         }
 

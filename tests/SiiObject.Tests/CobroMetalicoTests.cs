@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Threading;
@@ -142,6 +143,24 @@ namespace SiiObject.Tests
             RespCobroMetalico r = Assert.Single(res.Result);
             Assert.Equal("3002", r.CodError);
             Assert.Equal(3, r.EstadoRespuesta);
+        }
+
+        [Fact]
+        public void AltaNuevoCobroMetalico_RecordWithoutCountryThrows()
+        {
+            CobroMetalico c = Cobro("67676767S");
+            c.PaisContra = null;
+
+            Assert.ThrowsAny<Exception>(() => new AltaCobroMetalico(SiiServerFixture.Certificado).AltaNuevoCobroMetalico(Lote(c)));
+        }
+
+        [Fact]
+        public void BorrarCobrosMetalico_RecordWithoutCountryThrows()
+        {
+            CobroMetalico c = Cobro("68686868K");
+            c.PaisContra = null;
+
+            Assert.ThrowsAny<Exception>(() => Baja(c));
         }
 
         [Theory]
