@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.Serialization;
 using SiiObject.SrvBienInversion;
 
@@ -454,8 +455,7 @@ namespace SiiObject
         }
 
         /// <summary>
-        /// Despite its name, the method returns the records the service pages from the given key,
-        /// not necessarily every stored record.
+        /// Returns every page of the goods of the invoice given in the filter.
         /// </summary>
         public ResultBienInversion GetAllFactura(RegConsultaBienInversion Registro)
         {
@@ -491,11 +491,20 @@ namespace SiiObject
                     idemisor.Item = Registro.NifEmisorFactura;
                 idfactura.IDEmisorFactura = idemisor;
                 idfactura.NumSerieFacturaEmisor = Registro.NumSerieFactura;
-                // The invoice identity is passed as the pagination key, so the service returns
-                // stored records starting from this invoice rather than only the exact match.
-                filtro.ClavePaginacion = idfactura;
+                // The invoice identity goes in the IDFactura filter, so the service returns only
+                // the goods of that invoice.
+                filtro.IDFactura = idfactura;
                 request.FiltroConsulta = filtro;
                 RespuestaConsultaLRBienesInversionType registros = this.srv.ConsultaLRBienesInversion(request);
+                // While the service flags more pages, the next one is asked from the last record
+                // received, and its records are added to the first answer's.
+                for (var pagina = registros; pagina.IndicadorPaginacion == IndicadorPaginacionType.S; )
+                {
+                    filtro.ClavePaginacion = pagina.RegistroRespuestaConsultaLRBienesInversion.Last().IDFactura;
+                    pagina = this.srv.ConsultaLRBienesInversion(request);
+                    registros.RegistroRespuestaConsultaLRBienesInversion = registros.RegistroRespuestaConsultaLRBienesInversion
+                        .Concat(pagina.RegistroRespuestaConsultaLRBienesInversion ?? new RegistroRespuestaConsultaBienesType[0]).ToArray();
+                }
                 List<RespBienInversion> listarespuesta = new List<RespBienInversion>();
                 // The service may return no record array when nothing matches the filter; in that
                 // case the method returns an empty Result list rather than null, so callers can

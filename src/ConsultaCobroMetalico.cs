@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.ServiceModel;
 using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
@@ -74,6 +75,16 @@ namespace SiiObject
 
                 //hacemos la consulta
                 RespuestaConsultaLRCobrosMetalicoType Res = srv.ConsultaLRCobrosMetalico(Entrada);
+                // While the service flags more pages, the next one is asked from the last
+                // collection's counterparty, and its records are added to the first answer's.
+                for (var pagina = Res; pagina.IndicadorPaginacion == IndicadorPaginacionType.S; )
+                {
+                    filtro.ClavePaginacion = new LRFiltroCobrosMetalicoTypeClavePaginacion();
+                    filtro.ClavePaginacion.Contraparte = pagina.RegistroRespuestaConsultaLRCobrosMetalico.Last().DatosCobroMetalico.Contraparte;
+                    pagina = srv.ConsultaLRCobrosMetalico(Entrada);
+                    Res.RegistroRespuestaConsultaLRCobrosMetalico = Res.RegistroRespuestaConsultaLRCobrosMetalico
+                        .Concat(pagina.RegistroRespuestaConsultaLRCobrosMetalico ?? new RegistroRespuestaConsultaCobrosMetalicoType[0]).ToArray();
+                }
 
                 //creamos la respuesta
                 List<RespCobroMetalico> result = new List<RespCobroMetalico>();

@@ -1577,7 +1577,20 @@ namespace SiiObject.SrvBienInversion {
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/ConsultaLR.xsd")]
     public partial class LRFiltroBienInversionType : RegistroSii {
 
+        private IDFacturaComunitariaType iDFacturaField;
+
         private IDFacturaComunitariaType clavePaginacionField;
+
+        [XmlElement(Order=0)]
+        public IDFacturaComunitariaType IDFactura {
+            get {
+                return this.iDFacturaField;
+            }
+            set {
+                this.iDFacturaField = value;
+                this.RaisePropertyChanged("IDFactura");
+            }
+        }
 
         [XmlElement(Order=4)]
         public IDFacturaComunitariaType ClavePaginacion {

@@ -1291,6 +1291,49 @@ namespace SiiObject.SrvOperTrasTributaria {
     [GeneratedCode("System.Xml", "4.8.3752.0")]
     [XmlType(Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/ConsultaLR.xsd")]
     public partial class LRFiltroCobrosMetalicoType : RegistroSii {
+
+        private LRFiltroCobrosMetalicoTypeClavePaginacion clavePaginacionField;
+
+        [XmlElement(Order=3)]
+        public LRFiltroCobrosMetalicoTypeClavePaginacion ClavePaginacion {
+            get {
+                return this.clavePaginacionField;
+            }
+            set {
+                this.clavePaginacionField = value;
+                this.RaisePropertyChanged("ClavePaginacion");
+            }
+        }
+    }
+
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [XmlType(AnonymousType=true, Namespace="https://www2.agenciatributaria.gob.es/static_files/common/internet/dep/aplicaciones/es/aeat/ssii/fact/ws/ConsultaLR.xsd")]
+    public partial class LRFiltroCobrosMetalicoTypeClavePaginacion : object, INotifyPropertyChanged {
+
+        private PersonaFisicaJuridicaType contraparteField;
+
+        [XmlElement(Order=0)]
+        public PersonaFisicaJuridicaType Contraparte {
+            get {
+                return this.contraparteField;
+            }
+            set {
+                this.contraparteField = value;
+                this.RaisePropertyChanged("Contraparte");
+            }
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
 
     [Serializable()]

@@ -27,6 +27,8 @@ namespace SiiServer
         public Func<XElement, string> Clave;
         /// <summary>Key pattern of a query filter (empty parts match anything); null for none.</summary>
         public Func<XElement, string> Filtro;
+        /// <summary>Key (or key prefix) of a query filter's ClavePaginacion; null for none.</summary>
+        public Func<XElement, string> Pagina;
         /// <summary>What a RespuestaLinea echoes of a record, before EstadoRegistro.</summary>
         public Func<XElement, IEnumerable<XElement>> Linea;
         /// <summary>The content of a held record in a query answer.</summary>
@@ -179,7 +181,7 @@ namespace SiiServer
             XElement cab = pet.El("Cabecera"), f = pet.El("FiltroConsulta");
             string tit = cab.V("Titular/NIF"), ejercicio = PeriodoDe(f).V("Ejercicio"), periodo = PeriodoDe(f).V("Periodo"), patron = l.Filtro?.Invoke(f);
             var regs = l.Regs.Where(x => x.Titular == tit && x.Ejercicio == ejercicio && (l.Anual || x.Periodo == periodo) && Coincide(x.Clave, patron)).ToList();
-            string desde = Factura(f.El("ClavePaginacion"));
+            string desde = f.El("ClavePaginacion") == null ? null : l.Pagina(f);
             regs = regs.Skip(desde == null ? 0 : regs.FindLastIndex(x => x.Clave.StartsWith(desde)) + 1).ToList();
             bool mas = regs.Count > Pagina;
             regs = regs.Take(Pagina).ToList();

@@ -31,6 +31,7 @@ namespace SiiServer
             RegistroBaja = "RegistroLRBajaExpedidas",
             Clave = r => Factura(r.El("IDFactura")),
             Filtro = f => Factura(f.El("IDFactura")),
+            Pagina = f => Factura(f.El("ClavePaginacion")),
             Contraparte = "FacturaExpedida/Contraparte/NIF",
             Linea = r => new[] { Copia(r.El("IDFactura"), R + "IDFactura") },
             Consulta = x => new[]
@@ -54,6 +55,7 @@ namespace SiiServer
             RegistroBaja = "RegistroLRBajaRecibidas",
             Clave = r => Factura(r.El("IDFactura")),
             Filtro = f => Factura(f.El("IDFactura")),
+            Pagina = f => Factura(f.El("ClavePaginacion")),
             Contraparte = "IDFactura/IDEmisorFactura/NIF",
             Linea = r => new[] { Copia(r.El("IDFactura"), R + "IDFactura") },
             Consulta = x => new[]
@@ -72,8 +74,8 @@ namespace SiiServer
             Registro = "RegistroLRCobrosMetalico",
             RegistroBaja = "RegistroLRBajaCobrosMetalico",
             Anual = true,
-            Clave = r => PeriodoDe(r).V("Ejercicio") + "|" + (r.V("Contraparte/NIF") != "" ? r.V("Contraparte/NIF")
-                : r.V("Contraparte/IDOtro/IDType") + ":" + r.V("Contraparte/IDOtro/ID")),
+            Clave = r => PeriodoDe(r).V("Ejercicio") + "|" + ClaveContraparte(r),
+            Pagina = f => PeriodoDe(f).V("Ejercicio") + "|" + ClaveContraparte(f.El("ClavePaginacion")),
             Linea = r => new[] { Periodo(r, R), Copia(r.El("Contraparte"), R + "Contraparte") },
             Consulta = x => new[]
             {
@@ -93,6 +95,7 @@ namespace SiiServer
             Anual = true,
             Clave = r => Factura(r.El("IDFactura")) + "|" + r.V("BienesInversion/IdentificacionBien") + r.V("IdentificacionBien"),
             Filtro = f => (Factura(f.El("IDFactura")) ?? "||") + "|" + f.V("IdentificacionBien"),
+            Pagina = f => Factura(f.El("ClavePaginacion")) + "|" + f.V("ClavePaginacion/IdentificacionBien"),
             Linea = r => new[]
             {
                 Periodo(r, R), Copia(r.El("IDFactura"), R + "IDFactura"),
@@ -104,6 +107,10 @@ namespace SiiServer
                 Presentado(x), Estado(C + "EstadoFactura", x)
             }
         };
+
+        /// <summary>Key of a record's Contraparte: its NIF, or IDType:ID of its IDOtro.</summary>
+        static string ClaveContraparte(XElement r) => r.V("Contraparte/NIF") != "" ? r.V("Contraparte/NIF")
+            : r.V("Contraparte/IDOtro/IDType") + ":" + r.V("Contraparte/IDOtro/ID");
 
         const string Fact = "/wlpl/SSII-FACT/ws/", FE = Fact + "fe/SiiFactFEV1SOAP ", FR = Fact + "fr/SiiFactFRV1SOAP ", CM = Fact + "pm/SiiFactCMV1SOAP ",
             BI = Fact + "bi/SiiFactBIV1SOAP ", COB = Fact + "fe/SiiFactCOBV1SOAP ", PAG = Fact + "fr/SiiFactPAGV1SOAP ", NIF = "/wlpl/BURT-JDIT/ws/VNifV2SOAP ";

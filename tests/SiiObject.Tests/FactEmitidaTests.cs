@@ -165,7 +165,8 @@ namespace SiiObject.Tests
         public void AltaFacturaNifSinIdentificar_ResendsOnlyThe1117RejectionsAsIdOtro()
         {
             AltaFraEmitida alta = Alta();
-            ResultFactuEmitida res = alta.AltaFactura(MiLote(Emitida(2, "E-NIF-1", "12345678A"), Emitida(2, "E-NIF-2")));
+            RegFacturEmitida lote = MiLote(Emitida(2, "E-NIF-1", "12345678A"), Emitida(2, "E-NIF-2"));
+            ResultFactuEmitida res = alta.AltaFactura(lote);
 
             Assert.Equal(new[] { "1117", null }, res.Result.Select(r => r.CodError));
             Assert.Equal(new[] { 3, 1 }, res.Result.Select(r => r.EstadoRespuesta));
@@ -179,9 +180,21 @@ namespace SiiObject.Tests
             Assert.Null(reenvio.CodError);
             Assert.False(alta.ExisteNifSinIdent);
             Assert.Equal("", alta.GetNumFacturaNoExisteNif());
+            Assert.Equal(new[] { "E-NIF-1", "E-NIF-2" }, lote.FacturaEmitida.Select(f => f.NumFactura));
             List<RespFactuEmitida> lista = Consulta().GetAllFactura(Periodo(2)).Result;
             Assert.Equal(2, lista.Count);
             Assert.Equal("12345678A", Assert.Single(lista, f => f.NumFactura == "E-NIF-1").NifContraparte);
+        }
+
+        [Fact]
+        public void AltaFacturaNifSinIdentificar_ResendsAModificationAsA1()
+        {
+            AltaFraEmitida alta = Alta();
+            alta.AltaFactura(MiLote(Emitida(11, "E-MOD-NIF")));
+            Assert.Equal("1117", Assert.Single(alta.ModificacionFactura(MiLote(Emitida(11, "E-MOD-NIF", "12345678A"))).Result).CodError);
+
+            // An A0 of the held invoice would be rejected as a duplicate (3000).
+            Assert.Null(Assert.Single(alta.AltaFacturaNifSinIdentificar().Result).CodError);
         }
 
         [Theory]
@@ -242,11 +255,22 @@ namespace SiiObject.Tests
         }
 
         [Fact]
+        public void GetAllFactura_ReadsEveryPageAndItsAmountsWhateverTheCulture()
+        {
+            Alta().AltaFactura(MiLote(Emitida(4, "E-PAG-1"), Emitida(4, "E-PAG-2"), Emitida(4, "E-PAG-3")));
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+
+            List<RespFactuEmitida> lista = Consulta().GetAllFactura(Periodo(4)).Result; // the stand-in's pages hold 2
+
+            Assert.Equal(new[] { "E-PAG-1", "E-PAG-2", "E-PAG-3" }, lista.Select(f => f.NumFactura));
+            Assert.All(lista, f => Assert.Equal(100, f.BaseImponible));
+        }
+
+        [Fact]
         public void GetFacturaId_ReturnsOnlyTheInvoiceOfTheKey()
         {
             Alta().AltaFactura(MiLote(Emitida(8, "E-ID-1"), Emitida(8, "E-ID-2")));
             RegConsultaFactEmi filtro = Periodo(8);
-            filtro.NifCliente = Emisor; // sent as the key's issuer NIF
             filtro.Numfactura = "E-ID-2";
             filtro.Fechaexpedicion = "15-08-2025";
 
@@ -282,8 +306,8 @@ namespace SiiObject.Tests
             Assert.Equal(new double[] { 21, 10 }, grupos.Select(g => g.TipoImpositivo));
             Assert.Equal(new double[] { 300, 50 }, grupos.Select(g => g.BaseImponible));
             Assert.Equal(new double[] { 63, 5 }, grupos.Select(g => g.Cuota));
-            // Each group counts the whole total of every invoice with a line at its rate.
-            Assert.Equal(new double[] { 418, 176 }, grupos.Select(g => g.ImporteTotal));
+            // Each invoice's total counts once, in the group of its first VAT line.
+            Assert.Equal(new double[] { 418, 0 }, grupos.Select(g => g.ImporteTotal));
         }
 
         [Theory]
@@ -306,6 +330,23 @@ namespace SiiObject.Tests
             Assert.Equal(contraparte, f.NifContraparte);
             Assert.Equal(100, f.BaseImponible);
             Assert.Equal(21, f.Cuota);
+        }
+
+        [Fact]
+        public void AltaFactura_ExemptIntracommunityWithoutCauseIsSentAsE5()
+        {
+            FactuEmitida fra = Emitida(12, "E-EXE-E5");
+            fra.PaisCliente = "FR";
+            fra.TipoDesglose = 2;
+            fra.IntracomunitarioCliente = true;
+            fra.Exenta = true;
+            fra.BaseSujetaExenta = 100;
+
+            Assert.Null(Assert.Single(Alta().AltaFactura(MiLote(fra)).Result).CodError);
+
+            RespFactuEmitida f = Assert.Single(Consulta().GetAllFactura(Periodo(12)).Result, r => r.NumFactura == "E-EXE-E5");
+            Assert.Equal("E5", f.ExentaCausa);
+            Assert.Equal(100, f.ExentaBaseImponible);
         }
 
         [Fact]

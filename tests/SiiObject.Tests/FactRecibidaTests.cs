@@ -113,7 +113,8 @@ namespace SiiObject.Tests
         public void AltaFacturaNifSinIdentificar_ResendsOnlyRejectedAsIdOtro07()
         {
             var alta = new AltaFraRecibida(SiiServerFixture.Certificado);
-            ResultFactuRecibida res = alta.AltaFactura(Lote(Factura("R-NID-OK", 11, 100), Factura("R-NID-1", 11, 100, "12345678A")));
+            RegFacturRecibida lote = Lote(Factura("R-NID-OK", 11, 100), Factura("R-NID-1", 11, 100, "12345678A"));
+            ResultFactuRecibida res = alta.AltaFactura(lote);
 
             Assert.Null(res.Result.Single(r => r.NumFactura == "R-NID-OK").CodError);
             Assert.Equal("1117", res.Result.Single(r => r.NumFactura == "R-NID-1").CodError);
@@ -128,6 +129,8 @@ namespace SiiObject.Tests
             Assert.Equal("12345678A", reenvio.NifFactura);
             Assert.False(alta.ExisteNifSinIdent);
             Assert.Equal("", alta.GetNumFacturaNoExisteNif());
+            Assert.Equal(new[] { "R-NID-OK", "R-NID-1" }, lote.FacturaRecibida.Select(f => f.NumFactura));
+            Assert.Equal("", lote.FacturaRecibida[0].TipoPaisContraparte);
             Assert.Equal(new[] { "R-NID-1", "R-NID-OK" }, Lista(11).Select(f => f.NumFactura).OrderBy(n => n));
         }
 

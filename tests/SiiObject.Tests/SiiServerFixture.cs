@@ -8,8 +8,9 @@ using Xunit;
 namespace SiiObject.Tests
 {
     /// <summary>
-    /// Starts the stand-in SII server (stubs/SiiServer) on the port of the tests' App.config and
-    /// installs the test certificate, once for all the tests.
+    /// Starts the stand-in SII server (stubs/SiiServer) on the port of the tests' App.config, with
+    /// query pages of 2 records so that paging is run, and installs the test certificate, once
+    /// for all the tests.
     /// </summary>
     public class SiiServerFixture : IDisposable
     {
