@@ -35,8 +35,7 @@ namespace SiiObject
         public ResultFactuEmitida BorrarFacturas(RegBorradoFactEmi facturas)
         {
             // Any failure, whether building the request, a network or SOAP fault, or a missing
-            // field in the reply, ends up in the catch and returns null, so callers must check for
-            // null and get no cause.
+            // field in the reply, ends up in the catch and reaches the caller with its cause.
             try
             {
                 // Definimos la cabecera del envio
@@ -117,7 +116,7 @@ namespace SiiObject
             }
             catch
             {
-                return null;
+                throw;
             }
         }
 

@@ -36,8 +36,8 @@ namespace SiiObject
 
 
         /// <summary>
-        /// Returns null on any exception, so callers cannot tell a network or service fault from
-        /// bad input; on success there is one result per response line, not per submitted invoice.
+        /// Any exception reaches the caller with its cause; on success there is one result per
+        /// response line, not per submitted invoice.
         /// </summary>
         public ResultFactuRecibida BorrarFacturas(RegBorradoFactReci facturas)
         {
@@ -93,7 +93,7 @@ namespace SiiObject
                 RespuestaLRBajaFRecibidasType response = srv.AnulacionLRFacturasRecibidas(obj);
 
                 List<RespFactuRecibida> result = new List<RespFactuRecibida>();
-                // RespuestaLinea being null would throw and end in the null return above.
+                // RespuestaLinea being null would throw and reach the caller.
                 for (int i = 0; i < response.RespuestaLinea.Length; i++)
                 {
                     RespuestaRecibidaBajaType respuesta = response.RespuestaLinea[i];
@@ -120,7 +120,7 @@ namespace SiiObject
             }
             catch (Exception)
             {
-                return null;
+                throw;
             }
         }
 

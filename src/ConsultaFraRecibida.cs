@@ -238,7 +238,7 @@ namespace SiiObject
 
         /// <summary>
         /// Builds one total row per invoice of the period, skipping cancelled ones so they do not
-        /// add to the sums. Returns null on any failure without showing a message.
+        /// add to the sums. Any failure reaches the caller, without showing a message.
         /// </summary>
         public List<TotFactuRecibida> GetTotales(RegConsultaFactEmi Registro)
         {
@@ -336,7 +336,7 @@ namespace SiiObject
             }
             catch
             {
-                return null;
+                throw;
             }
         }
 
