@@ -459,8 +459,6 @@ namespace SiiObject {
         /// </summary>
         public ResultFactuRecibida AltaFacturaNifSinIdentificar()
         {
-            List<FactuRecibida> FraOriginal = TLisfactura.FacturaRecibida;
-
             // Matches on invoice number alone, so invoices from different suppliers that share a
             // number are all selected.
             List<FactuRecibida> FraNifSinIdent = (from p in TLisfactura.FacturaRecibida where (from b in RegNifSinIdent select b.NumFactura).Contains(p.NumFactura) select p).Distinct().ToList();

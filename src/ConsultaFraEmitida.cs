@@ -138,15 +138,10 @@ namespace SiiObject
                                     {
                                         if (SinDesglose.Sujeta.Exenta != null)
                                         {
-                                            double Exe = 0;
                                             DetalleExentaType[] exenta = SinDesglose.Sujeta.Exenta;
                                             // The bases of all exempt lines are added; the cause
                                             // is the first line's.
-                                            foreach (DetalleExentaType linea in exenta)
-                                            {
-                                                double.TryParse(linea.BaseImponible, NumberStyles.Float, CultureInfo.InvariantCulture, out Exe);
-                                                Registros.ExentaBaseImponible += Exe;
-                                            }
+                                            Registros.ExentaBaseImponible += GetExentaSum(exenta);
                                             Registros.ExentaCausa = util.GetStringCausaExenta(exenta[0].CausaExencion);
                                         }
                                         if (SinDesglose.Sujeta.NoExenta !=null)
@@ -187,14 +182,9 @@ namespace SiiObject
                                         {
                                             if (ConDesglose.Entrega.Sujeta.Exenta != null)
                                             {
-                                                double Exe = 0;
                                                 DetalleExentaType[] exenta = ConDesglose.Entrega.Sujeta.Exenta;
                                                 // This is the same rule as for unitemised invoices.
-                                                foreach (DetalleExentaType linea in exenta)
-                                                {
-                                                    double.TryParse(linea.BaseImponible, NumberStyles.Float, CultureInfo.InvariantCulture, out Exe);
-                                                    Registros.ExentaBaseImponible += Exe;
-                                                }
+                                                Registros.ExentaBaseImponible += GetExentaSum(exenta);
                                                 Registros.ExentaCausa = util.GetStringCausaExenta(exenta[0].CausaExencion);
                                             }
                                             if (ConDesglose.Entrega.Sujeta.NoExenta != null)
@@ -227,13 +217,8 @@ namespace SiiObject
                                         {
                                             if (ConDesglose.PrestacionServicios.Sujeta.Exenta != null)
                                             {
-                                                double Exe = 0;
                                                 DetalleExentaType[] exenta = ConDesglose.PrestacionServicios.Sujeta.Exenta;
-                                                foreach (DetalleExentaType linea in exenta)
-                                                {
-                                                    double.TryParse(linea.BaseImponible, NumberStyles.Float, CultureInfo.InvariantCulture, out Exe);
-                                                    Registros.ExentaBaseImponible += Exe;
-                                                }
+                                                Registros.ExentaBaseImponible += GetExentaSum(exenta);
                                                 Registros.ExentaCausa = util.GetStringCausaExenta(exenta[0].CausaExencion);
                                             }
                                             if (ConDesglose.PrestacionServicios.Sujeta.NoExenta != null)
@@ -400,13 +385,8 @@ namespace SiiObject
                                         {
                                             if (SinDesglose.Sujeta.Exenta != null)
                                             {
-                                                double Exe = 0;
                                                 DetalleExentaType[] exenta = SinDesglose.Sujeta.Exenta;
-                                                foreach (DetalleExentaType linea in exenta)
-                                                {
-                                                    double.TryParse(linea.BaseImponible, NumberStyles.Float, CultureInfo.InvariantCulture, out Exe);
-                                                    Registros.ExentaBaseImponible += Exe;
-                                                }
+                                                Registros.ExentaBaseImponible += GetExentaSum(exenta);
                                                 Registros.ExentaCausa = util.GetStringCausaExenta(exenta[0].CausaExencion);
                                             }
                                             if (SinDesglose.Sujeta.NoExenta != null)
@@ -440,13 +420,8 @@ namespace SiiObject
                                             { 
                                                 if (ConDesglose.Entrega.Sujeta.Exenta != null)
                                                 {
-                                                    double Exe = 0;
                                                     DetalleExentaType[] exenta = ConDesglose.Entrega.Sujeta.Exenta;
-                                                    foreach (DetalleExentaType linea in exenta)
-                                                    {
-                                                        double.TryParse(linea.BaseImponible, NumberStyles.Float, CultureInfo.InvariantCulture, out Exe);
-                                                        Registros.ExentaBaseImponible += Exe;
-                                                    }
+                                                    Registros.ExentaBaseImponible += GetExentaSum(exenta);
                                                     Registros.ExentaCausa = util.GetStringCausaExenta(exenta[0].CausaExencion);
                                                 }
                                                 if (ConDesglose.Entrega.Sujeta.NoExenta != null)
@@ -475,13 +450,8 @@ namespace SiiObject
                                             {
                                                 if (ConDesglose.PrestacionServicios.Sujeta.Exenta != null)
                                                 {
-                                                    double Exe = 0;
                                                     DetalleExentaType[] exenta = ConDesglose.PrestacionServicios.Sujeta.Exenta;
-                                                    foreach (DetalleExentaType linea in exenta)
-                                                    {
-                                                        double.TryParse(linea.BaseImponible, NumberStyles.Float, CultureInfo.InvariantCulture, out Exe);
-                                                        Registros.ExentaBaseImponible += Exe;
-                                                    }
+                                                    Registros.ExentaBaseImponible += GetExentaSum(exenta);
                                                     Registros.ExentaCausa = util.GetStringCausaExenta(exenta[0].CausaExencion);
                                                 }
                                                 if (ConDesglose.PrestacionServicios.Sujeta.NoExenta != null)
@@ -693,6 +663,20 @@ namespace SiiObject
                 detivasum.CuotaRecargoEquivalencia = 0;
             }
             return detivasum;
+        }
+        /// <summary>
+        /// This sums the bases of all exempt lines. A base that does not parse adds 0.
+        /// </summary>
+        private double GetExentaSum(DetalleExentaType[] det)
+        {
+            double exentasum = 0;
+            for (int Desglose = 0; Desglose < det.Length; Desglose++)
+            {
+                double numsum = 0;
+                double.TryParse(det[Desglose].BaseImponible, NumberStyles.Float, CultureInfo.InvariantCulture, out numsum);
+                exentasum = exentasum + numsum;
+            }
+            return exentasum;
         }
         /// <summary>
         /// One DetalleIva is produced per goods VAT line, including the surcharge rate and quota. A
