@@ -1,8 +1,4 @@
-using System.Security.Cryptography.X509Certificates;
-using System.Windows;
-using System.Windows.Forms;
 using System.Runtime.Serialization;
-using SiiObject.SrvFactRecibida;
 
 namespace SiiObject { 
     /// <summary>

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using System.ServiceModel.Configuration;
 
 
 namespace SiiObject

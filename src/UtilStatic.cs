@@ -1,6 +1,4 @@
-using SiiObject.SrvFactEmitida;
 using System;
-using System.Dynamic;
 using System.IO;
 using System.Xml;
 using System.Xml.Serialization;
