@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Security.Cryptography.X509Certificates;
 using System.Net;
-using System.Windows;
 using System.Windows.Forms;
 using SiiObject.SrvFactRecibida;
 
