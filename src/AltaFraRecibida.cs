@@ -434,7 +434,7 @@ namespace SiiObject {
             }
             catch (Exception ex)
             {
-                System.Windows.Forms.MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
                 return null;
             }
         }
