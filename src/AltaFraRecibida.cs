@@ -41,11 +41,11 @@ namespace SiiObject {
         {
             X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
             store.Open(OpenFlags.ReadOnly);
-            X509Certificate2Collection certificate = store.Certificates.Find(X509FindType.FindBySubjectName, nom_certificado, true);
-            X509Certificate2 certificate2 = certificate[0];
+            X509Certificate2Collection certificados = store.Certificates.Find(X509FindType.FindBySubjectName, nom_certificado, true);
+            X509Certificate2 certificado = certificados[0];
             store.Close();
 
-            srv.ClientCredentials.ClientCertificate.Certificate = certificate2;
+            srv.ClientCredentials.ClientCertificate.Certificate = certificado;
 
             // Sets TLS 1.2 process-wide, affecting every other connection in the process.
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
@@ -85,7 +85,7 @@ namespace SiiObject {
                 {
                     PersonaFisicaJuridicaESType TitularDatos = new PersonaFisicaJuridicaESType();
 
-                    SuministroLRFacturasRecibidas SuministroRegistroFacturasEmitidas = new SuministroLRFacturasRecibidas();
+                    SuministroLRFacturasRecibidas suministro = new SuministroLRFacturasRecibidas();
 
                     TitularDatos.NIF = Lisfactura.NifTitular;
                     TitularDatos.NombreRazon = Lisfactura.RazonSocial;
@@ -100,14 +100,14 @@ namespace SiiObject {
                     else
                         Cabecera.TipoComunicacion = ClaveTipoComunicacionType.A1;
 
-                    SuministroRegistroFacturasEmitidas.Cabecera = Cabecera;
+                    suministro.Cabecera = Cabecera;
 
-                    LRFacturasRecibidasType[] xRegistroFacturasEmitidasRegistroLRFacturasEmitidas = new LRFacturasRecibidasType[nReg];
+                    LRFacturasRecibidasType[] registroLRFacturasRecibidas = new LRFacturasRecibidasType[nReg];
                     for (int iFact = 0; iFact < nReg; iFact++)
                     {
                         FactuRecibida dFactura = Lisfactura.FacturaRecibida[iFact];
 
-                        LRFacturasRecibidasType lrFacturasEmitidasType = new LRFacturasRecibidasType();
+                        LRFacturasRecibidasType registroFactura = new LRFacturasRecibidasType();
                         IDFacturaRecibidaType IDFacturaRecibidaType = new IDFacturaRecibidaType();
                         IDFacturaRecibidaTypeIDEmisorFactura IdEmisorFactura = new IDFacturaRecibidaTypeIDEmisorFactura();
 
@@ -164,7 +164,7 @@ namespace SiiObject {
                         PeriodoLiquidacion.Ejercicio = dFactura.Ejercicio.ToString();
                         PeriodoLiquidacion.Periodo = util.GetPeriodo(dFactura.Periodo);
 
-                        lrFacturasEmitidasType.PeriodoLiquidacion = PeriodoLiquidacion;
+                        registroFactura.PeriodoLiquidacion = PeriodoLiquidacion;
 
                         ClaveTipoFacturaType tipofactura = util.GetTipoFactura(dFactura.TipoFactura);
                         if (tipofactura == ClaveTipoFacturaType.F4)
@@ -172,7 +172,7 @@ namespace SiiObject {
 
                         IDFacturaRecibidaType.FechaExpedicionFacturaEmisor = dFactura.FechaExpedicion;
 
-                        lrFacturasEmitidasType.IDFactura = IDFacturaRecibidaType;
+                        registroFactura.IDFactura = IDFacturaRecibidaType;
 
                         // Reset per invoice because the field is shared across loop iterations.
                         primersemestre = false;
@@ -262,13 +262,13 @@ namespace SiiObject {
 
                         
                         DesgloseFacturaRecibidasType DesgloseFacturaRecibidasType = new DesgloseFacturaRecibidasType();
-                        int nDesgloseIvaRepercutido = 0;
+                        int nDesgloseInversionSujetoPasivo = 0;
                         if (dFactura.DetalleInverSujetoPasivo != null)
-                            nDesgloseIvaRepercutido = dFactura.DetalleInverSujetoPasivo.Length;
-                        if (nDesgloseIvaRepercutido > 0)
+                            nDesgloseInversionSujetoPasivo = dFactura.DetalleInverSujetoPasivo.Length;
+                        if (nDesgloseInversionSujetoPasivo > 0)
                         {
-                            DetalleIVARecibida2Type[] DetalleIVARecibida = new DetalleIVARecibida2Type[nDesgloseIvaRepercutido];
-                            for (int il = 0; il < nDesgloseIvaRepercutido; il++)
+                            DetalleIVARecibida2Type[] DetalleInversionSujetoPasivo = new DetalleIVARecibida2Type[nDesgloseInversionSujetoPasivo];
+                            for (int il = 0; il < nDesgloseInversionSujetoPasivo; il++)
                             {
                                 DetalleIVARecibida2Type Item = new DetalleIVARecibida2Type();
                                 Item.BaseImponible = utilgeneral.GetDecimal2(dFactura.DetalleInverSujetoPasivo[il].BaseImponible);
@@ -281,10 +281,10 @@ namespace SiiObject {
                                     Item.CuotaRecargoEquivalencia = utilgeneral.GetDecimal2(dFactura.DetalleInverSujetoPasivo[il].CuotaRecargoEquivalencia);
                                 }
 
-                                DetalleIVARecibida[il] = Item;
+                                DetalleInversionSujetoPasivo[il] = Item;
                             }
 
-                            DesgloseFacturaRecibidasType.InversionSujetoPasivo = DetalleIVARecibida;
+                            DesgloseFacturaRecibidasType.InversionSujetoPasivo = DetalleInversionSujetoPasivo;
                         }
 
                         int nDesgloseIvaSoportado = 0;
@@ -371,23 +371,23 @@ namespace SiiObject {
                             FacturaRecibidaType.CuotaDeducible = utilgeneral.GetDecimal2(dFactura.CuotaDeducible);
                         }
 
-                        lrFacturasEmitidasType.FacturaRecibida = FacturaRecibidaType;
+                        registroFactura.FacturaRecibida = FacturaRecibidaType;
 
 
-                        xRegistroFacturasEmitidasRegistroLRFacturasEmitidas[iFact] = lrFacturasEmitidasType;
+                        registroLRFacturasRecibidas[iFact] = registroFactura;
                     }
 
-                    SuministroRegistroFacturasEmitidas.RegistroLRFacturasRecibidas = xRegistroFacturasEmitidasRegistroLRFacturasEmitidas;
+                    suministro.RegistroLRFacturasRecibidas = registroLRFacturasRecibidas;
 
                     // Every invoice goes in one request; a failure of the call makes the whole
                     // batch return null.
-                    RespuestaLRFRecibidasType caller = srv.SuministroLRFacturasRecibidas(SuministroRegistroFacturasEmitidas);
+                    RespuestaLRFRecibidasType response = srv.SuministroLRFacturasRecibidas(suministro);
 
                     List<RespFactuRecibida> Respuesta = new List<RespFactuRecibida>();
 
-                    for (int i = 0; i < caller.RespuestaLinea.Length; i++)
+                    for (int i = 0; i < response.RespuestaLinea.Length; i++)
                     {
-                        RespuestaRecibidaType RegistroRespuestaLinea = caller.RespuestaLinea[i];
+                        RespuestaRecibidaType RegistroRespuestaLinea = response.RespuestaLinea[i];
 
                         RespFactuRecibida registro = new RespFactuRecibida();
 
@@ -397,10 +397,10 @@ namespace SiiObject {
                         // queued for AltaFacturaNifSinIdentificar.
                         if (String.Equals ( RegistroRespuestaLinea.CodigoErrorRegistro,"1117"))
                         {
-                            NumFacturaNif regnifident = new NumFacturaNif();
-                            regnifident.Nif = Lisfactura.FacturaRecibida.First(f => f.NumFactura == RegistroRespuestaLinea.IDFactura.NumSerieFacturaEmisor).NifContraparte;
-                            regnifident.NumFactura = RegistroRespuestaLinea.IDFactura.NumSerieFacturaEmisor;
-                            RegNifSinIdent.Add(regnifident);
+                            NumFacturaNif nifSinIdent = new NumFacturaNif();
+                            nifSinIdent.Nif = Lisfactura.FacturaRecibida.First(f => f.NumFactura == RegistroRespuestaLinea.IDFactura.NumSerieFacturaEmisor).NifContraparte;
+                            nifSinIdent.NumFactura = RegistroRespuestaLinea.IDFactura.NumSerieFacturaEmisor;
+                            RegNifSinIdent.Add(nifSinIdent);
                             ExisteNifSinIdent = true;
                         }
 
