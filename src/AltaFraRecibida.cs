@@ -108,13 +108,13 @@ namespace SiiObject {
                         FactuRecibida dFactura = Lisfactura.FacturaRecibida[iFact];
 
                         LRFacturasRecibidasType registroFactura = new LRFacturasRecibidasType();
-                        IDFacturaRecibidaType IDFacturaRecibidaType = new IDFacturaRecibidaType();
+                        IDFacturaRecibidaType idFactura = new IDFacturaRecibidaType();
                         IDFacturaRecibidaTypeIDEmisorFactura IdEmisorFactura = new IDFacturaRecibidaTypeIDEmisorFactura();
 
                         bool intracomunitario = false;
                         intracomunitario = dFactura.Intracomunitario;
 
-                        IDFacturaRecibidaType.NumSerieFacturaEmisor = dFactura.NumFactura;
+                        idFactura.NumSerieFacturaEmisor = dFactura.NumFactura;
 
                         // Throws if PaisContraparte is null; the exception is caught below and the
                         // whole batch returns null.
@@ -158,7 +158,7 @@ namespace SiiObject {
                             }
                         }
 
-                        IDFacturaRecibidaType.IDEmisorFactura = IdEmisorFactura;
+                        idFactura.IDEmisorFactura = IdEmisorFactura;
 
                         RegistroSiiPeriodoLiquidacion PeriodoLiquidacion = new RegistroSiiPeriodoLiquidacion();
                         PeriodoLiquidacion.Ejercicio = dFactura.Ejercicio.ToString();
@@ -168,11 +168,11 @@ namespace SiiObject {
 
                         ClaveTipoFacturaType tipofactura = util.GetTipoFactura(dFactura.TipoFactura);
                         if (tipofactura == ClaveTipoFacturaType.F4)
-                            IDFacturaRecibidaType.NumSerieFacturaEmisorResumenFin = dFactura.NumFacturaRes;
+                            idFactura.NumSerieFacturaEmisorResumenFin = dFactura.NumFacturaRes;
 
-                        IDFacturaRecibidaType.FechaExpedicionFacturaEmisor = dFactura.FechaExpedicion;
+                        idFactura.FechaExpedicionFacturaEmisor = dFactura.FechaExpedicion;
 
-                        registroFactura.IDFactura = IDFacturaRecibidaType;
+                        registroFactura.IDFactura = idFactura;
 
                         // Reset per invoice because the field is shared across loop iterations.
                         primersemestre = false;
@@ -181,8 +181,8 @@ namespace SiiObject {
                         if((dFactura.Ejercicio == 2017 && dFactura.Periodo < 7) || (dFactura.Ejercicio < 2017))
                             primersemestre = true;
 
-                        FacturaRecibidaType FacturaRecibidaType = new FacturaRecibidaType();
-                        FacturaRecibidaType.TipoFactura = tipofactura;
+                        FacturaRecibidaType facturaRecibida = new FacturaRecibidaType();
+                        facturaRecibida.TipoFactura = tipofactura;
 
                         if (tipofactura == ClaveTipoFacturaType.R1 
                             || tipofactura == ClaveTipoFacturaType.R2
@@ -191,30 +191,30 @@ namespace SiiObject {
                             || tipofactura == ClaveTipoFacturaType.R5)
 
                         {
-                            FacturaRecibidaType.TipoRectificativa = util.GetTipoRectificativa(dFactura.TipoRectificativa);
+                            facturaRecibida.TipoRectificativa = util.GetTipoRectificativa(dFactura.TipoRectificativa);
 
                             // Throws if IdFactuRectificada is null for a corrective type.
-                            IDFacturaARType[] IDFacturaARType = new IDFacturaARType[dFactura.IdFactuRectificada.Length];
+                            IDFacturaARType[] facturasRectificadas = new IDFacturaARType[dFactura.IdFactuRectificada.Length];
                             for (int ir = 0; ir < dFactura.IdFactuRectificada.Length; ir++)
                             {
                                 IDFacturaARType arType = new IDFacturaARType();
                                 arType.FechaExpedicionFacturaEmisor = dFactura.IdFactuRectificada[ir].ArFecha;
                                 arType.NumSerieFacturaEmisor = dFactura.IdFactuRectificada[ir].ArNumFactu;
-                                IDFacturaARType[ir] = arType;
+                                facturasRectificadas[ir] = arType;
                             }
 
-                            FacturaRecibidaType.FacturasRectificadas = IDFacturaARType;
+                            facturaRecibida.FacturasRectificadas = facturasRectificadas;
 
-                            FacturaRecibidaType.TipoRectificativaSpecified = true;
+                            facturaRecibida.TipoRectificativaSpecified = true;
 
-                            if (FacturaRecibidaType.TipoRectificativa == ClaveTipoRectificativaType.S)
+                            if (facturaRecibida.TipoRectificativa == ClaveTipoRectificativaType.S)
                             {
 
                                 DesgloseRectificacionType Importe = new DesgloseRectificacionType();
                                 Importe.BaseRectificada = utilgeneral.GetDecimal2(dFactura.BaseRecti);
                                 Importe.CuotaRectificada = utilgeneral.GetDecimal2(dFactura.CuotaRecti);
                                 Importe.CuotaRecargoRectificado = utilgeneral.GetDecimal2(dFactura.CuotaRecargoRecti);
-                                FacturaRecibidaType.ImporteRectificacion = Importe;
+                                facturaRecibida.ImporteRectificacion = Importe;
                             }
                         }
 
@@ -222,18 +222,18 @@ namespace SiiObject {
                         // ignore the field.
                         if (tipofactura == ClaveTipoFacturaType.F3 && dFactura.IdFactuAgrupada != null && dFactura.IdFactuAgrupada.Length > 0)
                         {
-                            IDFacturaARType[] IDFacturaARType = new IDFacturaARType[dFactura.IdFactuAgrupada.Length];
+                            IDFacturaARType[] facturasAgrupadas = new IDFacturaARType[dFactura.IdFactuAgrupada.Length];
                             for (int ir = 0; ir < dFactura.IdFactuAgrupada.Length; ir++)
                             {
                                 IDFacturaARType arType = new IDFacturaARType();
                                 arType.FechaExpedicionFacturaEmisor = dFactura.IdFactuAgrupada[ir].ArFecha;
                                 arType.NumSerieFacturaEmisor = dFactura.IdFactuAgrupada[ir].ArNumFactu;
-                                IDFacturaARType[ir] = arType;
+                                facturasAgrupadas[ir] = arType;
                             }
-                            FacturaRecibidaType.FacturasAgrupadas = IDFacturaARType;
+                            facturaRecibida.FacturasAgrupadas = facturasAgrupadas;
                         }
 
-                        FacturaRecibidaType.FechaOperacion = dFactura.FechaOperacion;
+                        facturaRecibida.FechaOperacion = dFactura.FechaOperacion;
 
                         IdOperacionesTrascendenciaTributariaType claveregimenespecial = util.GetClaveRegimenEspecial(dFactura.TipoOperacion);
 
@@ -245,23 +245,23 @@ namespace SiiObject {
                         if (primersemestre)
                             claveregimenespecial = IdOperacionesTrascendenciaTributariaType.Item14;
 
-                        FacturaRecibidaType.ClaveRegimenEspecialOTrascendencia = claveregimenespecial;
+                        facturaRecibida.ClaveRegimenEspecialOTrascendencia = claveregimenespecial;
 
 
-                        FacturaRecibidaType.ImporteTotal = utilgeneral.GetDecimal2(dFactura.ImporteTotal);
+                        facturaRecibida.ImporteTotal = utilgeneral.GetDecimal2(dFactura.ImporteTotal);
 
                         // Cost-based taxable amount is sent only when the final regime key is
                         // Item06, after the overrides above.
                         if (claveregimenespecial == IdOperacionesTrascendenciaTributariaType.Item06)
-                            FacturaRecibidaType.BaseImponibleACoste = utilgeneral.GetDecimal2(dFactura.BaseImponibleCoste);
+                            facturaRecibida.BaseImponibleACoste = utilgeneral.GetDecimal2(dFactura.BaseImponibleCoste);
 
                         if (primersemestre)
-                            FacturaRecibidaType.DescripcionOperacion = "Registro del primer semestre";
+                            facturaRecibida.DescripcionOperacion = "Registro del primer semestre";
                         else
-                            FacturaRecibidaType.DescripcionOperacion = dFactura.DescripcionOperacion;
+                            facturaRecibida.DescripcionOperacion = dFactura.DescripcionOperacion;
 
                         
-                        DesgloseFacturaRecibidasType DesgloseFacturaRecibidasType = new DesgloseFacturaRecibidasType();
+                        DesgloseFacturaRecibidasType desgloseFactura = new DesgloseFacturaRecibidasType();
                         int nDesgloseInversionSujetoPasivo = 0;
                         if (dFactura.DetalleInverSujetoPasivo != null)
                             nDesgloseInversionSujetoPasivo = dFactura.DetalleInverSujetoPasivo.Length;
@@ -284,7 +284,7 @@ namespace SiiObject {
                                 DetalleInversionSujetoPasivo[il] = Item;
                             }
 
-                            DesgloseFacturaRecibidasType.InversionSujetoPasivo = DetalleInversionSujetoPasivo;
+                            desgloseFactura.InversionSujetoPasivo = DetalleInversionSujetoPasivo;
                         }
 
                         int nDesgloseIvaSoportado = 0;
@@ -319,10 +319,10 @@ namespace SiiObject {
                                 DetalleIvaSoportado[il] = Item;
                             }
 
-                            DesgloseFacturaRecibidasType.DesgloseIVA = DetalleIvaSoportado;
+                            desgloseFactura.DesgloseIVA = DetalleIvaSoportado;
                         }
 
-                        FacturaRecibidaType.DesgloseFactura = DesgloseFacturaRecibidasType;
+                        facturaRecibida.DesgloseFactura = desgloseFactura;
 
                         PersonaFisicaJuridicaType ContraparteType = new PersonaFisicaJuridicaType();
                         ContraparteType.NombreRazon = dFactura.NombreRazonContraparte;
@@ -356,22 +356,22 @@ namespace SiiObject {
                             }
                         }
 
-                        FacturaRecibidaType.Contraparte = ContraparteType;
+                        facturaRecibida.Contraparte = ContraparteType;
 
                         // First-semester records use today's date as the bookkeeping date and send
                         // a deductible quota of zero, ignoring the caller's values.
                         if (primersemestre)
                         {
-                            FacturaRecibidaType.FechaRegContable = utilgeneral.GetFecha(DateTime.Today);
-                            FacturaRecibidaType.CuotaDeducible = utilgeneral.GetDecimal2(0);
+                            facturaRecibida.FechaRegContable = utilgeneral.GetFecha(DateTime.Today);
+                            facturaRecibida.CuotaDeducible = utilgeneral.GetDecimal2(0);
                         }
                         else
                         {
-                            FacturaRecibidaType.FechaRegContable = dFactura.FechaRegContable;
-                            FacturaRecibidaType.CuotaDeducible = utilgeneral.GetDecimal2(dFactura.CuotaDeducible);
+                            facturaRecibida.FechaRegContable = dFactura.FechaRegContable;
+                            facturaRecibida.CuotaDeducible = utilgeneral.GetDecimal2(dFactura.CuotaDeducible);
                         }
 
-                        registroFactura.FacturaRecibida = FacturaRecibidaType;
+                        registroFactura.FacturaRecibida = facturaRecibida;
 
 
                         registroLRFacturasRecibidas[iFact] = registroFactura;
