@@ -111,8 +111,7 @@ namespace SiiObject {
                         IDFacturaRecibidaType idFactura = new IDFacturaRecibidaType();
                         IDFacturaRecibidaTypeIDEmisorFactura IdEmisorFactura = new IDFacturaRecibidaTypeIDEmisorFactura();
 
-                        bool intracomunitario = false;
-                        intracomunitario = dFactura.Intracomunitario;
+                        bool intracomunitario = dFactura.Intracomunitario;
 
                         idFactura.NumSerieFacturaEmisor = dFactura.NumFactura;
 
@@ -466,7 +465,6 @@ namespace SiiObject {
             foreach (FactuRecibida factu in FraNifSinIdent)
             {
                 factu.TipoPaisContraparte = "07";
-                factu.NifContraparte = factu.NifContraparte;
             }
 
 
@@ -475,9 +473,7 @@ namespace SiiObject {
             reenvio.RazonSocial = TLisfactura.RazonSocial;
             reenvio.NifRepresentante = TLisfactura.NifRepresentante;
             reenvio.FacturaRecibida = FraNifSinIdent;
-            ResultFactuRecibida rfra = this.AltaModificacionFactura(reenvio, TModo);
-
-            return rfra;
+            return this.AltaModificacionFactura(reenvio, TModo);
 
         }
 
