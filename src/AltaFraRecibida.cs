@@ -394,7 +394,7 @@ namespace SiiObject {
                         registro.CodError = RegistroRespuestaLinea.CodigoErrorRegistro;
                         // For code 1117 the supplier's NIF is stored, and the invoice number is
                         // queued for AltaFacturaNifSinIdentificar.
-                        if (String.Equals ( RegistroRespuestaLinea.CodigoErrorRegistro,"1117"))
+                        if (String.Equals(RegistroRespuestaLinea.CodigoErrorRegistro, "1117"))
                         {
                             NumFacturaNif nifSinIdent = new NumFacturaNif();
                             nifSinIdent.Nif = Lisfactura.FacturaRecibida.First(f => f.NumFactura == RegistroRespuestaLinea.IDFactura.NumSerieFacturaEmisor).NifContraparte;
