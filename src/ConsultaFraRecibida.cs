@@ -26,12 +26,12 @@ namespace SiiObject
         /// </summary>
         public ConsultaFraRecibida(string nom_certificado)
         {
-            X509Store storeOld = new X509Store(StoreName.My, StoreLocation.CurrentUser);
-            storeOld.Open(OpenFlags.ReadOnly);
-            X509Certificate2Collection colOld = storeOld.Certificates.Find(X509FindType.FindBySubjectName, nom_certificado, true);
-            X509Certificate2 certOld = colOld[0];
-            storeOld.Close();
-            srv.ClientCredentials.ClientCertificate.Certificate = certOld;
+            X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
+            store.Open(OpenFlags.ReadOnly);
+            X509Certificate2Collection certificados = store.Certificates.Find(X509FindType.FindBySubjectName, nom_certificado, true);
+            X509Certificate2 certificado = certificados[0];
+            store.Close();
+            srv.ClientCredentials.ClientCertificate.Certificate = certificado;
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
         }
 
@@ -67,34 +67,34 @@ namespace SiiObject
                 {
                     for (int i = 0; i < response.RegistroRespuestaConsultaLRFacturasRecibidas.Length; i++)
                     {
-                        RegistroRespuestaConsultaRecibidasType registe = response.RegistroRespuestaConsultaLRFacturasRecibidas[i];
+                        RegistroRespuestaConsultaRecibidasType registroRespuesta = response.RegistroRespuestaConsultaLRFacturasRecibidas[i];
                         RespFactuRecibida resp = new RespFactuRecibida();
-                        resp.EstadoRegistro = registe.EstadoFactura.EstadoRegistro.ToString();
-                        resp.Fechafactura = registe.IDFactura.FechaExpedicionFacturaEmisor;
-                        resp.Fechapresentacion = registe.DatosPresentacion.TimestampPresentacion;
-                        resp.FechaUltimamodificacion = registe.EstadoFactura.TimestampUltimaModificacion;
+                        resp.EstadoRegistro = registroRespuesta.EstadoFactura.EstadoRegistro.ToString();
+                        resp.Fechafactura = registroRespuesta.IDFactura.FechaExpedicionFacturaEmisor;
+                        resp.Fechapresentacion = registroRespuesta.DatosPresentacion.TimestampPresentacion;
+                        resp.FechaUltimamodificacion = registroRespuesta.EstadoFactura.TimestampUltimaModificacion;
 
-                        if (registe.DatosFacturaRecibida.Contraparte.Item is IDOtroType)
+                        if (registroRespuesta.DatosFacturaRecibida.Contraparte.Item is IDOtroType)
                         {
-                            IDOtroType idOtro = (IDOtroType)registe.DatosFacturaRecibida.Contraparte.Item;
+                            IDOtroType idOtro = (IDOtroType)registroRespuesta.DatosFacturaRecibida.Contraparte.Item;
                             resp.NifContraparte = idOtro.ID.ToString();
                         }
                         else
-                            resp.NifContraparte = registe.DatosFacturaRecibida.Contraparte.Item.ToString();
-                        resp.RazonContraparte = registe.DatosFacturaRecibida.Contraparte.NombreRazon;
-                        resp.ImporteTotal = registe.DatosFacturaRecibida.ImporteTotal;
-                        if (registe.IDFactura.IDEmisorFactura.Item is IDOtroType)
+                            resp.NifContraparte = registroRespuesta.DatosFacturaRecibida.Contraparte.Item.ToString();
+                        resp.RazonContraparte = registroRespuesta.DatosFacturaRecibida.Contraparte.NombreRazon;
+                        resp.ImporteTotal = registroRespuesta.DatosFacturaRecibida.ImporteTotal;
+                        if (registroRespuesta.IDFactura.IDEmisorFactura.Item is IDOtroType)
                         {
-                            IDOtroType idOtro = (IDOtroType)registe.IDFactura.IDEmisorFactura.Item;
+                            IDOtroType idOtro = (IDOtroType)registroRespuesta.IDFactura.IDEmisorFactura.Item;
                             resp.NifFactura = idOtro.ID.ToString();
                         }
                         else
-                            resp.NifFactura = registe.IDFactura.IDEmisorFactura.Item.ToString();
-                        resp.NumFactura = registe.IDFactura.NumSerieFacturaEmisor;
+                            resp.NifFactura = registroRespuesta.IDFactura.IDEmisorFactura.Item.ToString();
+                        resp.NumFactura = registroRespuesta.IDFactura.NumSerieFacturaEmisor;
 
                         // An invoice counts as modified whenever its last-modification timestamp
                         // differs from its submission timestamp, compared as exact strings.
-                        if (registe.DatosPresentacion.TimestampPresentacion == registe.EstadoFactura.TimestampUltimaModificacion)
+                        if (registroRespuesta.DatosPresentacion.TimestampPresentacion == registroRespuesta.EstadoFactura.TimestampUltimaModificacion)
                             resp.FacturaModificada = false;
                         else
                             resp.FacturaModificada = true;
@@ -103,20 +103,20 @@ namespace SiiObject
                         // The service sends amounts with a dot decimal separator, so they are read
                         // with the invariant culture, whatever the current one. A null
                         // CuotaDeducible reads as 0.
-                        double.TryParse(registe.DatosFacturaRecibida.CuotaDeducible, NumberStyles.Float, CultureInfo.InvariantCulture, out _cuotadeducible);
+                        double.TryParse(registroRespuesta.DatosFacturaRecibida.CuotaDeducible, NumberStyles.Float, CultureInfo.InvariantCulture, out _cuotadeducible);
                         resp.CuotaDeducible = _cuotadeducible;
 
                         // BaseSoportada and CuotaSoportada are the regular VAT breakdown plus the
                         // reverse-charge breakdown. For example, base 100 and quota 21 from
                         // DesgloseIVA and base 50 and quota 10.5 from InversionSujetoPasivo give
                         // 150 and 31.5.
-                        if (registe.DatosFacturaRecibida.DesgloseFactura != null)
+                        if (registroRespuesta.DatosFacturaRecibida.DesgloseFactura != null)
                         {
                             double _baseimponible = 0;
                             double _cuota = 0;
-                            if (registe.DatosFacturaRecibida.DesgloseFactura.DesgloseIVA != null)
+                            if (registroRespuesta.DatosFacturaRecibida.DesgloseFactura.DesgloseIVA != null)
                             {
-                                DetalleIVARecibidaType[] _det = registe.DatosFacturaRecibida.DesgloseFactura.DesgloseIVA;
+                                DetalleIVARecibidaType[] _det = registroRespuesta.DatosFacturaRecibida.DesgloseFactura.DesgloseIVA;
 
                                 if (_det != null && _det.Length > 0)
                                 {
@@ -127,9 +127,9 @@ namespace SiiObject
                                     _cuota = _cuota + _detalles[0].Cuota;
                                 }
                             }
-                            if (registe.DatosFacturaRecibida.DesgloseFactura.InversionSujetoPasivo != null)
+                            if (registroRespuesta.DatosFacturaRecibida.DesgloseFactura.InversionSujetoPasivo != null)
                             {
-                                DetalleIVARecibida2Type[] _det = registe.DatosFacturaRecibida.DesgloseFactura.InversionSujetoPasivo;
+                                DetalleIVARecibida2Type[] _det = registroRespuesta.DatosFacturaRecibida.DesgloseFactura.InversionSujetoPasivo;
 
                                 if (_det != null && _det.Length > 0)
                                 {
@@ -182,9 +182,9 @@ namespace SiiObject
                 periodo.Periodo = util.GetPeriodo(Registro.Periodo);
                 filtro.PeriodoLiquidacion = periodo;
 
-                IDFacturaConsulta1Type paginacion = new IDFacturaConsulta1Type();
-                paginacion.FechaExpedicionFacturaEmisor = Registro.Fechaexpedicion;
-                paginacion.NumSerieFacturaEmisor = Registro.Numfactura;
+                IDFacturaConsulta1Type idFactura = new IDFacturaConsulta1Type();
+                idFactura.FechaExpedicionFacturaEmisor = Registro.Fechaexpedicion;
+                idFactura.NumSerieFacturaEmisor = Registro.Numfactura;
                 IDFacturaConsulta1TypeIDEmisorFactura EmisorFactura = new IDFacturaConsulta1TypeIDEmisorFactura();
 
                 // Without a Spanish NIF the issuer is sent as a foreign ID whose type comes from
@@ -198,9 +198,9 @@ namespace SiiObject
                     idOtro.IDType = util.GetIdPaisResidencia(Registro.NifIdTipoOtro);
                     EmisorFactura.Item = idOtro;
                 }
-                paginacion.IDEmisorFactura = EmisorFactura;
+                idFactura.IDEmisorFactura = EmisorFactura;
 
-                filtro.IDFactura = paginacion;
+                filtro.IDFactura = idFactura;
                 consulta.FiltroConsulta = filtro;
 
                 RespuestaConsultaLRFacturasRecibidasType response = srv.ConsultaLRFacturasRecibidas(consulta);
@@ -210,18 +210,18 @@ namespace SiiObject
                 {
                     for (int i = 0; i < response.RegistroRespuestaConsultaLRFacturasRecibidas.Length; i++)
                     {
-                        RegistroRespuestaConsultaRecibidasType registe = response.RegistroRespuestaConsultaLRFacturasRecibidas[i];
+                        RegistroRespuestaConsultaRecibidasType registroRespuesta = response.RegistroRespuestaConsultaLRFacturasRecibidas[i];
                         RespFactuRecibida resp = new RespFactuRecibida();
-                        resp.EstadoRegistro = registe.EstadoFactura.EstadoRegistro.ToString();
-                        resp.Fechafactura = registe.IDFactura.FechaExpedicionFacturaEmisor;
-                        if (registe.IDFactura.IDEmisorFactura.Item is IDOtroType)
+                        resp.EstadoRegistro = registroRespuesta.EstadoFactura.EstadoRegistro.ToString();
+                        resp.Fechafactura = registroRespuesta.IDFactura.FechaExpedicionFacturaEmisor;
+                        if (registroRespuesta.IDFactura.IDEmisorFactura.Item is IDOtroType)
                         {
-                            IDOtroType idOtro = (IDOtroType)registe.IDFactura.IDEmisorFactura.Item;
+                            IDOtroType idOtro = (IDOtroType)registroRespuesta.IDFactura.IDEmisorFactura.Item;
                             resp.NifFactura = idOtro.ID.ToString();
                         }
                         else
-                            resp.NifFactura = registe.IDFactura.IDEmisorFactura.Item.ToString();
-                        resp.NumFactura = registe.IDFactura.NumSerieFacturaEmisor;
+                            resp.NifFactura = registroRespuesta.IDFactura.IDEmisorFactura.Item.ToString();
+                        resp.NumFactura = registroRespuesta.IDFactura.NumSerieFacturaEmisor;
                         result.Add(resp);
                     }
                 }
@@ -267,38 +267,38 @@ namespace SiiObject
                 {
                     for (int i = 0; i < response.RegistroRespuestaConsultaLRFacturasRecibidas.Length; i++)
                     {
-                        RegistroRespuestaConsultaRecibidasType registe = response.RegistroRespuestaConsultaLRFacturasRecibidas[i];
-                        EstadoFacturaType estado = registe.EstadoFactura;
+                        RegistroRespuestaConsultaRecibidasType registroRespuesta = response.RegistroRespuestaConsultaLRFacturasRecibidas[i];
+                        EstadoFacturaType estado = registroRespuesta.EstadoFactura;
                         if (estado.EstadoRegistro != EstadoRegistroSIIType1.Anulada)
                         {
                             TotFactuRecibida resp = new TotFactuRecibida();
-                            resp.EstadoRegistro = registe.EstadoFactura.EstadoRegistro.ToString();
-                            resp.Fechafactura = registe.IDFactura.FechaExpedicionFacturaEmisor;
-                            resp.NumFactura = registe.IDFactura.NumSerieFacturaEmisor;
-                            resp.Fechapresentacion = registe.DatosPresentacion.TimestampPresentacion;
-                            resp.FechaUltimamodificacion = registe.EstadoFactura.TimestampUltimaModificacion;
+                            resp.EstadoRegistro = registroRespuesta.EstadoFactura.EstadoRegistro.ToString();
+                            resp.Fechafactura = registroRespuesta.IDFactura.FechaExpedicionFacturaEmisor;
+                            resp.NumFactura = registroRespuesta.IDFactura.NumSerieFacturaEmisor;
+                            resp.Fechapresentacion = registroRespuesta.DatosPresentacion.TimestampPresentacion;
+                            resp.FechaUltimamodificacion = registroRespuesta.EstadoFactura.TimestampUltimaModificacion;
                             // A missing total amount is reported as the text "0.00" so the caller
                             // always gets a value.
-                            if (registe.DatosFacturaRecibida.ImporteTotal != null)
-                                resp.ImporteTotal = registe.DatosFacturaRecibida.ImporteTotal;
+                            if (registroRespuesta.DatosFacturaRecibida.ImporteTotal != null)
+                                resp.ImporteTotal = registroRespuesta.DatosFacturaRecibida.ImporteTotal;
                             else
                                 resp.ImporteTotal = "0.00";
-                            if (registe.DatosPresentacion.TimestampPresentacion == registe.EstadoFactura.TimestampUltimaModificacion)
+                            if (registroRespuesta.DatosPresentacion.TimestampPresentacion == registroRespuesta.EstadoFactura.TimestampUltimaModificacion)
                                 resp.FacturaModificada = false;
                             else
                                 resp.FacturaModificada = true;
 
                             double _cuotadeducible = 0;
-                            double.TryParse(registe.DatosFacturaRecibida.CuotaDeducible, NumberStyles.Float, CultureInfo.InvariantCulture, out _cuotadeducible);
+                            double.TryParse(registroRespuesta.DatosFacturaRecibida.CuotaDeducible, NumberStyles.Float, CultureInfo.InvariantCulture, out _cuotadeducible);
                             resp.CuotaDeducible = _cuotadeducible;
 
-                            if (registe.DatosFacturaRecibida.DesgloseFactura != null)
+                            if (registroRespuesta.DatosFacturaRecibida.DesgloseFactura != null)
                             {
                                 double _baseimponible = 0;
                                 double _cuota = 0;
-                                if (registe.DatosFacturaRecibida.DesgloseFactura.DesgloseIVA != null)
+                                if (registroRespuesta.DatosFacturaRecibida.DesgloseFactura.DesgloseIVA != null)
                                 {
-                                    DetalleIVARecibidaType[] _det = registe.DatosFacturaRecibida.DesgloseFactura.DesgloseIVA;
+                                    DetalleIVARecibidaType[] _det = registroRespuesta.DatosFacturaRecibida.DesgloseFactura.DesgloseIVA;
 
                                     if (_det != null && _det.Length > 0)
                                     {
@@ -310,9 +310,9 @@ namespace SiiObject
                                         _cuota = _cuota + resp.DetalleIVA[0].Cuota;
                                     }
                                 }
-                                if (registe.DatosFacturaRecibida.DesgloseFactura.InversionSujetoPasivo != null)
+                                if (registroRespuesta.DatosFacturaRecibida.DesgloseFactura.InversionSujetoPasivo != null)
                                 {
-                                    DetalleIVARecibida2Type[] _det = registe.DatosFacturaRecibida.DesgloseFactura.InversionSujetoPasivo;
+                                    DetalleIVARecibida2Type[] _det = registroRespuesta.DatosFacturaRecibida.DesgloseFactura.InversionSujetoPasivo;
 
                                     if (_det != null && _det.Length > 0)
                                     {
@@ -401,7 +401,7 @@ namespace SiiObject
         private DetalleIva[] GetDetalleSujetoIVA(DetalleIVARecibida2Type[] det)
         {
             DetalleIva[] final = new DetalleIva[1];
-            double _baseimpoible = 0;
+            double _baseimponible = 0;
             double _cuota = 0;
 
             DetalleIva tot = new DetalleIva();
@@ -416,7 +416,7 @@ namespace SiiObject
                     // A failed TryParse sets _value to 0, so a text that cannot be parsed adds
                     // nothing instead of repeating the previous line's value.
                     double.TryParse(item.BaseImponible, NumberStyles.Float, CultureInfo.InvariantCulture, out _value);
-                    _baseimpoible = _baseimpoible + _value;
+                    _baseimponible = _baseimponible + _value;
                 }
                 if (item.CuotaSoportada != null)
                 {
@@ -424,7 +424,7 @@ namespace SiiObject
                     _cuota = _cuota + _value;
                 }
             }
-            tot.BaseImponible = _baseimpoible;
+            tot.BaseImponible = _baseimponible;
             tot.Cuota = _cuota;
 
             final[0] = tot;
@@ -439,7 +439,7 @@ namespace SiiObject
         private DetalleIva[] GetDetalleIVA(DetalleIVARecibidaType[] det)
         {
             DetalleIva[] final = new DetalleIva[1];
-            double _baseimpoible = 0;
+            double _baseimponible = 0;
             double _cuota = 0;
 
             DetalleIva tot = new DetalleIva();
@@ -452,7 +452,7 @@ namespace SiiObject
                 if (item.BaseImponible != null)
                 {
                     double.TryParse(item.BaseImponible, NumberStyles.Float, CultureInfo.InvariantCulture, out _value);
-                    _baseimpoible = _baseimpoible + _value;
+                    _baseimponible = _baseimponible + _value;
                 }
                 if (item.CuotaSoportada != null)
                 {
@@ -460,7 +460,7 @@ namespace SiiObject
                     _cuota = _cuota + _value;
                 }
             }
-            tot.BaseImponible = _baseimpoible;
+            tot.BaseImponible = _baseimponible;
             tot.Cuota = _cuota;
 
             final[0] = tot;
