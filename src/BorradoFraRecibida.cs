@@ -19,16 +19,16 @@ namespace SiiObject
 
         /// <summary>
         /// The first certificate whose subject contains nom_certificado and that is valid is used;
-        /// if none matches, indexing colOld[0] throws and the object is never built.
+        /// if none matches, indexing certificados[0] throws and the object is never built.
         /// </summary>
         public BorradoFraRecibida(string nom_certificado)
         {
-            X509Store storeOld = new X509Store(StoreName.My, StoreLocation.CurrentUser);
-            storeOld.Open(OpenFlags.ReadOnly);
-            X509Certificate2Collection colOld = storeOld.Certificates.Find(X509FindType.FindBySubjectName, nom_certificado, true);
-            X509Certificate2 certOld = colOld[0];
-            storeOld.Close();
-            srv.ClientCredentials.ClientCertificate.Certificate = certOld;
+            X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
+            store.Open(OpenFlags.ReadOnly);
+            X509Certificate2Collection certificados = store.Certificates.Find(X509FindType.FindBySubjectName, nom_certificado, true);
+            X509Certificate2 certificado = certificados[0];
+            store.Close();
+            srv.ClientCredentials.ClientCertificate.Certificate = certificado;
             // This sets TLS 1.2 process-wide, so every later HttpWebRequest or WCF call in the
             // application uses it too, not only this client.
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
@@ -86,33 +86,33 @@ namespace SiiObject
                     factura.PeriodoLiquidacion = periodo;
                     registrobaja[i] = (factura);
                 }
-                BajaLRFacturasRecibidas obj = new BajaLRFacturasRecibidas();
-                obj.Cabecera = (cabecera);
-                obj.RegistroLRBajaRecibidas = (registrobaja);
+                BajaLRFacturasRecibidas baja = new BajaLRFacturasRecibidas();
+                baja.Cabecera = (cabecera);
+                baja.RegistroLRBajaRecibidas = (registrobaja);
 
-                RespuestaLRBajaFRecibidasType response = srv.AnulacionLRFacturasRecibidas(obj);
+                RespuestaLRBajaFRecibidasType response = srv.AnulacionLRFacturasRecibidas(baja);
 
                 List<RespFactuRecibida> result = new List<RespFactuRecibida>();
                 // RespuestaLinea being null would throw and reach the caller.
                 for (int i = 0; i < response.RespuestaLinea.Length; i++)
                 {
                     RespuestaRecibidaBajaType respuesta = response.RespuestaLinea[i];
-                    RespFactuRecibida respons = new RespFactuRecibida();
-                    respons.CodError = respuesta.CodigoErrorRegistro;
-                    respons.Error = respuesta.DescripcionErrorRegistro;
-                    respons.EstadoRespuesta = util.GetEstadoRegistro(respuesta.EstadoRegistro);
-                    respons.Fechafactura = respuesta.IDFactura.FechaExpedicionFacturaEmisor;
+                    RespFactuRecibida resp = new RespFactuRecibida();
+                    resp.CodError = respuesta.CodigoErrorRegistro;
+                    resp.Error = respuesta.DescripcionErrorRegistro;
+                    resp.EstadoRespuesta = util.GetEstadoRegistro(respuesta.EstadoRegistro);
+                    resp.Fechafactura = respuesta.IDFactura.FechaExpedicionFacturaEmisor;
                     // The issuer comes back either as a plain NIF string or as an IDOtroType, so
                     // both forms are reduced to the ID text.
                     if (respuesta.IDFactura.IDEmisorFactura.Item is IDOtroType)
                     {
                         IDOtroType idOtro = (IDOtroType)respuesta.IDFactura.IDEmisorFactura.Item;
-                        respons.NifFactura = idOtro.ID.ToString();
+                        resp.NifFactura = idOtro.ID.ToString();
                     }
                     else
-                        respons.NifFactura = respuesta.IDFactura.IDEmisorFactura.Item.ToString();
-                    respons.NumFactura = respuesta.IDFactura.NumSerieFacturaEmisor;
-                    result.Add(respons);
+                        resp.NifFactura = respuesta.IDFactura.IDEmisorFactura.Item.ToString();
+                    resp.NumFactura = respuesta.IDFactura.NumSerieFacturaEmisor;
+                    result.Add(resp);
                 }
                 ResultFactuRecibida final = new ResultFactuRecibida();
                 final.Result = result;
