@@ -84,11 +84,11 @@ namespace SiiObject
                     periodo.Ejercicio = registro[i].Ejercicio.ToString();
                     periodo.Periodo = util.GetPeriodo(registro[i].Periodo);
                     factura.PeriodoLiquidacion = periodo;
-                    registrobaja[i] = (factura);
+                    registrobaja[i] = factura;
                 }
                 BajaLRFacturasRecibidas baja = new BajaLRFacturasRecibidas();
-                baja.Cabecera = (cabecera);
-                baja.RegistroLRBajaRecibidas = (registrobaja);
+                baja.Cabecera = cabecera;
+                baja.RegistroLRBajaRecibidas = registrobaja;
 
                 RespuestaLRBajaFRecibidasType response = srv.AnulacionLRFacturasRecibidas(baja);
 
