@@ -71,8 +71,8 @@ namespace SiiObject
                     {
                         IDOtroType idOtro = new IDOtroType();
                         idOtro.IDType = PersonaFisicaJuridicaIDTypeType.Item02;
-                        idOtro.ID = registro[i].NifFactura.ToString();
-                        idOtro.CodigoPais = util.GetPais(registro[i].NifFactura.ToString().Substring(0, 2));
+                        idOtro.ID = registro[i].NifFactura;
+                        idOtro.CodigoPais = util.GetPais(registro[i].NifFactura.Substring(0, 2));
                         idOtro.CodigoPaisSpecified = true;
                         idEmisor.Item = idOtro;
                     }
