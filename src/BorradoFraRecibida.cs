@@ -44,7 +44,7 @@ namespace SiiObject
             try
             {
                 CabeceraSiiBaja cabecera = new CabeceraSiiBaja();
-                cabecera.IDVersionSii = VersionSiiType.Item11;
+                cabecera.IDVersionSii = version;
                 PersonaFisicaJuridicaESType person = new PersonaFisicaJuridicaESType();
                 person.NIF = facturas.NifEmisor;
                 person.NIFRepresentante = facturas.NifRepresentante;
