@@ -43,7 +43,7 @@ namespace SiiObject
                 case 12: per = TipoPeriodoType.Item12; break;
                 // Any month outside 2 to 12 returns Item01, including 1, 0, 13 and negatives. An
                 // invalid month is therefore reported as January, not rejected.
-                default: return TipoPeriodoType.Item01; break;
+                default: return TipoPeriodoType.Item01;
             }
 
             return per;
@@ -75,7 +75,7 @@ namespace SiiObject
                 // Codes other than "02" to "07", null, blank or unpadded values such as "2" return
                 // Item02, the same result as a genuine "02". The caller cannot tell a real 02 from a
                 // bad input.
-                default: return PersonaFisicaJuridicaIDTypeType.Item02; break;
+                default: return PersonaFisicaJuridicaIDTypeType.Item02;
             }
 
             return persoju;
@@ -168,7 +168,7 @@ namespace SiiObject
                 // Lowercase or unknown types such as "f2" or "R6" return F1. A correction invoice
                 // with a bad type is therefore reported as an ordinary F1 invoice, not as a
                 // rectification.
-                default: return ClaveTipoFacturaType.F1; break;
+                default: return ClaveTipoFacturaType.F1;
             }
 
             return t;
@@ -192,7 +192,7 @@ namespace SiiObject
                 case "I": t = ClaveTipoRectificativaType.I; break;
                 // Anything other than exactly "S" or "I" after trimming yields S, including null,
                 // empty and lowercase "i".
-                default: return ClaveTipoRectificativaType.S; break;
+                default: return ClaveTipoRectificativaType.S;
             }
 
             return t;
@@ -493,7 +493,7 @@ namespace SiiObject
                 // Null, empty, blank, lowercase or unlisted codes all come back as ES. The service
                 // then sees a domestic country rather than an error, so a typo in a foreign
                 // country code goes through silently as Spain.
-                default: return CountryType2.ES; break;
+                default: return CountryType2.ES;
             }
             return p;
         }
