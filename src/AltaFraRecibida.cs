@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Security.Cryptography.X509Certificates;
 using System.Net;
-using System.Windows;
 using System.Windows.Forms;
 using SiiObject.SrvFactRecibida;
 
@@ -42,11 +41,11 @@ namespace SiiObject {
         {
             X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
             store.Open(OpenFlags.ReadOnly);
-            X509Certificate2Collection certificate = store.Certificates.Find(X509FindType.FindBySubjectName, nom_certificado, true);
-            X509Certificate2 certificate2 = certificate[0];
+            X509Certificate2Collection certificados = store.Certificates.Find(X509FindType.FindBySubjectName, nom_certificado, true);
+            X509Certificate2 certificado = certificados[0];
             store.Close();
 
-            srv.ClientCredentials.ClientCertificate.Certificate = certificate2;
+            srv.ClientCredentials.ClientCertificate.Certificate = certificado;
 
             // Sets TLS 1.2 process-wide, affecting every other connection in the process.
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
@@ -86,7 +85,7 @@ namespace SiiObject {
                 {
                     PersonaFisicaJuridicaESType TitularDatos = new PersonaFisicaJuridicaESType();
 
-                    SuministroLRFacturasRecibidas SuministroRegistroFacturasEmitidas = new SuministroLRFacturasRecibidas();
+                    SuministroLRFacturasRecibidas suministro = new SuministroLRFacturasRecibidas();
 
                     TitularDatos.NIF = Lisfactura.NifTitular;
                     TitularDatos.NombreRazon = Lisfactura.RazonSocial;
@@ -101,21 +100,20 @@ namespace SiiObject {
                     else
                         Cabecera.TipoComunicacion = ClaveTipoComunicacionType.A1;
 
-                    SuministroRegistroFacturasEmitidas.Cabecera = Cabecera;
+                    suministro.Cabecera = Cabecera;
 
-                    LRFacturasRecibidasType[] xRegistroFacturasEmitidasRegistroLRFacturasEmitidas = new LRFacturasRecibidasType[nReg];
+                    LRFacturasRecibidasType[] registroLRFacturasRecibidas = new LRFacturasRecibidasType[nReg];
                     for (int iFact = 0; iFact < nReg; iFact++)
                     {
                         FactuRecibida dFactura = Lisfactura.FacturaRecibida[iFact];
 
-                        LRFacturasRecibidasType lrFacturasEmitidasType = new LRFacturasRecibidasType();
-                        IDFacturaRecibidaType IDFacturaRecibidaType = new IDFacturaRecibidaType();
+                        LRFacturasRecibidasType registroFactura = new LRFacturasRecibidasType();
+                        IDFacturaRecibidaType idFactura = new IDFacturaRecibidaType();
                         IDFacturaRecibidaTypeIDEmisorFactura IdEmisorFactura = new IDFacturaRecibidaTypeIDEmisorFactura();
 
-                        bool intracomunitario = false;
-                        intracomunitario = dFactura.Intracomunitario;
+                        bool intracomunitario = dFactura.Intracomunitario;
 
-                        IDFacturaRecibidaType.NumSerieFacturaEmisor = dFactura.NumFactura;
+                        idFactura.NumSerieFacturaEmisor = dFactura.NumFactura;
 
                         // Throws if PaisContraparte is null; the exception is caught below and the
                         // whole batch returns null.
@@ -159,21 +157,21 @@ namespace SiiObject {
                             }
                         }
 
-                        IDFacturaRecibidaType.IDEmisorFactura = IdEmisorFactura;
+                        idFactura.IDEmisorFactura = IdEmisorFactura;
 
                         RegistroSiiPeriodoLiquidacion PeriodoLiquidacion = new RegistroSiiPeriodoLiquidacion();
                         PeriodoLiquidacion.Ejercicio = dFactura.Ejercicio.ToString();
                         PeriodoLiquidacion.Periodo = util.GetPeriodo(dFactura.Periodo);
 
-                        lrFacturasEmitidasType.PeriodoLiquidacion = PeriodoLiquidacion;
+                        registroFactura.PeriodoLiquidacion = PeriodoLiquidacion;
 
                         ClaveTipoFacturaType tipofactura = util.GetTipoFactura(dFactura.TipoFactura);
                         if (tipofactura == ClaveTipoFacturaType.F4)
-                            IDFacturaRecibidaType.NumSerieFacturaEmisorResumenFin = dFactura.NumFacturaRes;
+                            idFactura.NumSerieFacturaEmisorResumenFin = dFactura.NumFacturaRes;
 
-                        IDFacturaRecibidaType.FechaExpedicionFacturaEmisor = dFactura.FechaExpedicion;
+                        idFactura.FechaExpedicionFacturaEmisor = dFactura.FechaExpedicion;
 
-                        lrFacturasEmitidasType.IDFactura = IDFacturaRecibidaType;
+                        registroFactura.IDFactura = idFactura;
 
                         // Reset per invoice because the field is shared across loop iterations.
                         primersemestre = false;
@@ -182,8 +180,8 @@ namespace SiiObject {
                         if((dFactura.Ejercicio == 2017 && dFactura.Periodo < 7) || (dFactura.Ejercicio < 2017))
                             primersemestre = true;
 
-                        FacturaRecibidaType FacturaRecibidaType = new FacturaRecibidaType();
-                        FacturaRecibidaType.TipoFactura = tipofactura;
+                        FacturaRecibidaType facturaRecibida = new FacturaRecibidaType();
+                        facturaRecibida.TipoFactura = tipofactura;
 
                         if (tipofactura == ClaveTipoFacturaType.R1 
                             || tipofactura == ClaveTipoFacturaType.R2
@@ -192,30 +190,30 @@ namespace SiiObject {
                             || tipofactura == ClaveTipoFacturaType.R5)
 
                         {
-                            FacturaRecibidaType.TipoRectificativa = util.GetTipoRectificativa(dFactura.TipoRectificativa);
+                            facturaRecibida.TipoRectificativa = util.GetTipoRectificativa(dFactura.TipoRectificativa);
 
                             // Throws if IdFactuRectificada is null for a corrective type.
-                            IDFacturaARType[] IDFacturaARType = new IDFacturaARType[dFactura.IdFactuRectificada.Length];
+                            IDFacturaARType[] facturasRectificadas = new IDFacturaARType[dFactura.IdFactuRectificada.Length];
                             for (int ir = 0; ir < dFactura.IdFactuRectificada.Length; ir++)
                             {
                                 IDFacturaARType arType = new IDFacturaARType();
                                 arType.FechaExpedicionFacturaEmisor = dFactura.IdFactuRectificada[ir].ArFecha;
                                 arType.NumSerieFacturaEmisor = dFactura.IdFactuRectificada[ir].ArNumFactu;
-                                IDFacturaARType[ir] = arType;
+                                facturasRectificadas[ir] = arType;
                             }
 
-                            FacturaRecibidaType.FacturasRectificadas = IDFacturaARType;
+                            facturaRecibida.FacturasRectificadas = facturasRectificadas;
 
-                            FacturaRecibidaType.TipoRectificativaSpecified = true;
+                            facturaRecibida.TipoRectificativaSpecified = true;
 
-                            if (FacturaRecibidaType.TipoRectificativa == ClaveTipoRectificativaType.S)
+                            if (facturaRecibida.TipoRectificativa == ClaveTipoRectificativaType.S)
                             {
 
                                 DesgloseRectificacionType Importe = new DesgloseRectificacionType();
                                 Importe.BaseRectificada = utilgeneral.GetDecimal2(dFactura.BaseRecti);
                                 Importe.CuotaRectificada = utilgeneral.GetDecimal2(dFactura.CuotaRecti);
                                 Importe.CuotaRecargoRectificado = utilgeneral.GetDecimal2(dFactura.CuotaRecargoRecti);
-                                FacturaRecibidaType.ImporteRectificacion = Importe;
+                                facturaRecibida.ImporteRectificacion = Importe;
                             }
                         }
 
@@ -223,18 +221,18 @@ namespace SiiObject {
                         // ignore the field.
                         if (tipofactura == ClaveTipoFacturaType.F3 && dFactura.IdFactuAgrupada != null && dFactura.IdFactuAgrupada.Length > 0)
                         {
-                            IDFacturaARType[] IDFacturaARType = new IDFacturaARType[dFactura.IdFactuAgrupada.Length];
+                            IDFacturaARType[] facturasAgrupadas = new IDFacturaARType[dFactura.IdFactuAgrupada.Length];
                             for (int ir = 0; ir < dFactura.IdFactuAgrupada.Length; ir++)
                             {
                                 IDFacturaARType arType = new IDFacturaARType();
                                 arType.FechaExpedicionFacturaEmisor = dFactura.IdFactuAgrupada[ir].ArFecha;
                                 arType.NumSerieFacturaEmisor = dFactura.IdFactuAgrupada[ir].ArNumFactu;
-                                IDFacturaARType[ir] = arType;
+                                facturasAgrupadas[ir] = arType;
                             }
-                            FacturaRecibidaType.FacturasAgrupadas = IDFacturaARType;
+                            facturaRecibida.FacturasAgrupadas = facturasAgrupadas;
                         }
 
-                        FacturaRecibidaType.FechaOperacion = dFactura.FechaOperacion;
+                        facturaRecibida.FechaOperacion = dFactura.FechaOperacion;
 
                         IdOperacionesTrascendenciaTributariaType claveregimenespecial = util.GetClaveRegimenEspecial(dFactura.TipoOperacion);
 
@@ -246,30 +244,30 @@ namespace SiiObject {
                         if (primersemestre)
                             claveregimenespecial = IdOperacionesTrascendenciaTributariaType.Item14;
 
-                        FacturaRecibidaType.ClaveRegimenEspecialOTrascendencia = claveregimenespecial;
+                        facturaRecibida.ClaveRegimenEspecialOTrascendencia = claveregimenespecial;
 
 
-                        FacturaRecibidaType.ImporteTotal = utilgeneral.GetDecimal2(dFactura.ImporteTotal);
+                        facturaRecibida.ImporteTotal = utilgeneral.GetDecimal2(dFactura.ImporteTotal);
 
                         // Cost-based taxable amount is sent only when the final regime key is
                         // Item06, after the overrides above.
                         if (claveregimenespecial == IdOperacionesTrascendenciaTributariaType.Item06)
-                            FacturaRecibidaType.BaseImponibleACoste = utilgeneral.GetDecimal2(dFactura.BaseImponibleCoste);
+                            facturaRecibida.BaseImponibleACoste = utilgeneral.GetDecimal2(dFactura.BaseImponibleCoste);
 
                         if (primersemestre)
-                            FacturaRecibidaType.DescripcionOperacion = "Registro del primer semestre";
+                            facturaRecibida.DescripcionOperacion = "Registro del primer semestre";
                         else
-                            FacturaRecibidaType.DescripcionOperacion = dFactura.DescripcionOperacion;
+                            facturaRecibida.DescripcionOperacion = dFactura.DescripcionOperacion;
 
                         
-                        DesgloseFacturaRecibidasType DesgloseFacturaRecibidasType = new DesgloseFacturaRecibidasType();
-                        int nDesgloseIvaRepercutido = 0;
+                        DesgloseFacturaRecibidasType desgloseFactura = new DesgloseFacturaRecibidasType();
+                        int nDesgloseInversionSujetoPasivo = 0;
                         if (dFactura.DetalleInverSujetoPasivo != null)
-                            nDesgloseIvaRepercutido = dFactura.DetalleInverSujetoPasivo.Length;
-                        if (nDesgloseIvaRepercutido > 0)
+                            nDesgloseInversionSujetoPasivo = dFactura.DetalleInverSujetoPasivo.Length;
+                        if (nDesgloseInversionSujetoPasivo > 0)
                         {
-                            DetalleIVARecibida2Type[] DetalleIVARecibida = new DetalleIVARecibida2Type[nDesgloseIvaRepercutido];
-                            for (int il = 0; il < nDesgloseIvaRepercutido; il++)
+                            DetalleIVARecibida2Type[] DetalleInversionSujetoPasivo = new DetalleIVARecibida2Type[nDesgloseInversionSujetoPasivo];
+                            for (int il = 0; il < nDesgloseInversionSujetoPasivo; il++)
                             {
                                 DetalleIVARecibida2Type Item = new DetalleIVARecibida2Type();
                                 Item.BaseImponible = utilgeneral.GetDecimal2(dFactura.DetalleInverSujetoPasivo[il].BaseImponible);
@@ -282,10 +280,10 @@ namespace SiiObject {
                                     Item.CuotaRecargoEquivalencia = utilgeneral.GetDecimal2(dFactura.DetalleInverSujetoPasivo[il].CuotaRecargoEquivalencia);
                                 }
 
-                                DetalleIVARecibida[il] = Item;
+                                DetalleInversionSujetoPasivo[il] = Item;
                             }
 
-                            DesgloseFacturaRecibidasType.InversionSujetoPasivo = DetalleIVARecibida;
+                            desgloseFactura.InversionSujetoPasivo = DetalleInversionSujetoPasivo;
                         }
 
                         int nDesgloseIvaSoportado = 0;
@@ -320,10 +318,10 @@ namespace SiiObject {
                                 DetalleIvaSoportado[il] = Item;
                             }
 
-                            DesgloseFacturaRecibidasType.DesgloseIVA = DetalleIvaSoportado;
+                            desgloseFactura.DesgloseIVA = DetalleIvaSoportado;
                         }
 
-                        FacturaRecibidaType.DesgloseFactura = DesgloseFacturaRecibidasType;
+                        facturaRecibida.DesgloseFactura = desgloseFactura;
 
                         PersonaFisicaJuridicaType ContraparteType = new PersonaFisicaJuridicaType();
                         ContraparteType.NombreRazon = dFactura.NombreRazonContraparte;
@@ -357,38 +355,38 @@ namespace SiiObject {
                             }
                         }
 
-                        FacturaRecibidaType.Contraparte = ContraparteType;
+                        facturaRecibida.Contraparte = ContraparteType;
 
                         // First-semester records use today's date as the bookkeeping date and send
                         // a deductible quota of zero, ignoring the caller's values.
                         if (primersemestre)
                         {
-                            FacturaRecibidaType.FechaRegContable = utilgeneral.GetFecha(DateTime.Today);
-                            FacturaRecibidaType.CuotaDeducible = utilgeneral.GetDecimal2(0);
+                            facturaRecibida.FechaRegContable = utilgeneral.GetFecha(DateTime.Today);
+                            facturaRecibida.CuotaDeducible = utilgeneral.GetDecimal2(0);
                         }
                         else
                         {
-                            FacturaRecibidaType.FechaRegContable = dFactura.FechaRegContable;
-                            FacturaRecibidaType.CuotaDeducible = utilgeneral.GetDecimal2(dFactura.CuotaDeducible);
+                            facturaRecibida.FechaRegContable = dFactura.FechaRegContable;
+                            facturaRecibida.CuotaDeducible = utilgeneral.GetDecimal2(dFactura.CuotaDeducible);
                         }
 
-                        lrFacturasEmitidasType.FacturaRecibida = FacturaRecibidaType;
+                        registroFactura.FacturaRecibida = facturaRecibida;
 
 
-                        xRegistroFacturasEmitidasRegistroLRFacturasEmitidas[iFact] = lrFacturasEmitidasType;
+                        registroLRFacturasRecibidas[iFact] = registroFactura;
                     }
 
-                    SuministroRegistroFacturasEmitidas.RegistroLRFacturasRecibidas = xRegistroFacturasEmitidasRegistroLRFacturasEmitidas;
+                    suministro.RegistroLRFacturasRecibidas = registroLRFacturasRecibidas;
 
                     // Every invoice goes in one request; a failure of the call makes the whole
                     // batch return null.
-                    RespuestaLRFRecibidasType caller = srv.SuministroLRFacturasRecibidas(SuministroRegistroFacturasEmitidas);
+                    RespuestaLRFRecibidasType response = srv.SuministroLRFacturasRecibidas(suministro);
 
                     List<RespFactuRecibida> Respuesta = new List<RespFactuRecibida>();
 
-                    for (int i = 0; i < caller.RespuestaLinea.Length; i++)
+                    for (int i = 0; i < response.RespuestaLinea.Length; i++)
                     {
-                        RespuestaRecibidaType RegistroRespuestaLinea = caller.RespuestaLinea[i];
+                        RespuestaRecibidaType RegistroRespuestaLinea = response.RespuestaLinea[i];
 
                         RespFactuRecibida registro = new RespFactuRecibida();
 
@@ -396,12 +394,12 @@ namespace SiiObject {
                         registro.CodError = RegistroRespuestaLinea.CodigoErrorRegistro;
                         // For code 1117 the supplier's NIF is stored, and the invoice number is
                         // queued for AltaFacturaNifSinIdentificar.
-                        if (String.Equals ( RegistroRespuestaLinea.CodigoErrorRegistro,"1117"))
+                        if (String.Equals(RegistroRespuestaLinea.CodigoErrorRegistro, "1117"))
                         {
-                            NumFacturaNif regnifident = new NumFacturaNif();
-                            regnifident.Nif = Lisfactura.FacturaRecibida.First(f => f.NumFactura == RegistroRespuestaLinea.IDFactura.NumSerieFacturaEmisor).NifContraparte;
-                            regnifident.NumFactura = RegistroRespuestaLinea.IDFactura.NumSerieFacturaEmisor;
-                            RegNifSinIdent.Add(regnifident);
+                            NumFacturaNif nifSinIdent = new NumFacturaNif();
+                            nifSinIdent.Nif = Lisfactura.FacturaRecibida.First(f => f.NumFactura == RegistroRespuestaLinea.IDFactura.NumSerieFacturaEmisor).NifContraparte;
+                            nifSinIdent.NumFactura = RegistroRespuestaLinea.IDFactura.NumSerieFacturaEmisor;
+                            RegNifSinIdent.Add(nifSinIdent);
                             ExisteNifSinIdent = true;
                         }
 
@@ -435,7 +433,7 @@ namespace SiiObject {
             }
             catch (Exception ex)
             {
-                System.Windows.Forms.MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
                 return null;
             }
         }
@@ -467,7 +465,6 @@ namespace SiiObject {
             foreach (FactuRecibida factu in FraNifSinIdent)
             {
                 factu.TipoPaisContraparte = "07";
-                factu.NifContraparte = factu.NifContraparte;
             }
 
 
@@ -476,9 +473,7 @@ namespace SiiObject {
             reenvio.RazonSocial = TLisfactura.RazonSocial;
             reenvio.NifRepresentante = TLisfactura.NifRepresentante;
             reenvio.FacturaRecibida = FraNifSinIdent;
-            ResultFactuRecibida rfra = this.AltaModificacionFactura(reenvio, TModo);
-
-            return rfra;
+            return this.AltaModificacionFactura(reenvio, TModo);
 
         }
 
