@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Net;
-using System.ServiceModel;
 using System.Security.Cryptography.X509Certificates;
 
 using SiiObject.SrvCobroEmitida;

@@ -1,12 +1,7 @@
-using System;
-using System.Net;
 using System.Net.Security;
 using System.Collections.Generic;
-using System.Runtime.Serialization.Json;
 using System.Runtime.Serialization;
-using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
-using System.ServiceModel;
 using SiiObject.SrvPagoEmitida;
 
 namespace SiiObject

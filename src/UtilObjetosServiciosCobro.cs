@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
-using SiiObject.SrvCobroEmitida;
 
 namespace SiiObject
 {

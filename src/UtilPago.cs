@@ -1,6 +1,4 @@
 using SiiObject.SrvPagoEmitida;
-using System.Security.Cryptography.X509Certificates;
-using System.Xml.Serialization;
 
 namespace SiiObject
 {
