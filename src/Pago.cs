@@ -130,7 +130,7 @@ namespace SiiObject
             // Passing true to Find returns only certificates that pass chain validation. The match
             // is by substring of the subject name, so a short name can match several certificates,
             // and only the first one is used.
-            X509Certificate2Collection fcollection = (X509Certificate2Collection)store.Certificates.Find(X509FindType.FindBySubjectName, nom_certificado, true);
+            X509Certificate2Collection fcollection = store.Certificates.Find(X509FindType.FindBySubjectName, nom_certificado, true);
             // Indexing [0] throws if no valid certificate matched. Nothing catches it in the
             // constructor, so the object is never created.
             X509Certificate2 certificate = fcollection[0];
@@ -307,7 +307,7 @@ namespace SiiObject
         {
             X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
             store.Open(OpenFlags.ReadOnly);
-            X509Certificate2Collection fcollection = (X509Certificate2Collection)store.Certificates.Find(X509FindType.FindBySubjectName, nom_certificado, true);
+            X509Certificate2Collection fcollection = store.Certificates.Find(X509FindType.FindBySubjectName, nom_certificado, true);
             X509Certificate2 certificate = fcollection[0];
             store.Close();
             srv.ClientCredentials.ClientCertificate.Certificate = certificate;
