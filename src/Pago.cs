@@ -174,13 +174,13 @@ namespace SiiObject
             try
             {
                 // RegistroPago must be non-null. A null list throws, and the catch rethrows it.
-                int vv = Lisfactura.RegistroPago.Count;
+                int totfact = Lisfactura.RegistroPago.Count;
                 // With zero payment records no request is sent and null is returned, not an empty
                 // result.
-                if (vv > 0)
+                if (totfact > 0)
                 {
                     PersonaFisicaJuridicaESType Titular = new PersonaFisicaJuridicaESType();
-                    SuministroLRPagosRecibidas v1 = new SuministroLRPagosRecibidas();
+                    SuministroLRPagosRecibidas entrada = new SuministroLRPagosRecibidas();
                     Titular.NIF = Lisfactura.NifEmisor;
                     Titular.NombreRazon = Lisfactura.RazonSocial;
                     Titular.NIFRepresentante = Lisfactura.NifRepresentante;
@@ -188,11 +188,11 @@ namespace SiiObject
                     CabeceraSiiCobrosPagos Cabecera = new CabeceraSiiCobrosPagos();
                     Cabecera.IDVersionSii = version;
                     Cabecera.Titular = Titular;
-                    v1.Cabecera = Cabecera;
+                    entrada.Cabecera = Cabecera;
 
-                    LRPagosEmitidasType[] LRPago = new LRPagosEmitidasType[vv];
+                    LRPagosEmitidasType[] LRPago = new LRPagosEmitidasType[totfact];
 
-                    for (int i = 0; i < vv; i++)
+                    for (int i = 0; i < totfact; i++)
                     {
                         Pago pago = Lisfactura.RegistroPago[i];
                         LRPagosEmitidasType registro = new LRPagosEmitidasType();
@@ -230,57 +230,57 @@ namespace SiiObject
 
                         // Pagos may be empty, which sends the record with a zero-length payment
                         // array. A null Pagos throws instead.
-                        int ww = pago.Pagos.Length;
+                        int totpagos = pago.Pagos.Length;
 
-                        DatosPagoCobroType[] Detallepago = new DatosPagoCobroType[ww];
-                        for (int j = 0; j < ww; j++)
+                        DatosPagoCobroType[] detalles = new DatosPagoCobroType[totpagos];
+                        for (int j = 0; j < totpagos; j++)
                         {
-                            DatosPagoCobroType detallepago = new DatosPagoCobroType();
-                            detallepago.Fecha = pago.Pagos[j].FechaCobroPago;
+                            DatosPagoCobroType detalle = new DatosPagoCobroType();
+                            detalle.Fecha = pago.Pagos[j].FechaCobroPago;
                             // The amount is converted through GetDecimal2 into the service's
                             // Importe field. This is the same field that comes back as a string in
                             // ConsultaPago.
-                            detallepago.Importe = utilgeneral.GetDecimal2(pago.Pagos[j].ImporteCobroPago);
-                            detallepago.Medio = util.GetMedioCobroPago(pago.Pagos[j].MedioCobroPago);
-                            Detallepago[j] = detallepago;
+                            detalle.Importe = utilgeneral.GetDecimal2(pago.Pagos[j].ImporteCobroPago);
+                            detalle.Medio = util.GetMedioCobroPago(pago.Pagos[j].MedioCobroPago);
+                            detalles[j] = detalle;
                         }
-                        registro.Pagos = Detallepago;
+                        registro.Pagos = detalles;
 
                         LRPago[i] = registro;
                     }
-                    v1.RegistroLRPagos = LRPago;
+                    entrada.RegistroLRPagos = LRPago;
 
-                    RespuestaLRPagosRecibidasType response = srv.SuministroLRPagosRecibidas(v1);
+                    RespuestaLRPagosRecibidasType respuesta = srv.SuministroLRPagosRecibidas(entrada);
 
-                    List<RespFactuEmitida> li = new List<RespFactuEmitida>();
+                    List<RespFactuEmitida> lista = new List<RespFactuEmitida>();
 
                     // Response lines are copied in the order the service returns them. Matching
                     // them to input records relies on that order or on the returned invoice number
                     // and issuer.
-                    for (int i = 0; i < response.RespuestaLinea.Length; i++)
+                    for (int i = 0; i < respuesta.RespuestaLinea.Length; i++)
                     {
-                        RespuestaRecibidaPagoType registro = response.RespuestaLinea[i];
-                        RespFactuEmitida rspuesta = new RespFactuEmitida();
+                        RespuestaRecibidaPagoType linea = respuesta.RespuestaLinea[i];
+                        RespFactuEmitida resregistro = new RespFactuEmitida();
 
-                        rspuesta.CodError = registro.CodigoErrorRegistro;
-                        rspuesta.Error = registro.DescripcionErrorRegistro;
-                        rspuesta.EstadoRespuesta = util.GetEstadoRegistro(registro.EstadoRegistro);
-                        rspuesta.Fechafactura = registro.IDFactura.FechaExpedicionFacturaEmisor;
+                        resregistro.CodError = linea.CodigoErrorRegistro;
+                        resregistro.Error = linea.DescripcionErrorRegistro;
+                        resregistro.EstadoRespuesta = util.GetEstadoRegistro(linea.EstadoRegistro);
+                        resregistro.Fechafactura = linea.IDFactura.FechaExpedicionFacturaEmisor;
                         // For a foreign issuer the identifier is returned as the issuer's ID. For
                         // a Spanish issuer the Item is the NIF string itself.
-                        if (registro.IDFactura.IDEmisorFactura.Item is IDOtroType)
+                        if (linea.IDFactura.IDEmisorFactura.Item is IDOtroType)
                         {
-                            IDOtroType a1 = (IDOtroType)registro.IDFactura.IDEmisorFactura.Item;
-                            rspuesta.NifFactura = a1.ID.ToString();
+                            IDOtroType idot = (IDOtroType)linea.IDFactura.IDEmisorFactura.Item;
+                            resregistro.NifFactura = idot.ID.ToString();
                         }
                         else
-                            rspuesta.NifFactura = registro.IDFactura.IDEmisorFactura.Item.ToString();
-                        rspuesta.NumFactura = registro.IDFactura.NumSerieFacturaEmisor;
-                        li.Add(rspuesta);
+                            resregistro.NifFactura = linea.IDFactura.IDEmisorFactura.Item.ToString();
+                        resregistro.NumFactura = linea.IDFactura.NumSerieFacturaEmisor;
+                        lista.Add(resregistro);
                     }
 
                     ResultFactuEmitida res = new ResultFactuEmitida();
-                    res.Result = li;
+                    res.Result = lista;
                     return res;
                 }
                 else
@@ -369,31 +369,31 @@ namespace SiiObject
                 filtro.IDFactura = IDFactura;
                 Consulta.FiltroConsultaPagos = filtro;
 
-                RespuestaConsultaPagosType result = srv.ConsultaLRPagosRecibidas(Consulta);
+                RespuestaConsultaPagosType respuesta = srv.ConsultaLRPagosRecibidas(Consulta);
 
-                List<RespPago> li = new List<RespPago>();
-                if (result.RegistroRespuestaConsultaPagos != null)
+                List<RespPago> lista = new List<RespPago>();
+                if (respuesta.RegistroRespuestaConsultaPagos != null)
                 {
 
-                    for (int i = 0; i < result.RegistroRespuestaConsultaPagos.Length; i++)
+                    for (int i = 0; i < respuesta.RegistroRespuestaConsultaPagos.Length; i++)
                     {
-                        RegistroRespuestaConsultaPagosType registro = result.RegistroRespuestaConsultaPagos[i];
-                        RespPago rspuesta = new RespPago();
+                        RegistroRespuestaConsultaPagosType registro = respuesta.RegistroRespuestaConsultaPagos[i];
+                        RespPago resregistro = new RespPago();
                         DatosPagoCobroType datopago = registro.DatosPago;
                         // DatosPago and DatosPresentacion are assumed present on every returned
                         // record. A missing one throws, and the whole query fails with that
                         // exception.
-                        rspuesta.Mediocobropago = util.GetMedioCobroPagoString(datopago.Medio);
-                        rspuesta.Importe = datopago.Importe;
-                        rspuesta.Fecha = registro.DatosPago.Fecha;
+                        resregistro.Mediocobropago = util.GetMedioCobroPagoString(datopago.Medio);
+                        resregistro.Importe = datopago.Importe;
+                        resregistro.Fecha = registro.DatosPago.Fecha;
                         DatosPresentacion2Type datopre = registro.DatosPresentacion;
-                        rspuesta.NifPresentador = datopre.NIFPresentador;
-                        rspuesta.FechaPresentacion = datopre.TimestampPresentacion;
-                        li.Add(rspuesta);
+                        resregistro.NifPresentador = datopre.NIFPresentador;
+                        resregistro.FechaPresentacion = datopre.TimestampPresentacion;
+                        lista.Add(resregistro);
                     }
                 }
                 ResultPago res = new ResultPago();
-                res.Result = li;
+                res.Result = lista;
                 return res;
             }
             catch
