@@ -64,98 +64,98 @@ namespace SiiObject
                 if (totfact > 0)
                 {
                     //Configuramos la cabecera de la factura
-                    PersonaFisicaJuridicaESType Titual = new PersonaFisicaJuridicaESType();
+                    PersonaFisicaJuridicaESType Titular = new PersonaFisicaJuridicaESType();
                     SuministroLRCobrosEmitidas entrada = new SuministroLRCobrosEmitidas();
 
                     //En las siguientes lineas seleccionamos el organizador de la presentacion
-                    Titual.NIF = Lisfactura.NifEmisor;
-                    Titual.NombreRazon = Lisfactura.RazonSocial;
-                    Titual.NIFRepresentante = Lisfactura.NifRepresentante;
+                    Titular.NIF = Lisfactura.NifEmisor;
+                    Titular.NombreRazon = Lisfactura.RazonSocial;
+                    Titular.NIFRepresentante = Lisfactura.NifRepresentante;
 
                     CabeceraSiiCobrosPagos cabecera = new CabeceraSiiCobrosPagos();
 
 
                     cabecera.IDVersionSii = version;
-                    cabecera.Titular = Titual;
+                    cabecera.Titular = Titular;
 
                     
                     entrada.Cabecera = cabecera;//pasamos la cabecera 
 
                     // One request entry per invoice, in the same order as RegistroCobro.
-                    LRCobrosEmitidasType[] Rec = new LRCobrosEmitidasType[totfact];
+                    LRCobrosEmitidasType[] LRCobro = new LRCobrosEmitidasType[totfact];
                     //**********************************************************
-                    for (int li = 0; li < totfact; li++)
+                    for (int i = 0; i < totfact; i++)
                     {
-                        Cobro cob = Lisfactura.RegistroCobro[li];
+                        Cobro cobro = Lisfactura.RegistroCobro[i];
 
-                        LRCobrosEmitidasType Reggenerales = new LRCobrosEmitidasType();
-                        IDFacturaExpedidaBCType IDfactura = new IDFacturaExpedidaBCType();
+                        LRCobrosEmitidasType registro = new LRCobrosEmitidasType();
+                        IDFacturaExpedidaBCType IDFactura = new IDFacturaExpedidaBCType();
 
                         IDFacturaExpedidaBCTypeIDEmisorFactura IDEmisor = new IDFacturaExpedidaBCTypeIDEmisorFactura();
 
-                        IDEmisor.NIF = cob.NifEmisor;
-                        IDfactura.IDEmisorFactura = IDEmisor;
-                        IDfactura.NumSerieFacturaEmisor = cob.NumFactura;
-                        IDfactura.FechaExpedicionFacturaEmisor = cob.FechaFactura;
-                        Reggenerales.IDFactura = IDfactura;
+                        IDEmisor.NIF = cobro.NifEmisor;
+                        IDFactura.IDEmisorFactura = IDEmisor;
+                        IDFactura.NumSerieFacturaEmisor = cobro.NumFactura;
+                        IDFactura.FechaExpedicionFacturaEmisor = cobro.FechaFactura;
+                        registro.IDFactura = IDFactura;
 
                         // Each invoice needs a non-null Cobros array. An empty array sends the
                         // invoice with no collection lines.
-                        int totcobros = cob.Cobros.Length;
-                        DatosPagoCobroType[] DPCT = new DatosPagoCobroType[totcobros];
+                        int totcobros = cobro.Cobros.Length;
+                        DatosPagoCobroType[] detalles = new DatosPagoCobroType[totcobros];
 
-                        for (int lo = 0; lo < totcobros; lo++)
+                        for (int j = 0; j < totcobros; j++)
                         {
-                            DatosPagoCobroType dpct = new DatosPagoCobroType();
+                            DatosPagoCobroType detalle = new DatosPagoCobroType();
 
-                            dpct.Fecha = cob.Cobros[lo].FechaCobroPago;
+                            detalle.Fecha = cobro.Cobros[j].FechaCobroPago;
 
-                            dpct.Importe = utilgeneral.GetDecimal2(cob.Cobros[lo].ImporteCobroPago);
+                            detalle.Importe = utilgeneral.GetDecimal2(cobro.Cobros[j].ImporteCobroPago);
 
-                            dpct.Medio = util.GetMedioCobroPago(cob.Cobros[lo].MedioCobroPago);
+                            detalle.Medio = util.GetMedioCobroPago(cobro.Cobros[j].MedioCobroPago);
 
-                            DPCT[lo] = dpct;
+                            detalles[j] = detalle;
 
                         }
 
-                        Reggenerales.Cobros = DPCT;
+                        registro.Cobros = detalles;
 
-                        Rec[li] = Reggenerales;
+                        LRCobro[i] = registro;
 
                     }
 
-                    entrada.RegistroLRCobros = Rec;
+                    entrada.RegistroLRCobros = LRCobro;
 
 
                     //**********************************************************
-                    RespuestaLRCobrosEmitidasType Respuesta = srv.SuministroLRCobrosEmitidas(entrada);
+                    RespuestaLRCobrosEmitidasType respuesta = srv.SuministroLRCobrosEmitidas(entrada);
 
-                    List<RespFactuEmitida> result = new List<RespFactuEmitida>();
+                    List<RespFactuEmitida> lista = new List<RespFactuEmitida>();
 
                     // One result per line the service reports. The results are not matched back to
                     // the input by position.
-                    for (int li = 0; li < Respuesta.RespuestaLinea.Length; li++)
+                    for (int i = 0; i < respuesta.RespuestaLinea.Length; i++)
                     {
-                        RespuestaExpedidaCobroType respemi = Respuesta.RespuestaLinea[li];
+                        RespuestaExpedidaCobroType linea = respuesta.RespuestaLinea[i];
 
                         RespFactuEmitida resregistro = new RespFactuEmitida();
 
-                        resregistro.CodError = respemi.CodigoErrorRegistro;
-                        resregistro.Error = respemi.DescripcionErrorRegistro;
+                        resregistro.CodError = linea.CodigoErrorRegistro;
+                        resregistro.Error = linea.DescripcionErrorRegistro;
                         // EstadoRespuesta gets the numeric state, and the text state field is left
                         // unset.
-                        resregistro.EstadoRespuesta = util.GetEstadoRegistro(respemi.EstadoRegistro);
-                        resregistro.Fechafactura = respemi.IDFactura.FechaExpedicionFacturaEmisor;
-                        resregistro.NifFactura = respemi.IDFactura.IDEmisorFactura.NIF;
-                        resregistro.NumFactura = respemi.IDFactura.NumSerieFacturaEmisor;
+                        resregistro.EstadoRespuesta = util.GetEstadoRegistro(linea.EstadoRegistro);
+                        resregistro.Fechafactura = linea.IDFactura.FechaExpedicionFacturaEmisor;
+                        resregistro.NifFactura = linea.IDFactura.IDEmisorFactura.NIF;
+                        resregistro.NumFactura = linea.IDFactura.NumSerieFacturaEmisor;
 
-                        result.Add(resregistro);
+                        lista.Add(resregistro);
                     }
 
-                    ResultFactuEmitida resObj = new ResultFactuEmitida();
-                    resObj.Result = result;
+                    ResultFactuEmitida res = new ResultFactuEmitida();
+                    res.Result = lista;
 
-                    return resObj;
+                    return res;
                 }
                 return null;
             }
@@ -239,38 +239,38 @@ namespace SiiObject
                 Entrada.FiltroConsultaCobros = filtro;
 
                 //hacemos la consulta
-                RespuestaConsultaCobrosType Res = srv.ConsultaLRCobrosEmitidas(Entrada);
+                RespuestaConsultaCobrosType respuesta = srv.ConsultaLRCobrosEmitidas(Entrada);
 
                 //creamos la respuesta
-                List<RespCobro> result = new List<RespCobro>();
+                List<RespCobro> lista = new List<RespCobro>();
 
                 // If no record array comes back, the call returns an empty list, so "no
                 // collections" differs from a failure.
-                if (Res.RegistroRespuestaConsultaCobros != null)
+                if (respuesta.RegistroRespuestaConsultaCobros != null)
                 {
-                    for (int i = 0; i < Res.RegistroRespuestaConsultaCobros.Length; i++)
+                    for (int i = 0; i < respuesta.RegistroRespuestaConsultaCobros.Length; i++)
                     {
-                        RegistroRespuestaConsultaCobrosType regcons = Res.RegistroRespuestaConsultaCobros[i];
+                        RegistroRespuestaConsultaCobrosType registro = respuesta.RegistroRespuestaConsultaCobros[i];
 
                         RespCobro resregistro = new RespCobro();
 
-                        DatosPagoCobroType dpc = regcons.DatosCobro;
+                        DatosPagoCobroType datocobro = registro.DatosCobro;
 
-                        resregistro.Mediocobropago = util.GetMedioCobroPagoString(dpc.Medio);
-                        resregistro.Importe = dpc.Importe;
+                        resregistro.Mediocobropago = util.GetMedioCobroPagoString(datocobro.Medio);
+                        resregistro.Importe = datocobro.Importe;
 
-                        DatosPresentacion2Type datp = regcons.DatosPresentacion;
-                        resregistro.NifPresentador = datp.NIFPresentador;
-                        resregistro.FechaPresentacion = datp.TimestampPresentacion;
+                        DatosPresentacion2Type datopre = registro.DatosPresentacion;
+                        resregistro.NifPresentador = datopre.NIFPresentador;
+                        resregistro.FechaPresentacion = datopre.TimestampPresentacion;
 
-                        result.Add(resregistro);
+                        lista.Add(resregistro);
                     }
                 }
 
-                ResultCobro resObj = new ResultCobro();
-                resObj.Result = result;
+                ResultCobro res = new ResultCobro();
+                res.Result = lista;
 
-                return resObj;
+                return res;
             }
             catch
             {
