@@ -22,24 +22,24 @@ namespace SiiObject
         public MedioPagoType GetMedioCobroPago(string item)
         {
 
-            MedioPagoType ee = MedioPagoType.Item01;
+            MedioPagoType medio = MedioPagoType.Item01;
 
             switch (item)
             {
                 case "01":
 
-                    ee = MedioPagoType.Item01;
+                    medio = MedioPagoType.Item01;
 
                     break;
 
                 case "02":
-                    ee = MedioPagoType.Item02;
+                    medio = MedioPagoType.Item02;
                     break;
                 case "03":
-                    ee = MedioPagoType.Item03;
+                    medio = MedioPagoType.Item03;
                     break;
                 case "04":
-                    ee = MedioPagoType.Item04;
+                    medio = MedioPagoType.Item04;
                     break;
 
                 default:
@@ -47,7 +47,7 @@ namespace SiiObject
                    return MedioPagoType.Item01;
 
             }
-            return ee;
+            return medio;
 
         }
 
@@ -56,30 +56,30 @@ namespace SiiObject
         /// </summary>
         public string GetMedioCobroPagoString(MedioPagoType est)
         {
-            string ret = "01";
+            string medio = "01";
 
             switch (est)
             {
                 case MedioPagoType.Item01:
-                    ret = "01";
+                    medio = "01";
                     break;
 
                 case MedioPagoType.Item02:
-                    ret = "02";
+                    medio = "02";
                     break;
 
                 case MedioPagoType.Item03:
-                    ret = "03";
+                    medio = "03";
                     break;
 
                 case MedioPagoType.Item04:
-                    ret = "04";
+                    medio = "04";
                     break;
 
 
             }
 
-            return ret;
+            return medio;
 
         }
 
@@ -89,25 +89,25 @@ namespace SiiObject
         /// </summary>
         public int GetEstadoRegistro(EstadoRegistroType est)
         {
-            int ret = 1;
+            int estado = 1;
             switch (est)
             {
                 case EstadoRegistroType.Correcto:
-                    ret = 1;
+                    estado = 1;
                     break;
 
                 case EstadoRegistroType.AceptadoConErrores:
-                    ret = 2;
+                    estado = 2;
                     break;
 
                 case EstadoRegistroType.Incorrecto:
-                    ret = 3;
+                    estado = 3;
                     break;
 
 
             }
 
-            return ret;
+            return estado;
 
         }
 

@@ -22,30 +22,30 @@ namespace SiiObject
             // This initial Item04 is never returned on its own. Every listed case overwrites it,
             // and the default returns early, so changing it alters nothing unless the default
             // branch is removed.
-            MedioPagoType Medio = MedioPagoType.Item04;
+            MedioPagoType medio = MedioPagoType.Item04;
             switch (item)
             {
                 case "01":
-                    Medio = MedioPagoType.Item01;
+                    medio = MedioPagoType.Item01;
                     break;
                 case "02":
-                    Medio = MedioPagoType.Item02;
+                    medio = MedioPagoType.Item02;
                     break;
                 case "03":
-                    Medio = MedioPagoType.Item03;
+                    medio = MedioPagoType.Item03;
                     break;
                 case "04":
-                    Medio = MedioPagoType.Item04;
+                    medio = MedioPagoType.Item04;
                     break;
                 case "05":
-                    Medio = MedioPagoType.Item05;
+                    medio = MedioPagoType.Item05;
                     break;
                 // Unrecognized codes return Item01, not the Item04 the variable starts with.
                 // Callers that pass bad input get Item01 back without any error being raised.
                 default:
                     return MedioPagoType.Item01;
             }
-            return Medio;
+            return medio;
         }
 
         /// <summary>
@@ -57,27 +57,27 @@ namespace SiiObject
         {
             // This stays as the result when no case matches, for example with a value cast from an
             // integer outside the enum.
-            string Medio = "01";
+            string medio = "01";
             switch (est)
             {
                 case MedioPagoType.Item01:
-                    Medio = "01";
+                    medio = "01";
                     break;
                 case MedioPagoType.Item02:
-                    Medio = "02";
+                    medio = "02";
                     break;
                 case MedioPagoType.Item03:
-                    Medio = "03";
+                    medio = "03";
                     break;
                 case MedioPagoType.Item04:
-                    Medio = "04";
+                    medio = "04";
                     break;
                 case MedioPagoType.Item05:
-                    Medio = "05";
+                    medio = "05";
                     break;
             }
 
-            return Medio;
+            return medio;
         }
 
         /// <summary>
@@ -87,21 +87,21 @@ namespace SiiObject
         /// </summary>
         public int GetEstadoRegistro(EstadoRegistroType est)
         {
-            int Estado = 1;
+            int estado = 1;
             switch (est)
             {
                 case EstadoRegistroType.Correcto:
-                    Estado = 1;
+                    estado = 1;
                     break;
                 case EstadoRegistroType.AceptadoConErrores:
-                    Estado = 2;
+                    estado = 2;
                     break;
                 case EstadoRegistroType.Incorrecto:
-                    Estado = 3;
+                    estado = 3;
                     break;
             }
 
-            return Estado;
+            return estado;
         }
         /// <summary>
         /// Maps an ID-type code to PersonaFisicaJuridicaIDTypeType. Only "02" to "06" are handled.
