@@ -41,7 +41,7 @@ namespace SiiObject
 
         /// <summary>
         /// Must not be null. The sending code reads Length on it, and a null array makes the whole
-        /// send return null.
+        /// send throw.
         /// </summary>
         [DataMember(Name = "Cobros")]
         public DetalleCobroPago[] Cobros { get; set; }
