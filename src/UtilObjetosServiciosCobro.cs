@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
-using SiiObject.SrvCobroEmitida;
 
 namespace SiiObject
 {
@@ -43,7 +41,7 @@ namespace SiiObject
 
         /// <summary>
         /// Must not be null. The sending code reads Length on it, and a null array makes the whole
-        /// send return null.
+        /// send throw.
         /// </summary>
         [DataMember(Name = "Cobros")]
         public DetalleCobroPago[] Cobros { get; set; }
