@@ -134,7 +134,7 @@ namespace SiiObject
                     tipoF = SrvFactEmitida.ClaveTipoFacturaType.F2;
                     break;
                 case "R1":
-                    tipoF = SrvFactEmitida.ClaveTipoFacturaType.R1; ;
+                    tipoF = SrvFactEmitida.ClaveTipoFacturaType.R1;
                     break;
                 case "R2":
                     tipoF = SrvFactEmitida.ClaveTipoFacturaType.R2;
@@ -309,9 +309,8 @@ namespace SiiObject
         {
             // Unlike GetEmitidaTerceros and GetVariosDestinatarios, this check neither trims nor
             // null-checks. A null tipo throws NullReferenceException, and padded values such as "
-            // S" or "S " give N. ToString on a string returns the same text, so only ToUpper
-            // changes it, and "s" gives S.
-            if (tipo.ToString().ToUpper() == "S")
+            // S" or "S " give N. Only ToUpper changes the text, so "s" gives S.
+            if (tipo.ToUpper() == "S")
                 return SrvFactEmitida.CuponType.S;
             else
                 return SrvFactEmitida.CuponType.N;
