@@ -83,27 +83,27 @@ namespace SiiObject
         /// </summary>
         public SrvFactEmitida.PersonaFisicaJuridicaIDTypeType GetIdPaisResidencia(string pit)
         {
-            SrvFactEmitida.PersonaFisicaJuridicaIDTypeType pais = SrvFactEmitida.PersonaFisicaJuridicaIDTypeType.Item02;
+            SrvFactEmitida.PersonaFisicaJuridicaIDTypeType tipoId = SrvFactEmitida.PersonaFisicaJuridicaIDTypeType.Item02;
 
             switch (pit?.Trim())
             {
                 case "02":
-                    pais = SrvFactEmitida.PersonaFisicaJuridicaIDTypeType.Item02;
+                    tipoId = SrvFactEmitida.PersonaFisicaJuridicaIDTypeType.Item02;
                     break;
                 case "03":
-                    pais = SrvFactEmitida.PersonaFisicaJuridicaIDTypeType.Item03;
+                    tipoId = SrvFactEmitida.PersonaFisicaJuridicaIDTypeType.Item03;
                     break;
                 case "04":
-                    pais = SrvFactEmitida.PersonaFisicaJuridicaIDTypeType.Item04;
+                    tipoId = SrvFactEmitida.PersonaFisicaJuridicaIDTypeType.Item04;
                     break;
                 case "05":
-                    pais = SrvFactEmitida.PersonaFisicaJuridicaIDTypeType.Item05;
+                    tipoId = SrvFactEmitida.PersonaFisicaJuridicaIDTypeType.Item05;
                     break;
                 case "06":
-                    pais = SrvFactEmitida.PersonaFisicaJuridicaIDTypeType.Item06;
+                    tipoId = SrvFactEmitida.PersonaFisicaJuridicaIDTypeType.Item06;
                     break;
                 case "07":
-                    pais = SrvFactEmitida.PersonaFisicaJuridicaIDTypeType.Item07;
+                    tipoId = SrvFactEmitida.PersonaFisicaJuridicaIDTypeType.Item07;
                     break;
                 // A match needs the leading zero. "7" is not "07", so it gives Item02, not Item07.
                 // Trim removes only outer spaces and never pads.
@@ -113,7 +113,7 @@ namespace SiiObject
                     }
             }
 
-            return pais;
+            return tipoId;
         }
         /// <summary>
         /// Maps the stored invoice type code. Nine codes are recognized: F1 to F4 and R1 to R5. The
@@ -170,25 +170,25 @@ namespace SiiObject
         /// </summary>
         public SrvFactEmitida.ClaveTipoComunicacionType GetTipoComunicacion(string tipo)
         {
-            SrvFactEmitida.ClaveTipoComunicacionType tipoF = SrvFactEmitida.ClaveTipoComunicacionType.A0;
+            SrvFactEmitida.ClaveTipoComunicacionType comunicacion = SrvFactEmitida.ClaveTipoComunicacionType.A0;
 
             switch (tipo?.Trim())
             {
                 case "A0":
-                    tipoF = SrvFactEmitida.ClaveTipoComunicacionType.A0;
+                    comunicacion = SrvFactEmitida.ClaveTipoComunicacionType.A0;
                     break;
                 case "A1":
-                    tipoF = SrvFactEmitida.ClaveTipoComunicacionType.A1;
+                    comunicacion = SrvFactEmitida.ClaveTipoComunicacionType.A1;
                     break;
                 case "A4":
-                    tipoF = SrvFactEmitida.ClaveTipoComunicacionType.A4;
+                    comunicacion = SrvFactEmitida.ClaveTipoComunicacionType.A4;
                     break;
                 default:
                     {
                         return SrvFactEmitida.ClaveTipoComunicacionType.A0;
                     }
             }
-            return tipoF;
+            return comunicacion;
         }
         /// <summary>
         /// Maps the stored correction type, which must be S or I. Any other value, null included,
@@ -196,84 +196,84 @@ namespace SiiObject
         /// </summary>
         public SrvFactEmitida.ClaveTipoRectificativaType GetTipoRectificativa(string tipo)
         {
-            SrvFactEmitida.ClaveTipoRectificativaType tipoF = SrvFactEmitida.ClaveTipoRectificativaType.S;
+            SrvFactEmitida.ClaveTipoRectificativaType rectificativa = SrvFactEmitida.ClaveTipoRectificativaType.S;
 
             switch (tipo?.Trim())
             {
                 case "S":
-                    tipoF = SrvFactEmitida.ClaveTipoRectificativaType.S;
+                    rectificativa = SrvFactEmitida.ClaveTipoRectificativaType.S;
                     break;
                 case "I":
-                    tipoF = SrvFactEmitida.ClaveTipoRectificativaType.I;
+                    rectificativa = SrvFactEmitida.ClaveTipoRectificativaType.I;
                     break;
                 default:
                     {
                         return SrvFactEmitida.ClaveTipoRectificativaType.S;
                     }
             }
-            return tipoF;
+            return rectificativa;
         }
         /// <summary>
         /// Maps a stored special-regime key "01" to "17" onto the matching Item enumeration value.
         /// </summary>
         public SrvFactEmitida.IdOperacionesTrascendenciaTributariaType GetClaveRegimenEspecial(string tipo)
         {
-            SrvFactEmitida.IdOperacionesTrascendenciaTributariaType tipoF = SrvFactEmitida.IdOperacionesTrascendenciaTributariaType.Item01;
+            SrvFactEmitida.IdOperacionesTrascendenciaTributariaType clave = SrvFactEmitida.IdOperacionesTrascendenciaTributariaType.Item01;
 
             // Codes must be two digits with a leading zero. "5" falls to the default and gives
             // Item01, not Item05, and " 05 " still matches after trimming.
             switch (tipo?.Trim())
             {
                 case "01":
-                    tipoF = SrvFactEmitida.IdOperacionesTrascendenciaTributariaType.Item01;
+                    clave = SrvFactEmitida.IdOperacionesTrascendenciaTributariaType.Item01;
                     break;
                 case "02":
-                    tipoF = SrvFactEmitida.IdOperacionesTrascendenciaTributariaType.Item02;
+                    clave = SrvFactEmitida.IdOperacionesTrascendenciaTributariaType.Item02;
                     break;
                 case "03":
-                    tipoF = SrvFactEmitida.IdOperacionesTrascendenciaTributariaType.Item03;
+                    clave = SrvFactEmitida.IdOperacionesTrascendenciaTributariaType.Item03;
                     break;
                 case "04":
-                    tipoF = SrvFactEmitida.IdOperacionesTrascendenciaTributariaType.Item04;
+                    clave = SrvFactEmitida.IdOperacionesTrascendenciaTributariaType.Item04;
                     break;
                 case "05":
-                    tipoF = SrvFactEmitida.IdOperacionesTrascendenciaTributariaType.Item05;
+                    clave = SrvFactEmitida.IdOperacionesTrascendenciaTributariaType.Item05;
                     break;
                 case "06":
-                    tipoF = SrvFactEmitida.IdOperacionesTrascendenciaTributariaType.Item06;
+                    clave = SrvFactEmitida.IdOperacionesTrascendenciaTributariaType.Item06;
                     break;
                 case "07":
-                    tipoF = SrvFactEmitida.IdOperacionesTrascendenciaTributariaType.Item07;
+                    clave = SrvFactEmitida.IdOperacionesTrascendenciaTributariaType.Item07;
                     break;
                 case "08":
-                    tipoF = SrvFactEmitida.IdOperacionesTrascendenciaTributariaType.Item08;
+                    clave = SrvFactEmitida.IdOperacionesTrascendenciaTributariaType.Item08;
                     break;
                 case "09":
-                    tipoF = SrvFactEmitida.IdOperacionesTrascendenciaTributariaType.Item09;
+                    clave = SrvFactEmitida.IdOperacionesTrascendenciaTributariaType.Item09;
                     break;
                 case "10":
-                    tipoF = SrvFactEmitida.IdOperacionesTrascendenciaTributariaType.Item10;
+                    clave = SrvFactEmitida.IdOperacionesTrascendenciaTributariaType.Item10;
                     break;
                 case "11":
-                    tipoF = SrvFactEmitida.IdOperacionesTrascendenciaTributariaType.Item11;
+                    clave = SrvFactEmitida.IdOperacionesTrascendenciaTributariaType.Item11;
                     break;
                 case "12":
-                    tipoF = SrvFactEmitida.IdOperacionesTrascendenciaTributariaType.Item12;
+                    clave = SrvFactEmitida.IdOperacionesTrascendenciaTributariaType.Item12;
                     break;
                 case "13":
-                    tipoF = SrvFactEmitida.IdOperacionesTrascendenciaTributariaType.Item13;
+                    clave = SrvFactEmitida.IdOperacionesTrascendenciaTributariaType.Item13;
                     break;
                 case "14":
-                    tipoF = SrvFactEmitida.IdOperacionesTrascendenciaTributariaType.Item14;
+                    clave = SrvFactEmitida.IdOperacionesTrascendenciaTributariaType.Item14;
                     break;
                 case "15":
-                    tipoF = SrvFactEmitida.IdOperacionesTrascendenciaTributariaType.Item15;
+                    clave = SrvFactEmitida.IdOperacionesTrascendenciaTributariaType.Item15;
                     break;
                 case "16":
-                    tipoF = SrvFactEmitida.IdOperacionesTrascendenciaTributariaType.Item16;
+                    clave = SrvFactEmitida.IdOperacionesTrascendenciaTributariaType.Item16;
                     break;
                 case "17":
-                    tipoF = SrvFactEmitida.IdOperacionesTrascendenciaTributariaType.Item17;
+                    clave = SrvFactEmitida.IdOperacionesTrascendenciaTributariaType.Item17;
                     break;
                 // Null, empty and codes outside "01" to "17", such as "00" or "18", all become
                 // Item01. That is the same result as an explicit "01", so the two cannot be told
@@ -283,7 +283,7 @@ namespace SiiObject
                         return SrvFactEmitida.IdOperacionesTrascendenciaTributariaType.Item01;
                     }
             }
-            return tipoF;
+            return clave;
         }
 
         public SrvFactEmitida.EmitidaPorTercerosType GetEmitidaTerceros(string tipo)
