@@ -4,7 +4,6 @@ using System.Globalization;
 using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
 using SiiObject.SrvFactEmitida;
-using SiiObject;
 using System.Windows.Forms;
 using System.Linq;
 using System.Collections.Generic;
@@ -77,9 +76,7 @@ namespace SiiObject
                 {
                     for (int Fila = 0; Fila < siiRes.RegistroRespuestaConsultaLRFacturasEmitidas.Length; Fila++)
                     {
-                        ResultFactuEmitida model = new ResultFactuEmitida();
-                        // The model created above is not used. Each record becomes one
-                        // RespFactuEmitida.
+                        // Each record becomes one RespFactuEmitida.
                         RegistroRespuestaConsultaEmitidasType factura = siiRes.RegistroRespuestaConsultaLRFacturasEmitidas[Fila];
                         RespFactuEmitida Registros = new RespFactuEmitida();
                         Registros.EstadoRegistro = factura.EstadoFactura.EstadoRegistro.ToString();
@@ -96,7 +93,7 @@ namespace SiiObject
                             if (factura.DatosFacturaEmitida.Contraparte.Item is IDOtroType)
                             {
                                 IDOtroType NIF = (IDOtroType)factura.DatosFacturaEmitida.Contraparte.Item;
-                                Registros.NifContraparte = NIF.ID.ToString().Trim();
+                                Registros.NifContraparte = NIF.ID.Trim();
                             }
                             else  Registros.NifContraparte = factura.DatosFacturaEmitida.Contraparte.Item.ToString();
                             Registros.RazonContraparte = factura.DatosFacturaEmitida.Contraparte.NombreRazon;
@@ -246,7 +243,7 @@ namespace SiiObject
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
                 return null;
             }
 
@@ -284,7 +281,6 @@ namespace SiiObject
                 if (siiRes.RegistroRespuestaConsultaLRFacturasEmitidas != null)
                 for (int Fila = 0; Fila < siiRes.RegistroRespuestaConsultaLRFacturasEmitidas.Length; Fila++)
                 {
-                    ResultFactuEmitida model = new ResultFactuEmitida();
                     RegistroRespuestaConsultaEmitidasType factura = siiRes.RegistroRespuestaConsultaLRFacturasEmitidas[Fila];
                     RespFactuEmitida Registros = new RespFactuEmitida();
                     Registros.EstadoRegistro = factura.EstadoFactura.EstadoRegistro.ToString();
@@ -299,7 +295,7 @@ namespace SiiObject
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
                 return null;
             }
 
@@ -333,7 +329,6 @@ namespace SiiObject
                 {
                     for (int Fila = 0; Fila < siiRes.RegistroRespuestaConsultaLRFacturasEmitidas.Length; Fila++)
                     {
-                        ResultFactuEmitida model = new ResultFactuEmitida();
                         RegistroRespuestaConsultaEmitidasType factura = siiRes.RegistroRespuestaConsultaLRFacturasEmitidas[Fila];
                         EstadoFacturaType estado = factura.EstadoFactura;
                         // Cancelled invoices are left out of the totals, so that they do not count
@@ -352,7 +347,7 @@ namespace SiiObject
                                 if (factura.DatosFacturaEmitida.Contraparte.Item is IDOtroType)
                                 {
                                     IDOtroType NIF = (IDOtroType)factura.DatosFacturaEmitida.Contraparte.Item;
-                                    Registros.NifContraparte = NIF.ID.ToString().Trim();
+                                    Registros.NifContraparte = NIF.ID.Trim();
                                 }
                                 else Registros.NifContraparte = factura.DatosFacturaEmitida.Contraparte.Item.ToString();
                                 Registros.RazonContraparte = factura.DatosFacturaEmitida.Contraparte.NombreRazon;
@@ -475,7 +470,7 @@ namespace SiiObject
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
                 return null;
             }
 
