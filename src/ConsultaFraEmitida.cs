@@ -92,8 +92,8 @@ namespace SiiObject
                             // ToString.
                             if (factura.DatosFacturaEmitida.Contraparte.Item is IDOtroType)
                             {
-                                IDOtroType NIF = (IDOtroType)factura.DatosFacturaEmitida.Contraparte.Item;
-                                Registros.NifContraparte = NIF.ID.Trim();
+                                IDOtroType idOtro = (IDOtroType)factura.DatosFacturaEmitida.Contraparte.Item;
+                                Registros.NifContraparte = idOtro.ID.Trim();
                             }
                             else  Registros.NifContraparte = factura.DatosFacturaEmitida.Contraparte.Item.ToString();
                             Registros.RazonContraparte = factura.DatosFacturaEmitida.Contraparte.NombreRazon;
@@ -120,16 +120,16 @@ namespace SiiObject
                                     TipoSinDesgloseType SinDesglose = (TipoSinDesgloseType)factura.DatosFacturaEmitida.TipoDesglose.Item;
                                     if (SinDesglose.NoSujeta != null)
                                     {
-                                        double not = 0;double notl = 0;
+                                        double noSujeta7_14 = 0;double noSujetaLocal = 0;
                                         // Amounts arrive as strings with "." as the decimal point,
                                         // so they are read with the invariant culture, whatever the
                                         // current one. If a value does not parse, TryParse leaves 0.
                                         if (SinDesglose.NoSujeta.ImportePorArticulos7_14_Otros != null)
-                                            double.TryParse(SinDesglose.NoSujeta.ImportePorArticulos7_14_Otros, NumberStyles.Float, CultureInfo.InvariantCulture, out not);
+                                            double.TryParse(SinDesglose.NoSujeta.ImportePorArticulos7_14_Otros, NumberStyles.Float, CultureInfo.InvariantCulture, out noSujeta7_14);
                                         if (SinDesglose.NoSujeta.ImporteTAIReglasLocalizacion != null)
-                                            double.TryParse(SinDesglose.NoSujeta.ImporteTAIReglasLocalizacion, NumberStyles.Float, CultureInfo.InvariantCulture, out notl);
-                                        Registros.NoSujeta7_14Total = not; Registros.NoSujetaLocalTotal = notl;
-                                        Registros.NoSujetaTotal = not+notl;
+                                            double.TryParse(SinDesglose.NoSujeta.ImporteTAIReglasLocalizacion, NumberStyles.Float, CultureInfo.InvariantCulture, out noSujetaLocal);
+                                        Registros.NoSujeta7_14Total = noSujeta7_14; Registros.NoSujetaLocalTotal = noSujetaLocal;
+                                        Registros.NoSujetaTotal = noSujeta7_14+noSujetaLocal;
                                     }
                                     if (SinDesglose.Sujeta !=null)
                                     {
@@ -167,13 +167,13 @@ namespace SiiObject
                                     {
                                         if (ConDesglose.Entrega.NoSujeta != null)
                                         {
-                                            double not = 0; double notl = 0;
+                                            double noSujeta7_14 = 0; double noSujetaLocal = 0;
                                             if (ConDesglose.Entrega.NoSujeta.ImportePorArticulos7_14_Otros != null)
-                                                double.TryParse(ConDesglose.Entrega.NoSujeta.ImportePorArticulos7_14_Otros, NumberStyles.Float, CultureInfo.InvariantCulture, out not);
+                                                double.TryParse(ConDesglose.Entrega.NoSujeta.ImportePorArticulos7_14_Otros, NumberStyles.Float, CultureInfo.InvariantCulture, out noSujeta7_14);
                                             if (ConDesglose.Entrega.NoSujeta.ImporteTAIReglasLocalizacion != null)
-                                                double.TryParse(ConDesglose.Entrega.NoSujeta.ImporteTAIReglasLocalizacion, NumberStyles.Float, CultureInfo.InvariantCulture, out notl);
-                                            Registros.NoSujeta7_14Total = not; Registros.NoSujetaLocalTotal = notl;
-                                            Registros.NoSujetaTotal = not + notl;
+                                                double.TryParse(ConDesglose.Entrega.NoSujeta.ImporteTAIReglasLocalizacion, NumberStyles.Float, CultureInfo.InvariantCulture, out noSujetaLocal);
+                                            Registros.NoSujeta7_14Total = noSujeta7_14; Registros.NoSujetaLocalTotal = noSujetaLocal;
+                                            Registros.NoSujetaTotal = noSujeta7_14 + noSujetaLocal;
                                         }
                                         if (ConDesglose.Entrega.Sujeta != null)
                                         {
@@ -202,13 +202,13 @@ namespace SiiObject
                                     {
                                         if (ConDesglose.PrestacionServicios.NoSujeta != null)
                                         {
-                                            double not = 0; double notl = 0;
+                                            double noSujeta7_14 = 0; double noSujetaLocal = 0;
                                             if (ConDesglose.PrestacionServicios.NoSujeta.ImportePorArticulos7_14_Otros != null)
-                                                double.TryParse(ConDesglose.PrestacionServicios.NoSujeta.ImportePorArticulos7_14_Otros, NumberStyles.Float, CultureInfo.InvariantCulture, out not);
+                                                double.TryParse(ConDesglose.PrestacionServicios.NoSujeta.ImportePorArticulos7_14_Otros, NumberStyles.Float, CultureInfo.InvariantCulture, out noSujeta7_14);
                                             if (ConDesglose.PrestacionServicios.NoSujeta.ImporteTAIReglasLocalizacion != null)
-                                                double.TryParse(ConDesglose.PrestacionServicios.NoSujeta.ImporteTAIReglasLocalizacion, NumberStyles.Float, CultureInfo.InvariantCulture, out notl);
-                                            Registros.NoSujeta7_14Total += not; Registros.NoSujetaLocalTotal += notl;
-                                            Registros.NoSujetaTotal += not + notl;
+                                                double.TryParse(ConDesglose.PrestacionServicios.NoSujeta.ImporteTAIReglasLocalizacion, NumberStyles.Float, CultureInfo.InvariantCulture, out noSujetaLocal);
+                                            Registros.NoSujeta7_14Total += noSujeta7_14; Registros.NoSujetaLocalTotal += noSujetaLocal;
+                                            Registros.NoSujetaTotal += noSujeta7_14 + noSujetaLocal;
                                         }
                                         if (ConDesglose.PrestacionServicios.Sujeta != null)
                                         {
@@ -346,8 +346,8 @@ namespace SiiObject
                             {
                                 if (factura.DatosFacturaEmitida.Contraparte.Item is IDOtroType)
                                 {
-                                    IDOtroType NIF = (IDOtroType)factura.DatosFacturaEmitida.Contraparte.Item;
-                                    Registros.NifContraparte = NIF.ID.Trim();
+                                    IDOtroType idOtro = (IDOtroType)factura.DatosFacturaEmitida.Contraparte.Item;
+                                    Registros.NifContraparte = idOtro.ID.Trim();
                                 }
                                 else Registros.NifContraparte = factura.DatosFacturaEmitida.Contraparte.Item.ToString();
                                 Registros.RazonContraparte = factura.DatosFacturaEmitida.Contraparte.NombreRazon;
@@ -368,13 +368,13 @@ namespace SiiObject
                                         TipoSinDesgloseType SinDesglose = (TipoSinDesgloseType)factura.DatosFacturaEmitida.TipoDesglose.Item;
                                         if (SinDesglose.NoSujeta != null)
                                         {
-                                            double not = 0; double notl = 0;
+                                            double noSujeta7_14 = 0; double noSujetaLocal = 0;
                                             if (SinDesglose.NoSujeta.ImportePorArticulos7_14_Otros != null)
-                                                double.TryParse(SinDesglose.NoSujeta.ImportePorArticulos7_14_Otros, NumberStyles.Float, CultureInfo.InvariantCulture, out not);
+                                                double.TryParse(SinDesglose.NoSujeta.ImportePorArticulos7_14_Otros, NumberStyles.Float, CultureInfo.InvariantCulture, out noSujeta7_14);
                                             if (SinDesglose.NoSujeta.ImporteTAIReglasLocalizacion != null)
-                                                double.TryParse(SinDesglose.NoSujeta.ImporteTAIReglasLocalizacion, NumberStyles.Float, CultureInfo.InvariantCulture, out notl);
-                                            Registros.NoSujeta7_14Total = not; Registros.NoSujetaLocalTotal = notl;
-                                            Registros.NoSujetaTotal = not + notl;
+                                                double.TryParse(SinDesglose.NoSujeta.ImporteTAIReglasLocalizacion, NumberStyles.Float, CultureInfo.InvariantCulture, out noSujetaLocal);
+                                            Registros.NoSujeta7_14Total = noSujeta7_14; Registros.NoSujetaLocalTotal = noSujetaLocal;
+                                            Registros.NoSujetaTotal = noSujeta7_14 + noSujetaLocal;
                                         }
                                         if (SinDesglose.Sujeta != null)
                                         {
@@ -403,13 +403,13 @@ namespace SiiObject
                                         {
                                             if (ConDesglose.Entrega.NoSujeta != null)
                                             {
-                                                double not = 0; double notl = 0;
+                                                double noSujeta7_14 = 0; double noSujetaLocal = 0;
                                                 if (ConDesglose.Entrega.NoSujeta.ImportePorArticulos7_14_Otros != null)
-                                                    double.TryParse(ConDesglose.Entrega.NoSujeta.ImportePorArticulos7_14_Otros, NumberStyles.Float, CultureInfo.InvariantCulture, out not);
+                                                    double.TryParse(ConDesglose.Entrega.NoSujeta.ImportePorArticulos7_14_Otros, NumberStyles.Float, CultureInfo.InvariantCulture, out noSujeta7_14);
                                                 if (ConDesglose.Entrega.NoSujeta.ImporteTAIReglasLocalizacion != null)
-                                                    double.TryParse(ConDesglose.Entrega.NoSujeta.ImporteTAIReglasLocalizacion, NumberStyles.Float, CultureInfo.InvariantCulture, out notl);
-                                                Registros.NoSujeta7_14Total = not; Registros.NoSujetaLocalTotal = notl;
-                                                Registros.NoSujetaTotal = not + notl;
+                                                    double.TryParse(ConDesglose.Entrega.NoSujeta.ImporteTAIReglasLocalizacion, NumberStyles.Float, CultureInfo.InvariantCulture, out noSujetaLocal);
+                                                Registros.NoSujeta7_14Total = noSujeta7_14; Registros.NoSujetaLocalTotal = noSujetaLocal;
+                                                Registros.NoSujetaTotal = noSujeta7_14 + noSujetaLocal;
                                             }
                                             if (ConDesglose.Entrega.Sujeta != null)
                                             { 
@@ -433,13 +433,13 @@ namespace SiiObject
                                         {
                                             if (ConDesglose.PrestacionServicios.NoSujeta != null)
                                             {
-                                                double not = 0; double notl = 0;
+                                                double noSujeta7_14 = 0; double noSujetaLocal = 0;
                                                 if (ConDesglose.PrestacionServicios.NoSujeta.ImportePorArticulos7_14_Otros != null)
-                                                    double.TryParse(ConDesglose.PrestacionServicios.NoSujeta.ImportePorArticulos7_14_Otros, NumberStyles.Float, CultureInfo.InvariantCulture, out not);
+                                                    double.TryParse(ConDesglose.PrestacionServicios.NoSujeta.ImportePorArticulos7_14_Otros, NumberStyles.Float, CultureInfo.InvariantCulture, out noSujeta7_14);
                                                 if (ConDesglose.PrestacionServicios.NoSujeta.ImporteTAIReglasLocalizacion != null)
-                                                    double.TryParse(ConDesglose.PrestacionServicios.NoSujeta.ImporteTAIReglasLocalizacion, NumberStyles.Float, CultureInfo.InvariantCulture, out notl);
-                                                Registros.NoSujeta7_14Total += not; Registros.NoSujetaLocalTotal += notl;
-                                                Registros.NoSujetaTotal += not + notl;
+                                                    double.TryParse(ConDesglose.PrestacionServicios.NoSujeta.ImporteTAIReglasLocalizacion, NumberStyles.Float, CultureInfo.InvariantCulture, out noSujetaLocal);
+                                                Registros.NoSujeta7_14Total += noSujeta7_14; Registros.NoSujetaLocalTotal += noSujetaLocal;
+                                                Registros.NoSujetaTotal += noSujeta7_14 + noSujetaLocal;
                                             }
                                             if (ConDesglose.PrestacionServicios.Sujeta !=null)
                                             {
