@@ -521,11 +521,11 @@ namespace SiiObject
                         Registros.CuotaRecargoEquivalencia = tot.SujNoExentaDetalleIva[Fila].CuotaRecargoEquivalencia;
                         Registros.TipoImpositivo = tot.SujNoExentaDetalleIva[Fila].TipoImpositivo;
                         Registros.TipoRecargo = tot.SujNoExentaDetalleIva[Fila].TipoRecargo;
-                        double sum = 0;
+                        double importeTotal = 0;
                         // ImporteTotal is text on the input and a number here. A value that fails
                         // to parse counts as 0.
-                        double.TryParse(tot.ImporteTotal, NumberStyles.Float, CultureInfo.InvariantCulture, out sum);
-                        Registros.ImporteTotal = Fila == 0 ? sum : 0;
+                        double.TryParse(tot.ImporteTotal, NumberStyles.Float, CultureInfo.InvariantCulture, out importeTotal);
+                        Registros.ImporteTotal = Fila == 0 ? importeTotal : 0;
                         Registros.NoSujeta7_14Total = Fila == 0 ? tot.NoSujeta7_14Total : 0;
                         Registros.NoSujetaLocalTotal = Fila == 0 ? tot.NoSujetaLocalTotal : 0;
                         Registros.NoSujetaTotal = Fila == 0 ? tot.NoSujetaTotal : 0;
@@ -542,9 +542,9 @@ namespace SiiObject
                         Registros.CuotaRecargoEquivalencia = 0;
                         Registros.TipoImpositivo =0;
                         Registros.TipoRecargo = 0;
-                        double sum = 0;
-                        double.TryParse(tot.ImporteTotal, NumberStyles.Float, CultureInfo.InvariantCulture, out sum);
-                        Registros.ImporteTotal = sum;
+                        double importeTotal = 0;
+                        double.TryParse(tot.ImporteTotal, NumberStyles.Float, CultureInfo.InvariantCulture, out importeTotal);
+                        Registros.ImporteTotal = importeTotal;
                         Registros.NoSujeta7_14Total = tot.NoSujeta7_14Total;
                         Registros.NoSujetaLocalTotal = tot.NoSujetaLocalTotal;
                         Registros.NoSujetaTotal = tot.NoSujetaTotal;
@@ -596,30 +596,30 @@ namespace SiiObject
             DetalleIva[] iva = new DetalleIva[det.Length];
             for (int Desglose = 0; Desglose < det.Length; Desglose++)
             {
-                double sum = 0;
+                double valor = 0;
                 DetalleIva detiva = new DetalleIva();
                 DetalleIVAEmitidaPrestacionType detalle = det[Desglose];
                 if (detalle.BaseImponible != null)
                 {
-                    // The value 'sum' is reused for each field but is overwritten by every
+                    // The value 'valor' is reused for each field but is overwritten by every
                     // TryParse, including one that fails, so no value carries over from the field
                     // before.
-                    double.TryParse(detalle.BaseImponible, NumberStyles.Float, CultureInfo.InvariantCulture, out sum);
-                    detiva.BaseImponible = sum;
+                    double.TryParse(detalle.BaseImponible, NumberStyles.Float, CultureInfo.InvariantCulture, out valor);
+                    detiva.BaseImponible = valor;
                 }
                 else detiva.BaseImponible = 0;
                 if (detalle.TipoImpositivo != null)
                 {
-                    double.TryParse(detalle.TipoImpositivo, NumberStyles.Float, CultureInfo.InvariantCulture, out sum);
-                    detiva.TipoImpositivo = sum;
+                    double.TryParse(detalle.TipoImpositivo, NumberStyles.Float, CultureInfo.InvariantCulture, out valor);
+                    detiva.TipoImpositivo = valor;
                 }
                 else detiva.TipoImpositivo = 0;
             
 
             if (detalle.CuotaRepercutida != null)
             {
-                double.TryParse(detalle.CuotaRepercutida, NumberStyles.Float, CultureInfo.InvariantCulture, out sum);
-                detiva.Cuota = sum;
+                double.TryParse(detalle.CuotaRepercutida, NumberStyles.Float, CultureInfo.InvariantCulture, out valor);
+                detiva.Cuota = valor;
             }
             else detiva.Cuota = 0;
             
@@ -641,18 +641,18 @@ namespace SiiObject
             detivasum.CuotaRecargoEquivalencia = 0;
             for (int Desglose = 0; Desglose < det.Length; Desglose++)
             {
-                double numsum = 0;
+                double valor = 0;
                 DetalleIVAEmitidaPrestacionType detalle = det[Desglose];
                 if (detalle.BaseImponible != null)
                 {
-                    double.TryParse(detalle.BaseImponible, NumberStyles.Float, CultureInfo.InvariantCulture, out numsum);
-                    detivasum.BaseImponible = detivasum.BaseImponible + numsum;
+                    double.TryParse(detalle.BaseImponible, NumberStyles.Float, CultureInfo.InvariantCulture, out valor);
+                    detivasum.BaseImponible = detivasum.BaseImponible + valor;
                 }
                 else detivasum.BaseImponible = detivasum.BaseImponible + 0;
                 if (detalle.CuotaRepercutida != null)
                 {
-                    double.TryParse(detalle.CuotaRepercutida, NumberStyles.Float, CultureInfo.InvariantCulture, out numsum);
-                    detivasum.Cuota = detivasum.Cuota + numsum;
+                    double.TryParse(detalle.CuotaRepercutida, NumberStyles.Float, CultureInfo.InvariantCulture, out valor);
+                    detivasum.Cuota = detivasum.Cuota + valor;
                 }
                 else detivasum.Cuota = detivasum.Cuota + 0;
                 detivasum.CuotaRecargoEquivalencia = 0;
@@ -667,9 +667,9 @@ namespace SiiObject
             double exentasum = 0;
             for (int Desglose = 0; Desglose < det.Length; Desglose++)
             {
-                double numsum = 0;
-                double.TryParse(det[Desglose].BaseImponible, NumberStyles.Float, CultureInfo.InvariantCulture, out numsum);
-                exentasum = exentasum + numsum;
+                double valor = 0;
+                double.TryParse(det[Desglose].BaseImponible, NumberStyles.Float, CultureInfo.InvariantCulture, out valor);
+                exentasum = exentasum + valor;
             }
             return exentasum;
         }
@@ -682,35 +682,35 @@ namespace SiiObject
             DetalleIva[] iva = new DetalleIva[det.Length];
             for (int Desglose = 0; Desglose < det.Length; Desglose++)
             {
-                double sum = 0;
+                double valor = 0;
                 DetalleIva detiva = new DetalleIva();
                 DetalleIVAEmitidaType detalle=det[Desglose];
                 if (detalle.BaseImponible != null)
                 {
-                    double.TryParse(detalle.BaseImponible, NumberStyles.Float, CultureInfo.InvariantCulture, out sum);
-                    detiva.BaseImponible = sum;
+                    double.TryParse(detalle.BaseImponible, NumberStyles.Float, CultureInfo.InvariantCulture, out valor);
+                    detiva.BaseImponible = valor;
                 }
                 else detiva.BaseImponible = 0;
                 if (detalle.TipoImpositivo != null)
                 {
-                    double.TryParse(detalle.TipoImpositivo, NumberStyles.Float, CultureInfo.InvariantCulture, out sum);
-                    detiva.TipoImpositivo = sum;
+                    double.TryParse(detalle.TipoImpositivo, NumberStyles.Float, CultureInfo.InvariantCulture, out valor);
+                    detiva.TipoImpositivo = valor;
                 }
                 else detiva.TipoImpositivo = 0;
                 if (detalle.CuotaRepercutida != null){
-                    double.TryParse(detalle.CuotaRepercutida, NumberStyles.Float, CultureInfo.InvariantCulture, out sum);
-                    detiva.Cuota = sum;
+                    double.TryParse(detalle.CuotaRepercutida, NumberStyles.Float, CultureInfo.InvariantCulture, out valor);
+                    detiva.Cuota = valor;
                 }
                 else detiva.Cuota = 0;
                 if (detalle.TipoRecargoEquivalencia != null)
                 {
-                    double.TryParse(detalle.TipoRecargoEquivalencia, NumberStyles.Float, CultureInfo.InvariantCulture, out sum);
-                    detiva.TipoRecargo = sum;
+                    double.TryParse(detalle.TipoRecargoEquivalencia, NumberStyles.Float, CultureInfo.InvariantCulture, out valor);
+                    detiva.TipoRecargo = valor;
                 }
                 else detiva.TipoRecargo = 0;
                 if (detalle.CuotaRecargoEquivalencia!=null){
-                    double.TryParse(detalle.CuotaRecargoEquivalencia, NumberStyles.Float, CultureInfo.InvariantCulture, out sum);
-                    detiva.CuotaRecargoEquivalencia = sum;
+                    double.TryParse(detalle.CuotaRecargoEquivalencia, NumberStyles.Float, CultureInfo.InvariantCulture, out valor);
+                    detiva.CuotaRecargoEquivalencia = valor;
                 }else detiva.CuotaRecargoEquivalencia = 0;
                 iva[Desglose] = detiva;
             }
@@ -728,24 +728,24 @@ namespace SiiObject
             detivasum.CuotaRecargoEquivalencia = 0;
             for (int Desglose = 0; Desglose < det.Length; Desglose++)
             {
-                double numsum = 0;
+                double valor = 0;
                 DetalleIVAEmitidaType detalle = det[Desglose];
                 if (detalle.BaseImponible != null)
                 {
-                    double.TryParse(detalle.BaseImponible, NumberStyles.Float, CultureInfo.InvariantCulture, out numsum);
-                    detivasum.BaseImponible = detivasum.BaseImponible + numsum;
+                    double.TryParse(detalle.BaseImponible, NumberStyles.Float, CultureInfo.InvariantCulture, out valor);
+                    detivasum.BaseImponible = detivasum.BaseImponible + valor;
                 }
                 else detivasum.BaseImponible = detivasum.BaseImponible + 0;
                 if (detalle.CuotaRepercutida != null)
                 {
-                    double.TryParse(detalle.CuotaRepercutida, NumberStyles.Float, CultureInfo.InvariantCulture, out numsum);
-                    detivasum.Cuota = detivasum.Cuota + numsum;
+                    double.TryParse(detalle.CuotaRepercutida, NumberStyles.Float, CultureInfo.InvariantCulture, out valor);
+                    detivasum.Cuota = detivasum.Cuota + valor;
                 }
                 else detivasum.Cuota = detivasum.Cuota + 0;
                 if (detalle.CuotaRecargoEquivalencia != null)
                 {
-                    double.TryParse(detalle.CuotaRecargoEquivalencia, NumberStyles.Float, CultureInfo.InvariantCulture, out numsum);
-                    detivasum.CuotaRecargoEquivalencia = detivasum.CuotaRecargoEquivalencia + numsum;
+                    double.TryParse(detalle.CuotaRecargoEquivalencia, NumberStyles.Float, CultureInfo.InvariantCulture, out valor);
+                    detivasum.CuotaRecargoEquivalencia = detivasum.CuotaRecargoEquivalencia + valor;
                 }
                 else detivasum.CuotaRecargoEquivalencia = detivasum.CuotaRecargoEquivalencia + 0;
             }
