@@ -537,11 +537,6 @@ namespace SiiObject
                         TotAgrupFactuEmitida Registros = new TotAgrupFactuEmitida();
                         Registros.BaseImponible = 0; Registros.Cuota = 0; Registros.CuotaRecargoEquivalencia = 0; Registros.TipoImpositivo = 0;
                         Registros.TipoRecargo = 0;
-                        Registros.BaseImponible = 0;
-                        Registros.Cuota = 0;
-                        Registros.CuotaRecargoEquivalencia = 0;
-                        Registros.TipoImpositivo =0;
-                        Registros.TipoRecargo = 0;
                         double importeTotal = 0;
                         double.TryParse(tot.ImporteTotal, NumberStyles.Float, CultureInfo.InvariantCulture, out importeTotal);
                         Registros.ImporteTotal = importeTotal;
