@@ -107,7 +107,6 @@ namespace SiiObject
                 // FacturaEmitida must not be null. An empty list returns null without calling the
                 // service.
                 int i = Lisfactura.FacturaEmitida.Count;
-                LRfacturasEmitidasType[] regFactuEmitidasType = new LRfacturasEmitidasType[i];
 
                 if (i > 0)
                 {
@@ -371,7 +370,6 @@ namespace SiiObject
                                 IDOtroType idOtro = new IDOtroType();
 
                                 idOtro.IDType = PersonaFisicaJuridicaIDTypeType.Item02;
-                                string temp = fra.NifCliente.Trim();
                                 // Intra-community customers send a VAT ID made of the country code
                                 // followed by the NIF, for example "FR" + "12345678901" gives
                                 // "FR12345678901". The NIF must therefore be given without its
@@ -693,8 +691,6 @@ namespace SiiObject
 
                     for (int j = 0; j < resultadoSuministroEmitidas.RespuestaLinea.Length; j++)
                     {
-                        ResultFactuEmitida rfe = new ResultFactuEmitida();
-
                         RespuestaExpedidaType resuFactuEmitida = resultadoSuministroEmitidas.RespuestaLinea[j];
                         RespFactuEmitida temp = new RespFactuEmitida();
 
@@ -756,8 +752,6 @@ namespace SiiObject
         {
             RegFacturEmitida newFacturas = new RegFacturEmitida();
 
-            List<FactuEmitida> te = TLisfactura.FacturaEmitida;
-
             // The resend keeps only the invoices whose number appears among the "1117" rejections,
             // so invoices the service accepted are never sent twice. Matching is by NumFactura
             // alone; two entries with the same number would both be resent.
@@ -769,7 +763,6 @@ namespace SiiObject
                 // sent as an IDOtro with CodigoPais ES instead of a plain NIF string. A non-ES
                 // customer is unaffected, since that branch ignores TipoPaisCliente.
                 fe.TipoPaisCliente = "07";    //Residente extranjro
-                fe.NifCliente = fe.NifCliente;
             }
 
             // The rejected invoices go in a new batch, so the caller's list and TLisfactura keep
