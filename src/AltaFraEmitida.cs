@@ -171,11 +171,9 @@ namespace SiiObject
 
                         reg.IDFactura = idFactuEmitida;
 
-                        bool intracomunitario = false;
-                        intracomunitario = fra.IntracomunitarioCliente;
+                        bool intracomunitario = fra.IntracomunitarioCliente;
 
-                        bool exportacion = false;
-                        exportacion = fra.Exportacion;
+                        bool exportacion = fra.Exportacion;
 
                         //***************************************************
                         //Datos de la factura
@@ -728,7 +726,7 @@ namespace SiiObject
             }
             catch (Exception ex)
             {
-                MessageBox.Show(info_fra + " " + ex.Message.ToString());
+                MessageBox.Show(info_fra + " " + ex.Message);
                 return null;
             }
         }
@@ -774,8 +772,7 @@ namespace SiiObject
             // The submission resets RegNifSinIdent, so any invoice rejected again with "1117" goes
             // back on the list and can be resent once more. Modifications are resent as
             // modifications (A1), in the mode of the last submission.
-            ResultFactuEmitida res = AltaModificacionFactura(newFacturas, TModo);
-            return res;
+            return AltaModificacionFactura(newFacturas, TModo);
         }
 
         //
@@ -801,7 +798,7 @@ namespace SiiObject
             newStream.Write(data, 0, data.Length);
             newStream.Close();
             // Obtenemos la respuesta 
-            WebResponse response = ((HttpWebResponse)httpWReq.GetResponse());
+            WebResponse response = httpWReq.GetResponse();
             System.IO.StreamReader reader = new System.IO.StreamReader(response.GetResponseStream());
             // Obtenemos la respuesta del servidor 
             string respuesta = reader.ReadToEnd();
