@@ -106,9 +106,9 @@ namespace SiiObject
                 this.ExisteNifSinIdent = false;
                 // FacturaEmitida must not be null. An empty list returns null without calling the
                 // service.
-                int i = Lisfactura.FacturaEmitida.Count;
+                int numFacturas = Lisfactura.FacturaEmitida.Count;
 
-                if (i > 0)
+                if (numFacturas > 0)
                 {
                     PersonaFisicaJuridicaESType titular = new PersonaFisicaJuridicaESType();
                     SuministroLRFacturasEmitidas suminEmitidas = new SuministroLRFacturasEmitidas();
@@ -126,10 +126,10 @@ namespace SiiObject
 
                     suminEmitidas.Cabecera = cabecera;
 
-                    LRfacturasEmitidasType[] regFactuEmitidasTypex =
-                            new LRfacturasEmitidasType[i];
+                    LRfacturasEmitidasType[] regFactuEmitidasType =
+                            new LRfacturasEmitidasType[numFacturas];
 
-                    for (var x = 0; x < i; x++)
+                    for (var x = 0; x < numFacturas; x++)
                     {
                         FactuEmitida fra = Lisfactura.FacturaEmitida[x];
                         LRfacturasEmitidasType reg = new LRfacturasEmitidasType();
@@ -208,11 +208,11 @@ namespace SiiObject
                             // corrections.
                             if (facturaExpedida.TipoRectificativa == ClaveTipoRectificativaType.S)
                             {
-                                DesgloseRectificacionType desgRecificaTipo = new DesgloseRectificacionType();
-                                desgRecificaTipo.BaseRectificada = utilgeneral.GetDecimal2(fra.BaseRecti);
-                                desgRecificaTipo.CuotaRectificada = utilgeneral.GetDecimal2(fra.CuotaRecti);
-                                desgRecificaTipo.CuotaRecargoRectificado = utilgeneral.GetDecimal2(fra.CuotaRecargoRecti);
-                                facturaExpedida.ImporteRectificacion = desgRecificaTipo;
+                                DesgloseRectificacionType desgRectificaTipo = new DesgloseRectificacionType();
+                                desgRectificaTipo.BaseRectificada = utilgeneral.GetDecimal2(fra.BaseRecti);
+                                desgRectificaTipo.CuotaRectificada = utilgeneral.GetDecimal2(fra.CuotaRecti);
+                                desgRectificaTipo.CuotaRecargoRectificado = utilgeneral.GetDecimal2(fra.CuotaRecargoRecti);
+                                facturaExpedida.ImporteRectificacion = desgRectificaTipo;
                             }
                         }
 
@@ -329,7 +329,7 @@ namespace SiiObject
                         contraparte.NombreRazon = fra.NombreRazonCliente;
                         contraparte.NIFRepresentante = fra.NifRepresentanteCliente;
 
-                        string nifpais = "";
+                        string letraNif = "";
                         if (paisCli == "ES")
                         {
                             if (util.GetIdPaisResidencia(fra.TipoPaisCliente) == PersonaFisicaJuridicaIDTypeType.Item07)
@@ -352,7 +352,7 @@ namespace SiiObject
                                 if (fra.NifCliente.Trim() != "")
                                 {
                                     //Extraigo la letra inicial par enviarse el servidor
-                                    nifpais = fra.NifCliente.Substring(0, 1);
+                                    letraNif = fra.NifCliente.Substring(0, 1);
 
                                     contraparte.Item = fra.NifCliente.Trim();
 
@@ -397,13 +397,13 @@ namespace SiiObject
                             }
                         }
 
-                        object tip = null;
+                        object desglose = null;
 
                         // Foreign customers, and ES customers whose NIF starts with "N", need the
                         // breakdown split into services or goods (TipoConDesglose). Every other
-                        // case sends the plain per-invoice breakdown. nifpais stays empty when the
+                        // case sends the plain per-invoice breakdown. letraNif stays empty when the
                         // Item07 path is taken or the NIF is blank.
-                        if (paisCli != "ES" || nifpais == "N") //Para clientes extranjeros o NIF que empieza por N
+                        if (paisCli != "ES" || letraNif == "N") //Para clientes extranjeros o NIF que empieza por N
                         {
                             TipoConDesgloseType tipoconDesglose = new TipoConDesgloseType();
 
@@ -587,7 +587,7 @@ namespace SiiObject
 
                             }//Fin tipo=2 Entrega
 
-                            tip = tipoconDesglose;
+                            desglose = tipoconDesglose;
 
                         }
                         else
@@ -670,27 +670,27 @@ namespace SiiObject
                                 tipoSinDesglose.NoSujeta = noSujeta;
                             }
 
-                            tip = tipoSinDesglose;
+                            desglose = tipoSinDesglose;
                         }
 
                         FacturaExpedidaTypeTipoDesglose tipoDesglose = new FacturaExpedidaTypeTipoDesglose();
-                        tipoDesglose.Item = tip;
+                        tipoDesglose.Item = desglose;
                         facturaExpedida.TipoDesglose = tipoDesglose;
 
                         reg.FacturaExpedida = facturaExpedida;
-                        regFactuEmitidasTypex[x] = reg;
+                        regFactuEmitidasType[x] = reg;
                     }
-                    suminEmitidas.RegistroLRFacturasEmitidas = regFactuEmitidasTypex;
+                    suminEmitidas.RegistroLRFacturasEmitidas = regFactuEmitidasType;
 
                     //LLAMAR AL SERVIDOR
                     RespuestaLRFEmitidasType resultadoSuministroEmitidas = srv.SuministroLRFacturasEmitidas(suminEmitidas); //Llamada al SII
 
-                    List<RespFactuEmitida> outArray = new List<RespFactuEmitida>();
+                    List<RespFactuEmitida> respuestas = new List<RespFactuEmitida>();
 
                     for (int j = 0; j < resultadoSuministroEmitidas.RespuestaLinea.Length; j++)
                     {
                         RespuestaExpedidaType resuFactuEmitida = resultadoSuministroEmitidas.RespuestaLinea[j];
-                        RespFactuEmitida temp = new RespFactuEmitida();
+                        RespFactuEmitida resp = new RespFactuEmitida();
 
                         // Error code "1117" is the only one collected for a resend. The NIF stored
                         // is the customer NIF sent, and the invoice number links the rejection back
@@ -705,20 +705,20 @@ namespace SiiObject
                             ExisteNifSinIdent = true;
                         }
 
-                        temp.CodError = resuFactuEmitida.CodigoErrorRegistro;
-                        temp.Error = resuFactuEmitida.DescripcionErrorRegistro;
-                        temp.EstadoRespuesta = util.GetEstadoRegistro(resuFactuEmitida.EstadoRegistro);
-                        temp.Fechafactura = resuFactuEmitida.IDFactura.FechaExpedicionFacturaEmisor;
-                        temp.NifFactura = resuFactuEmitida.IDFactura.IDEmisorFactura.NIF;
-                        temp.NumFactura = resuFactuEmitida.IDFactura.NumSerieFacturaEmisor;
+                        resp.CodError = resuFactuEmitida.CodigoErrorRegistro;
+                        resp.Error = resuFactuEmitida.DescripcionErrorRegistro;
+                        resp.EstadoRespuesta = util.GetEstadoRegistro(resuFactuEmitida.EstadoRegistro);
+                        resp.Fechafactura = resuFactuEmitida.IDFactura.FechaExpedicionFacturaEmisor;
+                        resp.NifFactura = resuFactuEmitida.IDFactura.IDEmisorFactura.NIF;
+                        resp.NumFactura = resuFactuEmitida.IDFactura.NumSerieFacturaEmisor;
 
-                        outArray.Add(temp);
+                        respuestas.Add(resp);
                     }
 
-                    ResultFactuEmitida final = new ResultFactuEmitida();
-                    final.Result = outArray;
+                    ResultFactuEmitida resultado = new ResultFactuEmitida();
+                    resultado.Result = respuestas;
 
-                    return final;
+                    return resultado;
                 }
                 else
                     return null;
@@ -753,9 +753,9 @@ namespace SiiObject
             // The resend keeps only the invoices whose number appears among the "1117" rejections,
             // so invoices the service accepted are never sent twice. Matching is by NumFactura
             // alone; two entries with the same number would both be resent.
-            List<FactuEmitida> pp = TLisfactura.FacturaEmitida.Where(p => RegNifSinIdent.Select(b => b.NumFactura).Contains(p.NumFactura)).Distinct().ToList<FactuEmitida>();
+            List<FactuEmitida> rechazadas = TLisfactura.FacturaEmitida.Where(p => RegNifSinIdent.Select(b => b.NumFactura).Contains(p.NumFactura)).Distinct().ToList<FactuEmitida>();
 
-            foreach (FactuEmitida fe in pp)
+            foreach (FactuEmitida fe in rechazadas)
             {
                 // "07" makes GetIdPaisResidencia yield Item07, so a Spanish customer ("ES") is
                 // sent as an IDOtro with CodigoPais ES instead of a plain NIF string. A non-ES
@@ -768,7 +768,7 @@ namespace SiiObject
             newFacturas.NifEmisor = TLisfactura.NifEmisor;
             newFacturas.RazonSocial = TLisfactura.RazonSocial;
             newFacturas.NifRepresentante = TLisfactura.NifRepresentante;
-            newFacturas.FacturaEmitida = pp;
+            newFacturas.FacturaEmitida = rechazadas;
             // The submission resets RegNifSinIdent, so any invoice rejected again with "1117" goes
             // back on the list and can be resent once more. Modifications are resent as
             // modifications (A1), in the mode of the last submission.
