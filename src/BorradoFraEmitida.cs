@@ -1,10 +1,7 @@
-using System;
 using System.Collections.Generic;
-using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
 using System.Net;
 using SiiObject.SrvFactEmitida;
-using System.Windows.Forms;
 
 namespace SiiObject
 {
