@@ -51,7 +51,7 @@ namespace SiiObject
                 List<FactuEmitidaBorrar> listafacturas = facturas.Factura;
                 // One request record per input invoice, in the same order; an empty list still
                 // sends a request with no records.
-                LRBajaExpedidasType[] listafacts = new LRBajaExpedidasType[listafacturas.Count];
+                LRBajaExpedidasType[] listabajas = new LRBajaExpedidasType[listafacturas.Count];
                 for (int i = 0; i < listafacturas.Count; i++)
                 {
                     LRBajaExpedidasType facturabaja = new LRBajaExpedidasType();
@@ -73,7 +73,7 @@ namespace SiiObject
                     // value, while Ejercicio is sent as plain text.
                     registro.Periodo = util.GetPeriodo(listafacturas[i].Periodo);
                     facturabaja.PeriodoLiquidacion=registro;
-                    listafacts[i] = facturabaja;
+                    listabajas[i] = facturabaja;
 
                 }
 
@@ -82,34 +82,34 @@ namespace SiiObject
                 //Cabecera
                 servicio.Cabecera = cabeceraBaja;
                 //Facturas a realizar el envio
-                servicio.RegistroLRBajaExpedidas = listafacts;
+                servicio.RegistroLRBajaExpedidas = listabajas;
 
 
                 //Se procede a realizar el envio al servicio web
 
                 RespuestaLRBajaFEmitidasType respuesta = srv.AnulacionLRFacturasEmitidas(servicio);
 
-                List<RespFactuEmitida> lrp = new List<RespFactuEmitida>();
+                List<RespFactuEmitida> respuestas = new List<RespFactuEmitida>();
                 // Each reply line comes back with its own invoice identifier, so results are
                 // matched by number, issuer and date rather than by position.
                 for (int i = 0; i < respuesta.RespuestaLinea.Length; i++)
                 {
-                    RespuestaExpedidaBajaType resultpuestaenvio = respuesta.RespuestaLinea[i];
-                    RespFactuEmitida rp = new RespFactuEmitida();
-                    rp.CodError = resultpuestaenvio.CodigoErrorRegistro;
-                    rp.Error = resultpuestaenvio.DescripcionErrorRegistro;
+                    RespuestaExpedidaBajaType resuFactuEmitida = respuesta.RespuestaLinea[i];
+                    RespFactuEmitida resp = new RespFactuEmitida();
+                    resp.CodError = resuFactuEmitida.CodigoErrorRegistro;
+                    resp.Error = resuFactuEmitida.DescripcionErrorRegistro;
                     // The registration state is mapped through GetEstadoRegistro; the error code
                     // and description are copied as received and may be empty for accepted lines.
-                    rp.EstadoRespuesta = util.GetEstadoRegistro(resultpuestaenvio.EstadoRegistro);                   
-                    rp.Fechafactura = resultpuestaenvio.IDFactura.FechaExpedicionFacturaEmisor;
-                    rp.NifFactura = resultpuestaenvio.IDFactura.IDEmisorFactura.NIF;
-                    rp.NumFactura = resultpuestaenvio.IDFactura.NumSerieFacturaEmisor;
-                    lrp.Add(rp);
+                    resp.EstadoRespuesta = util.GetEstadoRegistro(resuFactuEmitida.EstadoRegistro);                   
+                    resp.Fechafactura = resuFactuEmitida.IDFactura.FechaExpedicionFacturaEmisor;
+                    resp.NifFactura = resuFactuEmitida.IDFactura.IDEmisorFactura.NIF;
+                    resp.NumFactura = resuFactuEmitida.IDFactura.NumSerieFacturaEmisor;
+                    respuestas.Add(resp);
 
                 }
-                ResultFactuEmitida rf = new ResultFactuEmitida();
-                rf.Result = lrp;
-                return rf;
+                ResultFactuEmitida resultado = new ResultFactuEmitida();
+                resultado.Result = respuestas;
+                return resultado;
             }
             catch
             {
