@@ -47,7 +47,7 @@ namespace SiiObject
                 personaEnvia.NombreRazon = facturas.RazonSocial;
                 cabeceraBaja.Titular = personaEnvia;
 
-                //Recorremos todas las facturas a enviar y las ańadimos el resultado a la lista del servicio
+                //Recorremos todas las facturas a enviar y las añadimos el resultado a la lista del servicio
                 List<FactuEmitidaBorrar> listafacturas = facturas.Factura;
                 // One request record per input invoice, in the same order; an empty list still
                 // sends a request with no records.
@@ -77,7 +77,7 @@ namespace SiiObject
 
                 }
 
-                //Ańadimos los datos anteriores a un objeto de envio para poder enviar los datos
+                //Añadimos los datos anteriores a un objeto de envio para poder enviar los datos
                 BajaLRFacturasEmitidas servicio = new BajaLRFacturasEmitidas();
                 //Cabecera
                 servicio.Cabecera = cabeceraBaja;
