@@ -69,7 +69,7 @@ namespace SiiObject
                 // Every page of the fiscal period is requested, and all their records are mapped.
                 var siiRes = ConsultaPaginas(Envio);
                 var entities = new List<RespFactuEmitida>();
-                ResultFactuEmitida miResult;
+                ResultFactuEmitida resultado;
                 // A null record array means the period has no invoices. The result is then an
                 // empty list, not null.
                 if (siiRes.RegistroRespuestaConsultaLRFacturasEmitidas != null)
@@ -237,9 +237,9 @@ namespace SiiObject
                         entities.Add(Registros);
                     }
                 }
-                miResult = new ResultFactuEmitida();
-                miResult.Result = entities;
-                return miResult;
+                resultado = new ResultFactuEmitida();
+                resultado.Result = entities;
+                return resultado;
             }
             catch (Exception ex)
             {
@@ -276,7 +276,7 @@ namespace SiiObject
 
                 var siiRes = srv.ConsultaLRFacturasEmitidas(Envio);
                 var entities = new List<RespFactuEmitida>();
-                ResultFactuEmitida miResult;
+                ResultFactuEmitida resultado;
                 // As in the period query, a null record array means no match: an empty list.
                 if (siiRes.RegistroRespuestaConsultaLRFacturasEmitidas != null)
                 for (int Fila = 0; Fila < siiRes.RegistroRespuestaConsultaLRFacturasEmitidas.Length; Fila++)
@@ -289,9 +289,9 @@ namespace SiiObject
                     Registros.NumFactura = factura.IDFactura.NumSerieFacturaEmisor;
                     entities.Add(Registros);
                 }
-                miResult = new ResultFactuEmitida();
-                miResult.Result = entities;
-                return miResult;
+                resultado = new ResultFactuEmitida();
+                resultado.Result = entities;
+                return resultado;
             }
             catch (Exception ex)
             {
