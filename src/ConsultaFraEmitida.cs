@@ -78,13 +78,13 @@ namespace SiiObject
                     {
                         // Each record becomes one RespFactuEmitida.
                         RegistroRespuestaConsultaEmitidasType factura = siiRes.RegistroRespuestaConsultaLRFacturasEmitidas[Fila];
-                        RespFactuEmitida Registros = new RespFactuEmitida();
-                        Registros.EstadoRegistro = factura.EstadoFactura.EstadoRegistro.ToString();
-                        Registros.Fechafactura = factura.IDFactura.FechaExpedicionFacturaEmisor;
-                        Registros.NifFactura = factura.IDFactura.IDEmisorFactura.NIF;
-                        Registros.NumFactura = factura.IDFactura.NumSerieFacturaEmisor;
-                        Registros.Fechapresentacion = factura.DatosPresentacion.TimestampPresentacion;
-                        Registros.FechaUltimamodificacion = factura.EstadoFactura.TimestampUltimaModificacion;
+                        RespFactuEmitida resp = new RespFactuEmitida();
+                        resp.EstadoRegistro = factura.EstadoFactura.EstadoRegistro.ToString();
+                        resp.Fechafactura = factura.IDFactura.FechaExpedicionFacturaEmisor;
+                        resp.NifFactura = factura.IDFactura.IDEmisorFactura.NIF;
+                        resp.NumFactura = factura.IDFactura.NumSerieFacturaEmisor;
+                        resp.Fechapresentacion = factura.DatosPresentacion.TimestampPresentacion;
+                        resp.FechaUltimamodificacion = factura.EstadoFactura.TimestampUltimaModificacion;
                         if (factura.DatosFacturaEmitida.Contraparte != null)
                         {
                             // A foreign counterparty comes as IDOtroType, and its ID is trimmed.
@@ -93,22 +93,22 @@ namespace SiiObject
                             if (factura.DatosFacturaEmitida.Contraparte.Item is IDOtroType)
                             {
                                 IDOtroType idOtro = (IDOtroType)factura.DatosFacturaEmitida.Contraparte.Item;
-                                Registros.NifContraparte = idOtro.ID.Trim();
+                                resp.NifContraparte = idOtro.ID.Trim();
                             }
-                            else  Registros.NifContraparte = factura.DatosFacturaEmitida.Contraparte.Item.ToString();
-                            Registros.RazonContraparte = factura.DatosFacturaEmitida.Contraparte.NombreRazon;
+                            else  resp.NifContraparte = factura.DatosFacturaEmitida.Contraparte.Item.ToString();
+                            resp.RazonContraparte = factura.DatosFacturaEmitida.Contraparte.NombreRazon;
                         }
-                        else  { Registros.RazonContraparte =  ""; Registros.NifContraparte = ""; }
+                        else  { resp.RazonContraparte =  ""; resp.NifContraparte = ""; }
                         // A missing total is stored as the text "0.00", so that later parsing of
                         // ImporteTotal always has a string to read.
-                        if (factura.DatosFacturaEmitida.ImporteTotal != null)Registros.ImporteTotal = factura.DatosFacturaEmitida.ImporteTotal;
-                        else Registros.ImporteTotal = "0.00"; 
+                        if (factura.DatosFacturaEmitida.ImporteTotal != null)resp.ImporteTotal = factura.DatosFacturaEmitida.ImporteTotal;
+                        else resp.ImporteTotal = "0.00"; 
                         // An invoice is treated as modified whenever its last-change timestamp
                         // differs from its submission timestamp. The two strings are compared
                         // exactly as they arrive.
                         if (factura.DatosPresentacion.TimestampPresentacion == factura.EstadoFactura.TimestampUltimaModificacion)
-                            Registros.FacturaModificada = false;
-                        else Registros.FacturaModificada = true;
+                            resp.FacturaModificada = false;
+                        else resp.FacturaModificada = true;
                         // If there is no breakdown, or its Item is null, the numeric fields keep
                         // their defaults. The record is still added.
                         if (factura.DatosFacturaEmitida.TipoDesglose!=null)
@@ -128,8 +128,8 @@ namespace SiiObject
                                             double.TryParse(SinDesglose.NoSujeta.ImportePorArticulos7_14_Otros, NumberStyles.Float, CultureInfo.InvariantCulture, out noSujeta7_14);
                                         if (SinDesglose.NoSujeta.ImporteTAIReglasLocalizacion != null)
                                             double.TryParse(SinDesglose.NoSujeta.ImporteTAIReglasLocalizacion, NumberStyles.Float, CultureInfo.InvariantCulture, out noSujetaLocal);
-                                        Registros.NoSujeta7_14Total = noSujeta7_14; Registros.NoSujetaLocalTotal = noSujetaLocal;
-                                        Registros.NoSujetaTotal = noSujeta7_14+noSujetaLocal;
+                                        resp.NoSujeta7_14Total = noSujeta7_14; resp.NoSujetaLocalTotal = noSujetaLocal;
+                                        resp.NoSujetaTotal = noSujeta7_14+noSujetaLocal;
                                     }
                                     if (SinDesglose.Sujeta !=null)
                                     {
@@ -138,8 +138,8 @@ namespace SiiObject
                                             DetalleExentaType[] exenta = SinDesglose.Sujeta.Exenta;
                                             // The bases of all exempt lines are added; the cause
                                             // is the first line's.
-                                            Registros.ExentaBaseImponible += GetExentaSum(exenta);
-                                            Registros.ExentaCausa = util.GetStringCausaExenta(exenta[0].CausaExencion);
+                                            resp.ExentaBaseImponible += GetExentaSum(exenta);
+                                            resp.ExentaCausa = util.GetStringCausaExenta(exenta[0].CausaExencion);
                                         }
                                         if (SinDesglose.Sujeta.NoExenta !=null)
                                         {
@@ -151,9 +151,9 @@ namespace SiiObject
                                                 // with base 100 and quota 21, plus base 50 and quota
                                                 // 5, give base 150 and quota 26.
                                                 DetalleIva det = GetDetalleIVASum(detalle);
-                                                Registros.BaseImponible = det.BaseImponible;
-                                                Registros.Cuota = det.Cuota;
-                                                Registros.CuotaRecargoEquivalencia = det.CuotaRecargoEquivalencia;
+                                                resp.BaseImponible = det.BaseImponible;
+                                                resp.Cuota = det.Cuota;
+                                                resp.CuotaRecargoEquivalencia = det.CuotaRecargoEquivalencia;
                                             }
                                         }
                                     }
@@ -172,8 +172,8 @@ namespace SiiObject
                                                 double.TryParse(ConDesglose.Entrega.NoSujeta.ImportePorArticulos7_14_Otros, NumberStyles.Float, CultureInfo.InvariantCulture, out noSujeta7_14);
                                             if (ConDesglose.Entrega.NoSujeta.ImporteTAIReglasLocalizacion != null)
                                                 double.TryParse(ConDesglose.Entrega.NoSujeta.ImporteTAIReglasLocalizacion, NumberStyles.Float, CultureInfo.InvariantCulture, out noSujetaLocal);
-                                            Registros.NoSujeta7_14Total = noSujeta7_14; Registros.NoSujetaLocalTotal = noSujetaLocal;
-                                            Registros.NoSujetaTotal = noSujeta7_14 + noSujetaLocal;
+                                            resp.NoSujeta7_14Total = noSujeta7_14; resp.NoSujetaLocalTotal = noSujetaLocal;
+                                            resp.NoSujetaTotal = noSujeta7_14 + noSujetaLocal;
                                         }
                                         if (ConDesglose.Entrega.Sujeta != null)
                                         {
@@ -181,8 +181,8 @@ namespace SiiObject
                                             {
                                                 DetalleExentaType[] exenta = ConDesglose.Entrega.Sujeta.Exenta;
                                                 // This is the same rule as for unitemised invoices.
-                                                Registros.ExentaBaseImponible += GetExentaSum(exenta);
-                                                Registros.ExentaCausa = util.GetStringCausaExenta(exenta[0].CausaExencion);
+                                                resp.ExentaBaseImponible += GetExentaSum(exenta);
+                                                resp.ExentaCausa = util.GetStringCausaExenta(exenta[0].CausaExencion);
                                             }
                                             if (ConDesglose.Entrega.Sujeta.NoExenta != null)
                                             {
@@ -190,9 +190,9 @@ namespace SiiObject
                                                 if (detalle != null && detalle.Length > 0)
                                                 {
                                                     DetalleIva det = GetDetalleIVASum(detalle);
-                                                    Registros.BaseImponible = det.BaseImponible;
-                                                    Registros.Cuota = det.Cuota;
-                                                    Registros.CuotaRecargoEquivalencia = det.CuotaRecargoEquivalencia;
+                                                    resp.BaseImponible = det.BaseImponible;
+                                                    resp.Cuota = det.Cuota;
+                                                    resp.CuotaRecargoEquivalencia = det.CuotaRecargoEquivalencia;
 
                                                 }
                                             }
@@ -207,16 +207,16 @@ namespace SiiObject
                                                 double.TryParse(ConDesglose.PrestacionServicios.NoSujeta.ImportePorArticulos7_14_Otros, NumberStyles.Float, CultureInfo.InvariantCulture, out noSujeta7_14);
                                             if (ConDesglose.PrestacionServicios.NoSujeta.ImporteTAIReglasLocalizacion != null)
                                                 double.TryParse(ConDesglose.PrestacionServicios.NoSujeta.ImporteTAIReglasLocalizacion, NumberStyles.Float, CultureInfo.InvariantCulture, out noSujetaLocal);
-                                            Registros.NoSujeta7_14Total += noSujeta7_14; Registros.NoSujetaLocalTotal += noSujetaLocal;
-                                            Registros.NoSujetaTotal += noSujeta7_14 + noSujetaLocal;
+                                            resp.NoSujeta7_14Total += noSujeta7_14; resp.NoSujetaLocalTotal += noSujetaLocal;
+                                            resp.NoSujetaTotal += noSujeta7_14 + noSujetaLocal;
                                         }
                                         if (ConDesglose.PrestacionServicios.Sujeta != null)
                                         {
                                             if (ConDesglose.PrestacionServicios.Sujeta.Exenta != null)
                                             {
                                                 DetalleExentaType[] exenta = ConDesglose.PrestacionServicios.Sujeta.Exenta;
-                                                Registros.ExentaBaseImponible += GetExentaSum(exenta);
-                                                Registros.ExentaCausa = util.GetStringCausaExenta(exenta[0].CausaExencion);
+                                                resp.ExentaBaseImponible += GetExentaSum(exenta);
+                                                resp.ExentaCausa = util.GetStringCausaExenta(exenta[0].CausaExencion);
                                             }
                                             if (ConDesglose.PrestacionServicios.Sujeta.NoExenta != null)
                                             {
@@ -224,9 +224,9 @@ namespace SiiObject
                                                 if (detalle != null && detalle.Length > 0)
                                                 {
                                                     DetalleIva det = GetDetalleIVAPrestaSum(detalle);
-                                                    Registros.BaseImponible += det.BaseImponible;
-                                                    Registros.Cuota += det.Cuota;
-                                                    Registros.CuotaRecargoEquivalencia += det.CuotaRecargoEquivalencia;
+                                                    resp.BaseImponible += det.BaseImponible;
+                                                    resp.Cuota += det.Cuota;
+                                                    resp.CuotaRecargoEquivalencia += det.CuotaRecargoEquivalencia;
                                                 }
                                             }
                                         }
@@ -234,7 +234,7 @@ namespace SiiObject
                                 }
                             }
                         }
-                        entities.Add(Registros);
+                        entities.Add(resp);
                     }
                 }
                 resultado = new ResultFactuEmitida();
@@ -282,12 +282,12 @@ namespace SiiObject
                 for (int Fila = 0; Fila < siiRes.RegistroRespuestaConsultaLRFacturasEmitidas.Length; Fila++)
                 {
                     RegistroRespuestaConsultaEmitidasType factura = siiRes.RegistroRespuestaConsultaLRFacturasEmitidas[Fila];
-                    RespFactuEmitida Registros = new RespFactuEmitida();
-                    Registros.EstadoRegistro = factura.EstadoFactura.EstadoRegistro.ToString();
-                    Registros.Fechafactura = factura.IDFactura.FechaExpedicionFacturaEmisor;
-                    Registros.NifFactura = factura.IDFactura.IDEmisorFactura.NIF;
-                    Registros.NumFactura = factura.IDFactura.NumSerieFacturaEmisor;
-                    entities.Add(Registros);
+                    RespFactuEmitida resp = new RespFactuEmitida();
+                    resp.EstadoRegistro = factura.EstadoFactura.EstadoRegistro.ToString();
+                    resp.Fechafactura = factura.IDFactura.FechaExpedicionFacturaEmisor;
+                    resp.NifFactura = factura.IDFactura.IDEmisorFactura.NIF;
+                    resp.NumFactura = factura.IDFactura.NumSerieFacturaEmisor;
+                    entities.Add(resp);
                 }
                 resultado = new ResultFactuEmitida();
                 resultado.Result = entities;
@@ -335,30 +335,30 @@ namespace SiiObject
                         // toward any rate.
                         if (estado.EstadoRegistro != EstadoRegistroSIIType1.Anulada)
                         {
-                            TotFactuEmitida Registros = new TotFactuEmitida();
-                            Registros.EstadoRegistro = factura.EstadoFactura.EstadoRegistro.ToString();
-                            Registros.Fechafactura = factura.IDFactura.FechaExpedicionFacturaEmisor;
-                            Registros.NifFactura = factura.IDFactura.IDEmisorFactura.NIF;
-                            Registros.NumFactura = factura.IDFactura.NumSerieFacturaEmisor;
-                            Registros.Fechapresentacion = factura.DatosPresentacion.TimestampPresentacion;
-                            Registros.FechaUltimamodificacion = factura.EstadoFactura.TimestampUltimaModificacion;
+                            TotFactuEmitida resp = new TotFactuEmitida();
+                            resp.EstadoRegistro = factura.EstadoFactura.EstadoRegistro.ToString();
+                            resp.Fechafactura = factura.IDFactura.FechaExpedicionFacturaEmisor;
+                            resp.NifFactura = factura.IDFactura.IDEmisorFactura.NIF;
+                            resp.NumFactura = factura.IDFactura.NumSerieFacturaEmisor;
+                            resp.Fechapresentacion = factura.DatosPresentacion.TimestampPresentacion;
+                            resp.FechaUltimamodificacion = factura.EstadoFactura.TimestampUltimaModificacion;
                             if (factura.DatosFacturaEmitida.Contraparte != null)
                             {
                                 if (factura.DatosFacturaEmitida.Contraparte.Item is IDOtroType)
                                 {
                                     IDOtroType idOtro = (IDOtroType)factura.DatosFacturaEmitida.Contraparte.Item;
-                                    Registros.NifContraparte = idOtro.ID.Trim();
+                                    resp.NifContraparte = idOtro.ID.Trim();
                                 }
-                                else Registros.NifContraparte = factura.DatosFacturaEmitida.Contraparte.Item.ToString();
-                                Registros.RazonContraparte = factura.DatosFacturaEmitida.Contraparte.NombreRazon;
+                                else resp.NifContraparte = factura.DatosFacturaEmitida.Contraparte.Item.ToString();
+                                resp.RazonContraparte = factura.DatosFacturaEmitida.Contraparte.NombreRazon;
                             }
-                            else{Registros.RazonContraparte = "";Registros.NifContraparte = "";}
+                            else{resp.RazonContraparte = "";resp.NifContraparte = "";}
                             if (factura.DatosFacturaEmitida.ImporteTotal != null)
-                                Registros.ImporteTotal = factura.DatosFacturaEmitida.ImporteTotal;
-                            else Registros.ImporteTotal = "0.00";
+                                resp.ImporteTotal = factura.DatosFacturaEmitida.ImporteTotal;
+                            else resp.ImporteTotal = "0.00";
                             if (factura.DatosPresentacion.TimestampPresentacion == factura.EstadoFactura.TimestampUltimaModificacion)
-                                Registros.FacturaModificada = false;
-                            else Registros.FacturaModificada = true;
+                                resp.FacturaModificada = false;
+                            else resp.FacturaModificada = true;
                             if (factura.DatosFacturaEmitida.TipoDesglose != null)
                             {
                                 if (factura.DatosFacturaEmitida.TipoDesglose.Item != null)
@@ -373,16 +373,16 @@ namespace SiiObject
                                                 double.TryParse(SinDesglose.NoSujeta.ImportePorArticulos7_14_Otros, NumberStyles.Float, CultureInfo.InvariantCulture, out noSujeta7_14);
                                             if (SinDesglose.NoSujeta.ImporteTAIReglasLocalizacion != null)
                                                 double.TryParse(SinDesglose.NoSujeta.ImporteTAIReglasLocalizacion, NumberStyles.Float, CultureInfo.InvariantCulture, out noSujetaLocal);
-                                            Registros.NoSujeta7_14Total = noSujeta7_14; Registros.NoSujetaLocalTotal = noSujetaLocal;
-                                            Registros.NoSujetaTotal = noSujeta7_14 + noSujetaLocal;
+                                            resp.NoSujeta7_14Total = noSujeta7_14; resp.NoSujetaLocalTotal = noSujetaLocal;
+                                            resp.NoSujetaTotal = noSujeta7_14 + noSujetaLocal;
                                         }
                                         if (SinDesglose.Sujeta != null)
                                         {
                                             if (SinDesglose.Sujeta.Exenta != null)
                                             {
                                                 DetalleExentaType[] exenta = SinDesglose.Sujeta.Exenta;
-                                                Registros.ExentaBaseImponible += GetExentaSum(exenta);
-                                                Registros.ExentaCausa = util.GetStringCausaExenta(exenta[0].CausaExencion);
+                                                resp.ExentaBaseImponible += GetExentaSum(exenta);
+                                                resp.ExentaCausa = util.GetStringCausaExenta(exenta[0].CausaExencion);
                                             }
                                             if (SinDesglose.Sujeta.NoExenta != null)
                                             {
@@ -391,7 +391,7 @@ namespace SiiObject
                                                 {
                                                     // The VAT lines are kept one per rate, with their
                                                     // rate and surcharge rate, and are not summed.
-                                                    Registros.SujNoExentaDetalleIva=GetDetalleIVA(detalle);
+                                                    resp.SujNoExentaDetalleIva=GetDetalleIVA(detalle);
                                                 }
                                             }
                                         }
@@ -408,23 +408,23 @@ namespace SiiObject
                                                     double.TryParse(ConDesglose.Entrega.NoSujeta.ImportePorArticulos7_14_Otros, NumberStyles.Float, CultureInfo.InvariantCulture, out noSujeta7_14);
                                                 if (ConDesglose.Entrega.NoSujeta.ImporteTAIReglasLocalizacion != null)
                                                     double.TryParse(ConDesglose.Entrega.NoSujeta.ImporteTAIReglasLocalizacion, NumberStyles.Float, CultureInfo.InvariantCulture, out noSujetaLocal);
-                                                Registros.NoSujeta7_14Total = noSujeta7_14; Registros.NoSujetaLocalTotal = noSujetaLocal;
-                                                Registros.NoSujetaTotal = noSujeta7_14 + noSujetaLocal;
+                                                resp.NoSujeta7_14Total = noSujeta7_14; resp.NoSujetaLocalTotal = noSujetaLocal;
+                                                resp.NoSujetaTotal = noSujeta7_14 + noSujetaLocal;
                                             }
                                             if (ConDesglose.Entrega.Sujeta != null)
                                             { 
                                                 if (ConDesglose.Entrega.Sujeta.Exenta != null)
                                                 {
                                                     DetalleExentaType[] exenta = ConDesglose.Entrega.Sujeta.Exenta;
-                                                    Registros.ExentaBaseImponible += GetExentaSum(exenta);
-                                                    Registros.ExentaCausa = util.GetStringCausaExenta(exenta[0].CausaExencion);
+                                                    resp.ExentaBaseImponible += GetExentaSum(exenta);
+                                                    resp.ExentaCausa = util.GetStringCausaExenta(exenta[0].CausaExencion);
                                                 }
                                                 if (ConDesglose.Entrega.Sujeta.NoExenta != null)
                                                 {
                                                     DetalleIVAEmitidaType[] detalle = ConDesglose.Entrega.Sujeta.NoExenta.DesgloseIVA;
                                                     if (detalle != null && detalle.Length > 0)
                                                     {
-                                                        Registros.SujNoExentaDetalleIva = GetDetalleIVA(detalle);
+                                                        resp.SujNoExentaDetalleIva = GetDetalleIVA(detalle);
                                                     }
                                                 }
                                             }
@@ -438,23 +438,23 @@ namespace SiiObject
                                                     double.TryParse(ConDesglose.PrestacionServicios.NoSujeta.ImportePorArticulos7_14_Otros, NumberStyles.Float, CultureInfo.InvariantCulture, out noSujeta7_14);
                                                 if (ConDesglose.PrestacionServicios.NoSujeta.ImporteTAIReglasLocalizacion != null)
                                                     double.TryParse(ConDesglose.PrestacionServicios.NoSujeta.ImporteTAIReglasLocalizacion, NumberStyles.Float, CultureInfo.InvariantCulture, out noSujetaLocal);
-                                                Registros.NoSujeta7_14Total += noSujeta7_14; Registros.NoSujetaLocalTotal += noSujetaLocal;
-                                                Registros.NoSujetaTotal += noSujeta7_14 + noSujetaLocal;
+                                                resp.NoSujeta7_14Total += noSujeta7_14; resp.NoSujetaLocalTotal += noSujetaLocal;
+                                                resp.NoSujetaTotal += noSujeta7_14 + noSujetaLocal;
                                             }
                                             if (ConDesglose.PrestacionServicios.Sujeta !=null)
                                             {
                                                 if (ConDesglose.PrestacionServicios.Sujeta.Exenta != null)
                                                 {
                                                     DetalleExentaType[] exenta = ConDesglose.PrestacionServicios.Sujeta.Exenta;
-                                                    Registros.ExentaBaseImponible += GetExentaSum(exenta);
-                                                    Registros.ExentaCausa = util.GetStringCausaExenta(exenta[0].CausaExencion);
+                                                    resp.ExentaBaseImponible += GetExentaSum(exenta);
+                                                    resp.ExentaCausa = util.GetStringCausaExenta(exenta[0].CausaExencion);
                                                 }
                                                 if (ConDesglose.PrestacionServicios.Sujeta.NoExenta != null)
                                                 {
                                                     DetalleIVAEmitidaPrestacionType[] detalle = ConDesglose.PrestacionServicios.Sujeta.NoExenta.DesgloseIVA;
                                                     if (detalle != null && detalle.Length > 0)
                                                     {
-                                                        Registros.SujNoExentaDetalleIva = (Registros.SujNoExentaDetalleIva ?? new DetalleIva[0]).Concat(GetDetallePrestaIVA(detalle)).ToArray();
+                                                        resp.SujNoExentaDetalleIva = (resp.SujNoExentaDetalleIva ?? new DetalleIva[0]).Concat(GetDetallePrestaIVA(detalle)).ToArray();
                                                     }
                                                 }
                                             }
@@ -462,7 +462,7 @@ namespace SiiObject
                                     }
                                 }
                             }
-                            entities.Add(Registros);
+                            entities.Add(resp);
                         }
                     }
                 }
@@ -513,38 +513,38 @@ namespace SiiObject
                 {
                     for (int Fila = 0; Fila < tot.SujNoExentaDetalleIva.Count(); Fila++)
                     {
-                        TotAgrupFactuEmitida Registros = new TotAgrupFactuEmitida();
-                        Registros.BaseImponible = 0;Registros.Cuota = 0;Registros.CuotaRecargoEquivalencia = 0;Registros.TipoImpositivo = 0;
-                        Registros.TipoRecargo = 0;
-                        Registros.BaseImponible = tot.SujNoExentaDetalleIva[Fila].BaseImponible;
-                        Registros.Cuota = tot.SujNoExentaDetalleIva[Fila].Cuota;
-                        Registros.CuotaRecargoEquivalencia = tot.SujNoExentaDetalleIva[Fila].CuotaRecargoEquivalencia;
-                        Registros.TipoImpositivo = tot.SujNoExentaDetalleIva[Fila].TipoImpositivo;
-                        Registros.TipoRecargo = tot.SujNoExentaDetalleIva[Fila].TipoRecargo;
+                        TotAgrupFactuEmitida item = new TotAgrupFactuEmitida();
+                        item.BaseImponible = 0;item.Cuota = 0;item.CuotaRecargoEquivalencia = 0;item.TipoImpositivo = 0;
+                        item.TipoRecargo = 0;
+                        item.BaseImponible = tot.SujNoExentaDetalleIva[Fila].BaseImponible;
+                        item.Cuota = tot.SujNoExentaDetalleIva[Fila].Cuota;
+                        item.CuotaRecargoEquivalencia = tot.SujNoExentaDetalleIva[Fila].CuotaRecargoEquivalencia;
+                        item.TipoImpositivo = tot.SujNoExentaDetalleIva[Fila].TipoImpositivo;
+                        item.TipoRecargo = tot.SujNoExentaDetalleIva[Fila].TipoRecargo;
                         double importeTotal = 0;
                         // ImporteTotal is text on the input and a number here. A value that fails
                         // to parse counts as 0.
                         double.TryParse(tot.ImporteTotal, NumberStyles.Float, CultureInfo.InvariantCulture, out importeTotal);
-                        Registros.ImporteTotal = Fila == 0 ? importeTotal : 0;
-                        Registros.NoSujeta7_14Total = Fila == 0 ? tot.NoSujeta7_14Total : 0;
-                        Registros.NoSujetaLocalTotal = Fila == 0 ? tot.NoSujetaLocalTotal : 0;
-                        Registros.NoSujetaTotal = Fila == 0 ? tot.NoSujetaTotal : 0;
-                        Registros.ExentaBaseImponible = Fila == 0 ? tot.ExentaBaseImponible : 0;
-                        totalesgrupo.Add(Registros);
+                        item.ImporteTotal = Fila == 0 ? importeTotal : 0;
+                        item.NoSujeta7_14Total = Fila == 0 ? tot.NoSujeta7_14Total : 0;
+                        item.NoSujetaLocalTotal = Fila == 0 ? tot.NoSujetaLocalTotal : 0;
+                        item.NoSujetaTotal = Fila == 0 ? tot.NoSujetaTotal : 0;
+                        item.ExentaBaseImponible = Fila == 0 ? tot.ExentaBaseImponible : 0;
+                        totalesgrupo.Add(item);
                     }
                 }else if (tot.SujNoExentaDetalleIva == null || !(tot.SujNoExentaDetalleIva.Count() > 0))
                 {
-                        TotAgrupFactuEmitida Registros = new TotAgrupFactuEmitida();
-                        Registros.BaseImponible = 0; Registros.Cuota = 0; Registros.CuotaRecargoEquivalencia = 0; Registros.TipoImpositivo = 0;
-                        Registros.TipoRecargo = 0;
+                        TotAgrupFactuEmitida item = new TotAgrupFactuEmitida();
+                        item.BaseImponible = 0; item.Cuota = 0; item.CuotaRecargoEquivalencia = 0; item.TipoImpositivo = 0;
+                        item.TipoRecargo = 0;
                         double importeTotal = 0;
                         double.TryParse(tot.ImporteTotal, NumberStyles.Float, CultureInfo.InvariantCulture, out importeTotal);
-                        Registros.ImporteTotal = importeTotal;
-                        Registros.NoSujeta7_14Total = tot.NoSujeta7_14Total;
-                        Registros.NoSujetaLocalTotal = tot.NoSujetaLocalTotal;
-                        Registros.NoSujetaTotal = tot.NoSujetaTotal;
-                        Registros.ExentaBaseImponible = tot.ExentaBaseImponible;
-                        totalesgrupo.Add(Registros);
+                        item.ImporteTotal = importeTotal;
+                        item.NoSujeta7_14Total = tot.NoSujeta7_14Total;
+                        item.NoSujetaLocalTotal = tot.NoSujetaLocalTotal;
+                        item.NoSujetaTotal = tot.NoSujetaTotal;
+                        item.ExentaBaseImponible = tot.ExentaBaseImponible;
+                        totalesgrupo.Add(item);
                 }
             }
             var agrupa = totalesgrupo
@@ -567,18 +567,18 @@ namespace SiiObject
             // first appearance of each rate pair.
             for (int Fila = 0; Fila < agrupa.Count(); Fila++)
             {
-                TotAgrupFactuEmitida Registros = new TotAgrupFactuEmitida();
-                Registros.ImporteTotal = agrupa[Fila].ImporteTotal;
-                Registros.NoSujeta7_14Total= agrupa[Fila].NoSujeta7_14Total;
-                Registros.NoSujetaLocalTotal = agrupa[Fila].NoSujetaLocalTotal;
-                Registros.NoSujetaTotal = agrupa[Fila].NoSujetaTotal;
-                Registros.TipoImpositivo = agrupa[Fila].TipoImpositivo;
-                Registros.TipoRecargo = agrupa[Fila].TipoRecargo;
-                Registros.Cuota = agrupa[Fila].Cuota;
-                Registros.CuotaRecargoEquivalencia = agrupa[Fila].CuotaRecargoEquivalencia;
-                Registros.ExentaBaseImponible = agrupa[Fila].ExentaBaseImponible;
-                Registros.BaseImponible= agrupa[Fila].BaseImponible;
-                entities.Add(Registros);
+                TotAgrupFactuEmitida item = new TotAgrupFactuEmitida();
+                item.ImporteTotal = agrupa[Fila].ImporteTotal;
+                item.NoSujeta7_14Total= agrupa[Fila].NoSujeta7_14Total;
+                item.NoSujetaLocalTotal = agrupa[Fila].NoSujetaLocalTotal;
+                item.NoSujetaTotal = agrupa[Fila].NoSujetaTotal;
+                item.TipoImpositivo = agrupa[Fila].TipoImpositivo;
+                item.TipoRecargo = agrupa[Fila].TipoRecargo;
+                item.Cuota = agrupa[Fila].Cuota;
+                item.CuotaRecargoEquivalencia = agrupa[Fila].CuotaRecargoEquivalencia;
+                item.ExentaBaseImponible = agrupa[Fila].ExentaBaseImponible;
+                item.BaseImponible= agrupa[Fila].BaseImponible;
+                entities.Add(item);
             }
             return entities;
         }
