@@ -253,25 +253,25 @@ namespace SiiObject
         }
         /// <summary>
         /// Case-insensitive "S" gives S and every other value gives N. A null argument throws
-        /// NullReferenceException on the ToString call.
+        /// NullReferenceException on the ToUpper call.
         /// </summary>
         public SrvBienInversion.EmitidaPorTercerosType GetEmitidaTerceros(string tipo)
         {
-            return tipo.ToString().ToUpper() == "S" ? SrvBienInversion.EmitidaPorTercerosType.S : SrvBienInversion.EmitidaPorTercerosType.N;
+            return tipo.ToUpper() == "S" ? SrvBienInversion.EmitidaPorTercerosType.S : SrvBienInversion.EmitidaPorTercerosType.N;
         }
         /// <summary>
         /// Same rule as GetEmitidaTerceros: only "S" in either case gives S, and null throws.
         /// </summary>
         public SrvBienInversion.VariosDestinatariosType GetVariosDestinatarios(string tipo)
         {
-            return tipo.ToString().ToUpper() == "S" ? SrvBienInversion.VariosDestinatariosType.S : SrvBienInversion.VariosDestinatariosType.N;
+            return tipo.ToUpper() == "S" ? SrvBienInversion.VariosDestinatariosType.S : SrvBienInversion.VariosDestinatariosType.N;
         }
         /// <summary>
         /// Same rule as GetEmitidaTerceros: only "S" in either case gives S, and null throws.
         /// </summary>
         public SrvBienInversion.CuponType GetCupon(string tipo)
         {
-            return tipo.ToString().ToUpper() == "S" ? SrvBienInversion.CuponType.S : SrvBienInversion.CuponType.N;
+            return tipo.ToUpper() == "S" ? SrvBienInversion.CuponType.S : SrvBienInversion.CuponType.N;
         }
         /// <summary>
         /// An unknown or null cause silently becomes E1. The match is case-sensitive.
