@@ -1,9 +1,6 @@
-using System;
 using System.Collections.Generic;
-using System.ServiceModel;
 using System.Security.Cryptography.X509Certificates;
 using SiiObject.SrvOperTrasTributaria;
-using System.Windows.Forms;
 
 namespace SiiObject
 {

@@ -1,6 +1,4 @@
-using System;
 using System.Collections.Generic;
-using System.ServiceModel;
 using System.Security.Cryptography.X509Certificates;
 using SiiObject.SrvOperTrasTributaria;
 

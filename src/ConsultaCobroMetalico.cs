@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using System.ServiceModel;
 using System.Security.Cryptography.X509Certificates;
-using System.Windows.Forms;
 
 using SiiObject.SrvOperTrasTributaria;
 
