@@ -43,7 +43,6 @@ namespace SiiObject
             try
             {
                 int numregistros = Lisfactura.RegistroCobro.Count;
-                LRfacturasEmitidasType[] die = new SrvOperTrasTributaria.LRfacturasEmitidasType[numregistros];
 
                 if (numregistros > 0)
                 {

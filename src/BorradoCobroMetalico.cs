@@ -88,9 +88,6 @@ namespace SiiObject
 
                 for (int x = 0; x < respuesta.RespuestaLinea.Length; x++)
                 {
-                    // This object is never used. Only the single result built after the loop is
-                    // returned.
-                    ResultCobroMetalico resp = new ResultCobroMetalico();
                     RespuestaMetalicoType res = respuesta.RespuestaLinea[x];
 
                     RespCobroMetalico item = new RespCobroMetalico();
