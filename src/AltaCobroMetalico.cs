@@ -82,7 +82,7 @@ namespace SiiObject
                         cpcontra.NombreRazon = registrocobro.NombreRazonContra;
                         cpcontra.NIFRepresentante = registrocobro.NifRepresentanteContra;
 
-                        if (tipopais.ToUpper() == "ES")
+                        if (tipopais == "ES")
                         {
                             cpcontra.Item = registrocobro.NifContra; //NIF Origen
                         }
