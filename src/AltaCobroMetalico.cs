@@ -46,24 +46,24 @@ namespace SiiObject
 
                 if (numregistros > 0)
                 {
-                    PersonaFisicaJuridicaESType pfj = new PersonaFisicaJuridicaESType();
+                    PersonaFisicaJuridicaESType titular = new PersonaFisicaJuridicaESType();
                     SuministroLRCobrosMetalico peticion = new SuministroLRCobrosMetalico();
                     //Asignamos la versión del sistema.         
 
                     #region Cabecera
-                    pfj.NIF = Lisfactura.NifEmisor;
-                    pfj.NombreRazon = Lisfactura.RazonSocial;
-                    pfj.NIFRepresentante = Lisfactura.NifRepresentante;
+                    titular.NIF = Lisfactura.NifEmisor;
+                    titular.NombreRazon = Lisfactura.RazonSocial;
+                    titular.NIFRepresentante = Lisfactura.NifRepresentante;
 
-                    CabeceraSii cabecera1 = new CabeceraSii();
-                    cabecera1.IDVersionSii = version;
-                    cabecera1.Titular = pfj;
+                    CabeceraSii cabecera = new CabeceraSii();
+                    cabecera.IDVersionSii = version;
+                    cabecera.Titular = titular;
                     if (modo == 1)
-                        cabecera1.TipoComunicacion = ClaveTipoComunicacionType.A0;
+                        cabecera.TipoComunicacion = ClaveTipoComunicacionType.A0;
                     else
-                        cabecera1.TipoComunicacion = ClaveTipoComunicacionType.A1;
+                        cabecera.TipoComunicacion = ClaveTipoComunicacionType.A1;
 
-                    peticion.Cabecera = cabecera1;
+                    peticion.Cabecera = cabecera;
                     #endregion Cabecera
 
                     /*enviar el array de registros*/
@@ -78,22 +78,22 @@ namespace SiiObject
                         // exception.
                         string tipopais = registrocobro.PaisContra.ToUpper();
 
-                        PersonaFisicaJuridicaType cpcontra = new PersonaFisicaJuridicaType();
-                        cpcontra.NombreRazon = registrocobro.NombreRazonContra;
-                        cpcontra.NIFRepresentante = registrocobro.NifRepresentanteContra;
+                        PersonaFisicaJuridicaType contraparte = new PersonaFisicaJuridicaType();
+                        contraparte.NombreRazon = registrocobro.NombreRazonContra;
+                        contraparte.NIFRepresentante = registrocobro.NifRepresentanteContra;
 
                         if (tipopais == "ES")
                         {
-                            cpcontra.Item = registrocobro.NifContra; //NIF Origen
+                            contraparte.Item = registrocobro.NifContra; //NIF Origen
                         }
                         else
                         {
-                            IDOtroType idotroc = new IDOtroType();
+                            IDOtroType otro = new IDOtroType();
 
-                            idotroc.IDType = util.GetIdPaisResidencia(registrocobro.TipoPaisContra);
+                            otro.IDType = util.GetIdPaisResidencia(registrocobro.TipoPaisContra);
 
-                            idotroc.ID = registrocobro.IdOtroContra;
-                            cpcontra.Item = idotroc;
+                            otro.ID = registrocobro.IdOtroContra;
+                            contraparte.Item = otro;
 
                         }
 
@@ -102,7 +102,7 @@ namespace SiiObject
                         // Months outside 1 to 12 are sent as period 01 without any warning.
                         periodo.Periodo = util.GetPeriodo(registrocobro.Periodo);
 
-                        cobro.Contraparte = cpcontra;
+                        cobro.Contraparte = contraparte;
                         cobro.PeriodoImpositivo = periodo;
 
                         // Rounding of the double amount is left to UtilGeneral.GetDecimal2.
@@ -125,27 +125,27 @@ namespace SiiObject
                     // matched to the input by index.
                     for (int x = 0; x < Respuesta.RespuestaLinea.Length; x++)
                     {
-                        RespuestaMetalicoType res = Respuesta.RespuestaLinea[x];
+                        RespuestaMetalicoType linea = Respuesta.RespuestaLinea[x];
 
                         RespCobroMetalico item = new RespCobroMetalico();
-                        item.NombreRazonContra = res.Contraparte.NombreRazon;
-                        item.NifRepresentanteContra = res.Contraparte.NIFRepresentante;
+                        item.NombreRazonContra = linea.Contraparte.NombreRazon;
+                        item.NifRepresentanteContra = linea.Contraparte.NIFRepresentante;
 
-                        if (res.Contraparte.Item is IDOtroType)
+                        if (linea.Contraparte.Item is IDOtroType)
                         {
-                            IDOtroType ctparte = (IDOtroType)res.Contraparte.Item;
-                            item.TipoPaisContra = util.GetIdPaisResidenciaString(ctparte.IDType);
-                            item.IdOtroContra = ctparte.ID;
+                            IDOtroType otro = (IDOtroType)linea.Contraparte.Item;
+                            item.TipoPaisContra = util.GetIdPaisResidenciaString(otro.IDType);
+                            item.IdOtroContra = otro.ID;
                         }
                         else
                         {
                             // For a Spanish counterparty, Item holds the NIF string.
-                            item.NifContra = res.Contraparte.Item.ToString();
+                            item.NifContra = linea.Contraparte.Item.ToString();
                         }
 
-                        item.CodError = res.CodigoErrorRegistro;
-                        item.Error = res.DescripcionErrorRegistro;
-                        item.EstadoRespuesta = util.GetEstadoRegistro(res.EstadoRegistro);
+                        item.CodError = linea.CodigoErrorRegistro;
+                        item.Error = linea.DescripcionErrorRegistro;
+                        item.EstadoRespuesta = util.GetEstadoRegistro(linea.EstadoRegistro);
                         ListRespuesta.Add(item);
                     }
 
