@@ -27,26 +27,26 @@ namespace SiiObject
         {
             try
             {
-                CabeceraSiiBaja cab = new CabeceraSiiBaja();
-                cab.IDVersionSii = version;
-                PersonaFisicaJuridicaESType pft = new PersonaFisicaJuridicaESType();
-                pft.NIF = facturas.NifEmisor;
-                pft.NIFRepresentante = facturas.NifRepresentante;
-                pft.NombreRazon = facturas.RazonSocial;
-                cab.Titular = pft;
+                CabeceraSiiBaja cabecera = new CabeceraSiiBaja();
+                cabecera.IDVersionSii = version;
+                PersonaFisicaJuridicaESType titular = new PersonaFisicaJuridicaESType();
+                titular.NIF = facturas.NifEmisor;
+                titular.NIFRepresentante = facturas.NifRepresentante;
+                titular.NombreRazon = facturas.RazonSocial;
+                cabecera.Titular = titular;
 
                 List<CobroMetalicoBorrar> registros = facturas.CobroMetalico;
 
                 LRBajaCobrosMetalicoType[] ListRegistros = new LRBajaCobrosMetalicoType[registros.Count];
 
-                for (int i = 0; i < registros.Count; i ++)
+                for (int i = 0; i < registros.Count; i++)
                 {
-                    LRBajaCobrosMetalicoType cot = new LRBajaCobrosMetalicoType();
+                    LRBajaCobrosMetalicoType baja = new LRBajaCobrosMetalicoType();
 
                     RegistroSiiPeriodoImpositivo periodo = new RegistroSiiPeriodoImpositivo();
                     periodo.Ejercicio = registros[i].Ejercicio.ToString(); 
                     periodo.Periodo = util.GetPeriodo(registros[i].Periodo);
-                    cot.PeriodoImpositivo = periodo;
+                    baja.PeriodoImpositivo = periodo;
 
                     PersonaFisicaJuridicaType contraparte = new PersonaFisicaJuridicaType();
                     contraparte.NombreRazon = registros[i].NombreRazonContra;
@@ -65,47 +65,47 @@ namespace SiiObject
                         //En caso contrario, el NIF del Destinatario es de tipo identificación de un país no España y debemos
                         //completar el bloque IDOtro
 
-                        IDOtroType idotroc = new IDOtroType();
+                        IDOtroType otro = new IDOtroType();
 
-                        idotroc.IDType = util.GetIdPaisResidencia(registros[i].TipoPaisContra);
+                        otro.IDType = util.GetIdPaisResidencia(registros[i].TipoPaisContra);
                      
-                        idotroc.ID = registros[i].IdOtroContra;
-                        contraparte.Item =  idotroc;
+                        otro.ID = registros[i].IdOtroContra;
+                        contraparte.Item = otro;
                     }
 
-                    cot.Contraparte = contraparte;
+                    baja.Contraparte = contraparte;
 
-                    ListRegistros[i] = cot;
+                    ListRegistros[i] = baja;
                 }
 
-                BajaLRCobrosMetalico lrbc = new BajaLRCobrosMetalico();
-                lrbc.Cabecera = cab;
-                lrbc.RegistroLRCobrosMetalico = ListRegistros;
+                BajaLRCobrosMetalico peticion = new BajaLRCobrosMetalico();
+                peticion.Cabecera = cabecera;
+                peticion.RegistroLRCobrosMetalico = ListRegistros;
 
-                RespuestaLRBajaIMetalicoType respuesta = srv.AnulacionLRCobrosMetalico(lrbc);
+                RespuestaLRBajaIMetalicoType respuesta = srv.AnulacionLRCobrosMetalico(peticion);
 
                 List<RespCobroMetalico> ListRespuesta = new List<RespCobroMetalico>();
 
                 for (int x = 0; x < respuesta.RespuestaLinea.Length; x++)
                 {
-                    RespuestaMetalicoType res = respuesta.RespuestaLinea[x];
+                    RespuestaMetalicoType linea = respuesta.RespuestaLinea[x];
 
                     RespCobroMetalico item = new RespCobroMetalico();
-                    item.CodError = res.CodigoErrorRegistro;
-                    item.Error = res.DescripcionErrorRegistro;
-                    item.EstadoRespuesta = util.GetEstadoRegistro(res.EstadoRegistro);
-                    item.NombreRazonContra = res.Contraparte.NombreRazon;
-                    item.NifRepresentanteContra = res.Contraparte.NIFRepresentante;
+                    item.CodError = linea.CodigoErrorRegistro;
+                    item.Error = linea.DescripcionErrorRegistro;
+                    item.EstadoRespuesta = util.GetEstadoRegistro(linea.EstadoRegistro);
+                    item.NombreRazonContra = linea.Contraparte.NombreRazon;
+                    item.NifRepresentanteContra = linea.Contraparte.NIFRepresentante;
 
-                    if (res.Contraparte.Item is IDOtroType)
+                    if (linea.Contraparte.Item is IDOtroType)
                     {
-                        IDOtroType ctparte = (IDOtroType)res.Contraparte.Item;
-                        item.IdOtroContra = ctparte.ID;
-                        item.TipoPaisContra = util.GetIdPaisResidenciaString(ctparte.IDType);
+                        IDOtroType otro = (IDOtroType)linea.Contraparte.Item;
+                        item.IdOtroContra = otro.ID;
+                        item.TipoPaisContra = util.GetIdPaisResidenciaString(otro.IDType);
                     }
                     else
                     {
-                        item.NifContra = res.Contraparte.Item.ToString();
+                        item.NifContra = linea.Contraparte.Item.ToString();
                     }
 
                     ListRespuesta.Add(item);
