@@ -60,73 +60,73 @@ namespace SiiObject
 
 
                 //en el filtro  ponemos el año y el periodo
-                RegistroSiiPeriodoImpositivo period = new RegistroSiiPeriodoImpositivo();
+                RegistroSiiPeriodoImpositivo periodo = new RegistroSiiPeriodoImpositivo();
                 // The year goes out as the text of the integer, for example 2017 becomes "2017".
-                period.Ejercicio = Registro.Ejercicio.ToString();
+                periodo.Ejercicio = Registro.Ejercicio.ToString();
                 // The month is mapped to a period code, and any value outside 1 to 12 becomes
                 // Item01.
-                period.Periodo = util.GetPeriodo(Registro.Periodo);
+                periodo.Periodo = util.GetPeriodo(Registro.Periodo);
 
-                filtro.PeriodoImpositivo = period;
+                filtro.PeriodoImpositivo = periodo;
 
                 Entrada.FiltroConsulta = filtro;
 
                 //hacemos la consulta
-                RespuestaConsultaLRCobrosMetalicoType Res = srv.ConsultaLRCobrosMetalico(Entrada);
+                RespuestaConsultaLRCobrosMetalicoType respuesta = srv.ConsultaLRCobrosMetalico(Entrada);
                 // While the service flags more pages, the next one is asked from the last
                 // collection's counterparty, and its records are added to the first answer's.
-                for (var pagina = Res; pagina.IndicadorPaginacion == IndicadorPaginacionType.S; )
+                for (var pagina = respuesta; pagina.IndicadorPaginacion == IndicadorPaginacionType.S; )
                 {
                     filtro.ClavePaginacion = new LRFiltroCobrosMetalicoTypeClavePaginacion();
                     filtro.ClavePaginacion.Contraparte = pagina.RegistroRespuestaConsultaLRCobrosMetalico.Last().DatosCobroMetalico.Contraparte;
                     pagina = srv.ConsultaLRCobrosMetalico(Entrada);
-                    Res.RegistroRespuestaConsultaLRCobrosMetalico = Res.RegistroRespuestaConsultaLRCobrosMetalico
+                    respuesta.RegistroRespuestaConsultaLRCobrosMetalico = respuesta.RegistroRespuestaConsultaLRCobrosMetalico
                         .Concat(pagina.RegistroRespuestaConsultaLRCobrosMetalico ?? new RegistroRespuestaConsultaCobrosMetalicoType[0]).ToArray();
                 }
 
                 //creamos la respuesta
-                List<RespCobroMetalico> result = new List<RespCobroMetalico>();
+                List<RespCobroMetalico> ListRespuesta = new List<RespCobroMetalico>();
 
                 // If the answer carries no record array, the whole call returns an empty list, so
                 // "no records" differs from a failure.
-                if (Res.RegistroRespuestaConsultaLRCobrosMetalico != null)
+                if (respuesta.RegistroRespuestaConsultaLRCobrosMetalico != null)
                 {
-                    for (int i = 0; i < Res.RegistroRespuestaConsultaLRCobrosMetalico.Length; i++)
+                    for (int i = 0; i < respuesta.RegistroRespuestaConsultaLRCobrosMetalico.Length; i++)
                     {
-                        RegistroRespuestaConsultaCobrosMetalicoType regcons = Res.RegistroRespuestaConsultaLRCobrosMetalico[i];
+                        RegistroRespuestaConsultaCobrosMetalicoType registro = respuesta.RegistroRespuestaConsultaLRCobrosMetalico[i];
 
                         RespCobroMetalico resregistro = new RespCobroMetalico();
 
-                        resregistro.EstadoRegistro = regcons.EstadoCobroMetalico.EstadoRegistro;
-                        resregistro.NombreRazonContra = regcons.DatosCobroMetalico.Contraparte.NombreRazon;
-                        resregistro.NifRepresentanteContra = regcons.DatosCobroMetalico.Contraparte.NIFRepresentante;
+                        resregistro.EstadoRegistro = registro.EstadoCobroMetalico.EstadoRegistro;
+                        resregistro.NombreRazonContra = registro.DatosCobroMetalico.Contraparte.NombreRazon;
+                        resregistro.NifRepresentanteContra = registro.DatosCobroMetalico.Contraparte.NIFRepresentante;
 
                         // The counterparty is identified either by a foreign ID with its type, or by a
                         // Spanish NIF held directly in Item.
-                        if (regcons.DatosCobroMetalico.Contraparte.Item is IDOtroType)
+                        if (registro.DatosCobroMetalico.Contraparte.Item is IDOtroType)
                         {
-                            IDOtroType idc = (IDOtroType)regcons.DatosCobroMetalico.Contraparte.Item;
-                            resregistro.IdOtroContra = idc.ID;
-                            resregistro.TipoPaisContra = util.GetIdPaisResidenciaString(idc.IDType);
+                            IDOtroType otro = (IDOtroType)registro.DatosCobroMetalico.Contraparte.Item;
+                            resregistro.IdOtroContra = otro.ID;
+                            resregistro.TipoPaisContra = util.GetIdPaisResidenciaString(otro.IDType);
                         }
                         else
                         {
                             // Item is taken here to be the NIF string itself, so ToString returns it
                             // unchanged.
-                            resregistro.NifContra = regcons.DatosCobroMetalico.Contraparte.Item.ToString();
+                            resregistro.NifContra = registro.DatosCobroMetalico.Contraparte.Item.ToString();
                         }
 
-                        resregistro.NifPresentador = regcons.DatosPresentacion.NIFPresentador;
-                        resregistro.FechaPresentacion = regcons.DatosPresentacion.TimestampPresentacion;
+                        resregistro.NifPresentador = registro.DatosPresentacion.NIFPresentador;
+                        resregistro.FechaPresentacion = registro.DatosPresentacion.TimestampPresentacion;
                         
-                        result.Add(resregistro);
+                        ListRespuesta.Add(resregistro);
                     }
                 }
 
-                ResultCobroMetalico resObj = new ResultCobroMetalico();
-                resObj.Result = result;
+                ResultCobroMetalico result = new ResultCobroMetalico();
+                result.Result = ListRespuesta;
 
-                return resObj;
+                return result;
             }
             catch
             {
