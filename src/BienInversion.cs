@@ -316,8 +316,8 @@ namespace SiiObject
                         // identifier is kept, and its country and ID type are discarded.
                         if (respuesta.IDFactura.IDEmisorFactura.Item is IDOtroType)
                         {
-                            IDOtroType nif = (IDOtroType)respuesta.IDFactura.IDEmisorFactura.Item;
-                            registrorespuesta.NifFactura = nif.ID.ToString();
+                            IDOtroType otro = (IDOtroType)respuesta.IDFactura.IDEmisorFactura.Item;
+                            registrorespuesta.NifFactura = otro.ID.ToString();
                         }
                         else
                             registrorespuesta.NifFactura = respuesta.IDFactura.IDEmisorFactura.Item.ToString();
@@ -416,8 +416,8 @@ namespace SiiObject
                     // identifier is kept.
                     if (respuesta.IDFactura.IDEmisorFactura.Item is IDOtroType)
                     {
-                        IDOtroType nif = (IDOtroType)respuesta.IDFactura.IDEmisorFactura.Item;
-                        registrorespuesta.NifFactura = nif.ID.ToString();
+                        IDOtroType otro = (IDOtroType)respuesta.IDFactura.IDEmisorFactura.Item;
+                        registrorespuesta.NifFactura = otro.ID.ToString();
                     }
                     else
                         registrorespuesta.NifFactura = respuesta.IDFactura.IDEmisorFactura.Item.ToString();
@@ -482,10 +482,10 @@ namespace SiiObject
                 // from the type and other-ID fields. Case and surrounding spaces therefore matter.
                 if (Registro.PaisEmisorFactura != "ES")
                 {
-                    IDOtroType nif = new IDOtroType();
-                    nif.ID = Registro.IdOtroEmisorFactura;
-                    nif.IDType = util.GetIdPaisResidencia(Registro.TipoPaisEmisorFactura);
-                    idemisor.Item = nif;
+                    IDOtroType otro = new IDOtroType();
+                    otro.ID = Registro.IdOtroEmisorFactura;
+                    otro.IDType = util.GetIdPaisResidencia(Registro.TipoPaisEmisorFactura);
+                    idemisor.Item = otro;
                 }
                 else
                     idemisor.Item = Registro.NifEmisorFactura;
@@ -521,8 +521,8 @@ namespace SiiObject
                         // identification or a plain NIF value.
                         if (registro.IDFactura.IDEmisorFactura.Item is IDOtroType)
                         {
-                            IDOtroType nif = (IDOtroType)registro.IDFactura.IDEmisorFactura.Item;
-                            registrorespuesta.NifFactura = nif.ID.ToString();
+                            IDOtroType otro = (IDOtroType)registro.IDFactura.IDEmisorFactura.Item;
+                            registrorespuesta.NifFactura = otro.ID.ToString();
                             // PaisEmisorFactura is left empty for foreign issuers because the
                             // country is not copied from the reply. Only "ES" is ever set
                             // explicitly.
