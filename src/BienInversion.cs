@@ -224,12 +224,12 @@ namespace SiiObject
         {
             try
             {
-                int number = Lisfactura.BienInversion.Count;
-                if (number > 0)
+                int numregistros = Lisfactura.BienInversion.Count;
+                if (numregistros > 0)
                 {
                     ////Extrae la información del titular.
                     PersonaFisicaJuridicaESType titular = new PersonaFisicaJuridicaESType();
-                    SuministroLRBienesInversion Registrofactura = new SuministroLRBienesInversion();
+                    SuministroLRBienesInversion peticion = new SuministroLRBienesInversion();
                     titular.NIF = Lisfactura.NifTitular;
                     titular.NombreRazon = Lisfactura.RazonSocial;
                     titular.NIFRepresentante = Lisfactura.NifRepresentante;
@@ -244,21 +244,21 @@ namespace SiiObject
                         Cabecera.TipoComunicacion = ClaveTipoComunicacionType.A0;
                     else
                         Cabecera.TipoComunicacion = ClaveTipoComunicacionType.A1;
-                    Registrofactura.Cabecera = Cabecera;
+                    peticion.Cabecera = Cabecera;
                     ////Extrae las facturas.
-                    LRBienesInversionType[] RegistroFactura = new LRBienesInversionType[number];
-                    LRBienesInversionType registrofacturarecibida;
-                    for (int i = 0; i < number; i++)
+                    LRBienesInversionType[] RegistroFactura = new LRBienesInversionType[numregistros];
+                    LRBienesInversionType registro;
+                    for (int i = 0; i < numregistros; i++)
                     {
                         BienInversion factura = Lisfactura.BienInversion[i];
-                        registrofacturarecibida = new LRBienesInversionType();
+                        registro = new LRBienesInversionType();
                         IDFacturaComunitariaType idfactura = new IDFacturaComunitariaType();
                         IDFacturaComunitariaTypeIDEmisorFactura idemisor = new IDFacturaComunitariaTypeIDEmisorFactura();
-                        String paisemisorestringido = factura.PaisEmisorFactura;
+                        String paisemisor = factura.PaisEmisorFactura;
                         // The issuer name is always sent as an empty string on registration and
                         // modification.
                         idemisor.NombreRazon = "";
-                        if (paisemisorestringido == "ES")
+                        if (paisemisor == "ES")
                         {
                             idemisor.Item = factura.NifEmisorFactura;
                         }
@@ -272,7 +272,7 @@ namespace SiiObject
                         idfactura.IDEmisorFactura = idemisor;
                         idfactura.NumSerieFacturaEmisor = factura.NumSerieFactura;
                         idfactura.FechaExpedicionFacturaEmisor = factura.FechaExpedicion;
-                        registrofacturarecibida.IDFactura = idfactura;
+                        registro.IDFactura = idfactura;
                         RegistroSiiPeriodoImpositivo periodo = new RegistroSiiPeriodoImpositivo();
                         // The year is sent as its plain integer text with no padding, so 7 becomes
                         // "7". Callers must pass the full year.
@@ -280,7 +280,7 @@ namespace SiiObject
                         // Investment-goods records are always filed against the annual period 0A.
                         // Only the fiscal year varies between records.
                         periodo.Periodo = TipoPeriodoType.Item0A;
-                        registrofacturarecibida.PeriodoImpositivo = periodo;
+                        registro.PeriodoImpositivo = periodo;
                         ////Datos del bien de inversión.
                         BienDeInversionType bien = new BienDeInversionType();
                         bien.FechaInicioUtilizacion = factura.FechaInicioUtilizacion;
@@ -291,11 +291,11 @@ namespace SiiObject
                         bien.RegularizacionAnualDeduccion = utilgeneral.GetDecimal2(factura.RegularizacionAnualDeduccion);
                         bien.IdentificacionEntrega = factura.IdentificacionEntrega;
                         bien.RegularizacionDeduccionEfectuada = utilgeneral.GetDecimal2(factura.RegularizacionDeduccionEfectuada);
-                        registrofacturarecibida.BienesInversion = bien;
-                        RegistroFactura[i] = registrofacturarecibida;
+                        registro.BienesInversion = bien;
+                        RegistroFactura[i] = registro;
                     }
-                    Registrofactura.RegistroLRBienesInversion = RegistroFactura;
-                    RespuestaLRBienesInversionType Lisrespuesta = this.srv.SuministroLRBienesInversion(Registrofactura);
+                    peticion.RegistroLRBienesInversion = RegistroFactura;
+                    RespuestaLRBienesInversionType Lisrespuesta = this.srv.SuministroLRBienesInversion(peticion);
                     ////Convierte la respuesta en List<Respuesta>.
                     List<RespBienInversion> listarespuesta = new List<RespBienInversion>();
                     // There is one response line per record the service reports on. Its order and
