@@ -370,28 +370,28 @@ namespace SiiObject
                 titular.NIF = facturas.NifTitular;
                 titular.NombreRazon = facturas.RazonSocial;
                 Cabecera.Titular = titular;
-                //// Extrae la información de lS facturas.
+                //// Extrae la información de las facturas.
                 LRBajaBienesInversionType[] RegistroFactura = new LRBajaBienesInversionType[1];
                 LRBajaBienesInversionType RegistroBaja = new LRBajaBienesInversionType();
-                IDFacturaComunitariaType IDFactura = new IDFacturaComunitariaType();
-                IDFactura.NumSerieFacturaEmisor = facturas.NumSerieFactura;
-                IDFacturaComunitariaTypeIDEmisorFactura Idemisor = new IDFacturaComunitariaTypeIDEmisorFactura();
+                IDFacturaComunitariaType idfactura = new IDFacturaComunitariaType();
+                idfactura.NumSerieFacturaEmisor = facturas.NumSerieFactura;
+                IDFacturaComunitariaTypeIDEmisorFactura idemisor = new IDFacturaComunitariaTypeIDEmisorFactura();
                 // Only the exact value "ES" identifies the issuer by NIF. Every other country,
                 // including null, uses the foreign-identification fields instead.
                 if (facturas.PaisEmisorFactura == "ES")
                 {
-                    Idemisor.Item = facturas.NifEmisorFactura;
+                    idemisor.Item = facturas.NifEmisorFactura;
                 }
                 else
                 {
                     IDOtroType otro = new IDOtroType();
                     otro.IDType = util.GetIdPaisResidencia(facturas.TipoPaisEmisorFactura);
                     otro.ID = facturas.IdOtroEmisorFactura;
-                    Idemisor.Item = otro;
+                    idemisor.Item = otro;
                 }
-                IDFactura.IDEmisorFactura = Idemisor;
-                IDFactura.FechaExpedicionFacturaEmisor = facturas.Fechaexpedicion;
-                RegistroBaja.IDFactura = IDFactura;
+                idfactura.IDEmisorFactura = idemisor;
+                idfactura.FechaExpedicionFacturaEmisor = facturas.Fechaexpedicion;
+                RegistroBaja.IDFactura = idfactura;
                 RegistroSiiPeriodoImpositivo periodo = new RegistroSiiPeriodoImpositivo();
                 periodo.Ejercicio = facturas.Ejercicio.ToString();
                 periodo.Periodo = TipoPeriodoType.Item0A;
