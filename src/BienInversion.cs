@@ -224,12 +224,12 @@ namespace SiiObject
         {
             try
             {
-                int number = Lisfactura.BienInversion.Count;
-                if (number > 0)
+                int numregistros = Lisfactura.BienInversion.Count;
+                if (numregistros > 0)
                 {
                     ////Extrae la información del titular.
                     PersonaFisicaJuridicaESType titular = new PersonaFisicaJuridicaESType();
-                    SuministroLRBienesInversion Registrofactura = new SuministroLRBienesInversion();
+                    SuministroLRBienesInversion peticion = new SuministroLRBienesInversion();
                     titular.NIF = Lisfactura.NifTitular;
                     titular.NombreRazon = Lisfactura.RazonSocial;
                     titular.NIFRepresentante = Lisfactura.NifRepresentante;
@@ -244,21 +244,21 @@ namespace SiiObject
                         Cabecera.TipoComunicacion = ClaveTipoComunicacionType.A0;
                     else
                         Cabecera.TipoComunicacion = ClaveTipoComunicacionType.A1;
-                    Registrofactura.Cabecera = Cabecera;
+                    peticion.Cabecera = Cabecera;
                     ////Extrae las facturas.
-                    LRBienesInversionType[] RegistroFactura = new LRBienesInversionType[number];
-                    LRBienesInversionType registrofacturarecibida;
-                    for (int i = 0; i < number; i++)
+                    LRBienesInversionType[] RegistroFactura = new LRBienesInversionType[numregistros];
+                    LRBienesInversionType registro;
+                    for (int i = 0; i < numregistros; i++)
                     {
                         BienInversion factura = Lisfactura.BienInversion[i];
-                        registrofacturarecibida = new LRBienesInversionType();
+                        registro = new LRBienesInversionType();
                         IDFacturaComunitariaType idfactura = new IDFacturaComunitariaType();
                         IDFacturaComunitariaTypeIDEmisorFactura idemisor = new IDFacturaComunitariaTypeIDEmisorFactura();
-                        String paisemisorestringido = factura.PaisEmisorFactura;
+                        String paisemisor = factura.PaisEmisorFactura;
                         // The issuer name is always sent as an empty string on registration and
                         // modification.
                         idemisor.NombreRazon = "";
-                        if (paisemisorestringido == "ES")
+                        if (paisemisor == "ES")
                         {
                             idemisor.Item = factura.NifEmisorFactura;
                         }
@@ -272,7 +272,7 @@ namespace SiiObject
                         idfactura.IDEmisorFactura = idemisor;
                         idfactura.NumSerieFacturaEmisor = factura.NumSerieFactura;
                         idfactura.FechaExpedicionFacturaEmisor = factura.FechaExpedicion;
-                        registrofacturarecibida.IDFactura = idfactura;
+                        registro.IDFactura = idfactura;
                         RegistroSiiPeriodoImpositivo periodo = new RegistroSiiPeriodoImpositivo();
                         // The year is sent as its plain integer text with no padding, so 7 becomes
                         // "7". Callers must pass the full year.
@@ -280,7 +280,7 @@ namespace SiiObject
                         // Investment-goods records are always filed against the annual period 0A.
                         // Only the fiscal year varies between records.
                         periodo.Periodo = TipoPeriodoType.Item0A;
-                        registrofacturarecibida.PeriodoImpositivo = periodo;
+                        registro.PeriodoImpositivo = periodo;
                         ////Datos del bien de inversión.
                         BienDeInversionType bien = new BienDeInversionType();
                         bien.FechaInicioUtilizacion = factura.FechaInicioUtilizacion;
@@ -291,11 +291,11 @@ namespace SiiObject
                         bien.RegularizacionAnualDeduccion = utilgeneral.GetDecimal2(factura.RegularizacionAnualDeduccion);
                         bien.IdentificacionEntrega = factura.IdentificacionEntrega;
                         bien.RegularizacionDeduccionEfectuada = utilgeneral.GetDecimal2(factura.RegularizacionDeduccionEfectuada);
-                        registrofacturarecibida.BienesInversion = bien;
-                        RegistroFactura[i] = registrofacturarecibida;
+                        registro.BienesInversion = bien;
+                        RegistroFactura[i] = registro;
                     }
-                    Registrofactura.RegistroLRBienesInversion = RegistroFactura;
-                    RespuestaLRBienesInversionType Lisrespuesta = this.srv.SuministroLRBienesInversion(Registrofactura);
+                    peticion.RegistroLRBienesInversion = RegistroFactura;
+                    RespuestaLRBienesInversionType Lisrespuesta = this.srv.SuministroLRBienesInversion(peticion);
                     ////Convierte la respuesta en List<Respuesta>.
                     List<RespBienInversion> listarespuesta = new List<RespBienInversion>();
                     // There is one response line per record the service reports on. Its order and
@@ -316,8 +316,8 @@ namespace SiiObject
                         // identifier is kept, and its country and ID type are discarded.
                         if (respuesta.IDFactura.IDEmisorFactura.Item is IDOtroType)
                         {
-                            IDOtroType nif = (IDOtroType)respuesta.IDFactura.IDEmisorFactura.Item;
-                            registrorespuesta.NifFactura = nif.ID.ToString();
+                            IDOtroType otro = (IDOtroType)respuesta.IDFactura.IDEmisorFactura.Item;
+                            registrorespuesta.NifFactura = otro.ID.ToString();
                         }
                         else
                             registrorespuesta.NifFactura = respuesta.IDFactura.IDEmisorFactura.Item.ToString();
@@ -370,28 +370,28 @@ namespace SiiObject
                 titular.NIF = facturas.NifTitular;
                 titular.NombreRazon = facturas.RazonSocial;
                 Cabecera.Titular = titular;
-                //// Extrae la información de lS facturas.
+                //// Extrae la información de las facturas.
                 LRBajaBienesInversionType[] RegistroFactura = new LRBajaBienesInversionType[1];
                 LRBajaBienesInversionType RegistroBaja = new LRBajaBienesInversionType();
-                IDFacturaComunitariaType IDFactura = new IDFacturaComunitariaType();
-                IDFactura.NumSerieFacturaEmisor = facturas.NumSerieFactura;
-                IDFacturaComunitariaTypeIDEmisorFactura Idemisor = new IDFacturaComunitariaTypeIDEmisorFactura();
+                IDFacturaComunitariaType idfactura = new IDFacturaComunitariaType();
+                idfactura.NumSerieFacturaEmisor = facturas.NumSerieFactura;
+                IDFacturaComunitariaTypeIDEmisorFactura idemisor = new IDFacturaComunitariaTypeIDEmisorFactura();
                 // Only the exact value "ES" identifies the issuer by NIF. Every other country,
                 // including null, uses the foreign-identification fields instead.
                 if (facturas.PaisEmisorFactura == "ES")
                 {
-                    Idemisor.Item = facturas.NifEmisorFactura;
+                    idemisor.Item = facturas.NifEmisorFactura;
                 }
                 else
                 {
                     IDOtroType otro = new IDOtroType();
                     otro.IDType = util.GetIdPaisResidencia(facturas.TipoPaisEmisorFactura);
                     otro.ID = facturas.IdOtroEmisorFactura;
-                    Idemisor.Item = otro;
+                    idemisor.Item = otro;
                 }
-                IDFactura.IDEmisorFactura = Idemisor;
-                IDFactura.FechaExpedicionFacturaEmisor = facturas.Fechaexpedicion;
-                RegistroBaja.IDFactura = IDFactura;
+                idfactura.IDEmisorFactura = idemisor;
+                idfactura.FechaExpedicionFacturaEmisor = facturas.Fechaexpedicion;
+                RegistroBaja.IDFactura = idfactura;
                 RegistroSiiPeriodoImpositivo periodo = new RegistroSiiPeriodoImpositivo();
                 periodo.Ejercicio = facturas.Ejercicio.ToString();
                 periodo.Periodo = TipoPeriodoType.Item0A;
@@ -416,8 +416,8 @@ namespace SiiObject
                     // identifier is kept.
                     if (respuesta.IDFactura.IDEmisorFactura.Item is IDOtroType)
                     {
-                        IDOtroType nif = (IDOtroType)respuesta.IDFactura.IDEmisorFactura.Item;
-                        registrorespuesta.NifFactura = nif.ID.ToString();
+                        IDOtroType otro = (IDOtroType)respuesta.IDFactura.IDEmisorFactura.Item;
+                        registrorespuesta.NifFactura = otro.ID.ToString();
                     }
                     else
                         registrorespuesta.NifFactura = respuesta.IDFactura.IDEmisorFactura.Item.ToString();
@@ -482,10 +482,10 @@ namespace SiiObject
                 // from the type and other-ID fields. Case and surrounding spaces therefore matter.
                 if (Registro.PaisEmisorFactura != "ES")
                 {
-                    IDOtroType nif = new IDOtroType();
-                    nif.ID = Registro.IdOtroEmisorFactura;
-                    nif.IDType = util.GetIdPaisResidencia(Registro.TipoPaisEmisorFactura);
-                    idemisor.Item = nif;
+                    IDOtroType otro = new IDOtroType();
+                    otro.ID = Registro.IdOtroEmisorFactura;
+                    otro.IDType = util.GetIdPaisResidencia(Registro.TipoPaisEmisorFactura);
+                    idemisor.Item = otro;
                 }
                 else
                     idemisor.Item = Registro.NifEmisorFactura;
@@ -521,8 +521,8 @@ namespace SiiObject
                         // identification or a plain NIF value.
                         if (registro.IDFactura.IDEmisorFactura.Item is IDOtroType)
                         {
-                            IDOtroType nif = (IDOtroType)registro.IDFactura.IDEmisorFactura.Item;
-                            registrorespuesta.NifFactura = nif.ID.ToString();
+                            IDOtroType otro = (IDOtroType)registro.IDFactura.IDEmisorFactura.Item;
+                            registrorespuesta.NifFactura = otro.ID.ToString();
                             // PaisEmisorFactura is left empty for foreign issuers because the
                             // country is not copied from the reply. Only "ES" is ever set
                             // explicitly.
