@@ -1,6 +1,5 @@
 using SiiObject.SrvFactEmitida;
 using System;
-using System.Xml.Serialization;
 
 namespace SiiObject
 {
